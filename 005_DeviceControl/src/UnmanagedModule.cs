@@ -1,0 +1,20 @@
+internal sealed unsafe class UnmanagedModule
+{
+    // Fields
+    private static HINSTANCE__ **_moduleList;
+    private static int _moduleCount;
+    private static uint _refCount;
+
+    // Methods
+    static UnmanagedModule()
+    {
+        // The module list starts empty, with zero count and zero references.
+        _moduleList = null;
+        _moduleCount = 0;
+        _refCount = 0u;
+    }
+
+    public UnmanagedModule()
+    {
+    }
+}

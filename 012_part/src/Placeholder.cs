@@ -1,0 +1,9 @@
+/// <summary>
+/// Holds no state or behaviour; the constructor does nothing.
+/// </summary>
+public class Placeholder
+{
+    public Placeholder()
+    {
+    }
+}

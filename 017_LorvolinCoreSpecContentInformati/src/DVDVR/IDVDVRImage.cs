@@ -1,0 +1,14 @@
+namespace Lorvolin.Core.Spec.ContentInformation.DVDVR
+{
+    /// <summary>
+    /// Adds an opaque handle.
+    /// </summary>
+    public interface  IDVDVRImage: IImage
+    {
+        object CoreInterface
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,14 @@
+namespace Lorvolin.Core.Spec.ContentInformation.DVDVR
+{
+    /// <summary>
+    /// Adds an opaque handle.
+    /// </summary>
+    public interface IDVDVRPlayList : IPlayList
+    {
+        object CoreInterface
+        {
+            get;
+            set;
+        }
+    }
+}

@@ -1,0 +1,54 @@
+using Lorvolin.Framework.View.Interface;
+
+namespace Lorvolin.Framework.View.Implement.Main.Manager
+{
+    /// <summary>
+    /// 履歴Data管理クラス(センター２０１４)
+    /// </summary>
+    internal class HistoryDataCenter2014 : HistoryData
+    {
+        #region コンストラクタ
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        /// <param name="manager">機能管理インスタンス</param>
+        /// <param name="read">読込/書き込み区分</param>
+        public HistoryDataCenter2014(FunctionManager manager, bool read)
+            : base(manager, HistoryFileType.Center2014, read)
+        {
+            // 要素毎に履歴データインスタンスを作成する
+            _listData.Add(new HistoryBasicDataCenter2014(manager));
+            // Each element gets its own instance built with the same manager. The control and
+            // battery entries use the shared classes, not Center2014-specific ones.
+            _listData.Add(new HistoryDiagnosisDataCenter2014(manager));
+            _listData.Add(new HistoryControlData(manager));
+            _listData.Add(new HistoryMotorDataCenter2014(manager));
+            _listData.Add(new HistoryBatteryData(manager));
+        }
+
+        #endregion
+
+        #region メソッド
+
+
+        /// <summary>
+        /// ファイル読込、書込前の処理を行う
+        /// </summary>
+        protected override void ActionBeforeUpdateData()
+        {
+            // 診断機器データリセット
+            this.FunctionManager.DiagnosisManager.Clear(MotorApparatusType.Center2014);
+        }
+
+        /// <summary>
+        /// ファイル読込、書込後の処理を行う
+        /// </summary>
+        protected override void ActionAfterUpdateData()
+        {
+        }
+
+        #endregion
+
+    }
+}
