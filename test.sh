@@ -1,0 +1,24 @@
+#!/usr/bin/env bash
+# Builds the solution and runs the tests under mono (xvfb for Windows Forms).
+# Prints "N passed, N failed" and exits non-zero when the build breaks or a test fails.
+set -u
+cd "$(dirname "$0")"
+need=()
+command -v mono >/dev/null || need+=(mono-complete)
+command -v xvfb-run >/dev/null || need+=(xvfb xauth)
+command -v socat >/dev/null || need+=(socat)
+command -v gcc >/dev/null || need+=(gcc)
+if [ ${#need[@]} -gt 0 ]; then
+  apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null || exit 1
+fi
+dotnet build Lorvolin.sln -nologo -v:q -clp:NoSummary || { echo "0 passed, 1 failed"; exit 1; }
+runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+export MONO_IOMAP=all
+xvfb-run -a mono "$runner" tests/bin/Debug/net48/Lorvolin.Tests.dll -noshadow -parallel none | tee /tmp/lorvolin-tests.log
+rc=${PIPESTATUS[0]}
+line=$(grep -E "=== TEST EXECUTION SUMMARY ===" -A3 /tmp/lorvolin-tests.log | grep -E "Total:" | tail -1)
+total=$(echo "$line" | sed -E 's/.*Total: ([0-9]+).*/\1/')
+failed=$(echo "$line" | sed -E 's/.*Failed: ([0-9]+).*/\1/')
+if [ -z "$line" ]; then echo "0 passed, 1 failed"; exit 1; fi
+echo "$((total - failed)) passed, $failed failed"
+[ "$rc" -eq 0 ] && [ "$failed" -eq 0 ]
