@@ -619,8 +619,8 @@ namespace Lorvolin.Framework.View.Implement.Main
         /// </summary>
         private void OnFunctionAction(Object sender, ref RequestEventArgs e)
         {
-            // ファンクション更新
-            if (Manager != null)
+            // ファンクション更新(実行チェックで拒否された場合はキャンセル)
+            if (Manager != null && FunctionExecuteCheck(ref e))
             {
                 Manager.FunctionAction(sender, ref e);
             }
