@@ -1,7 +1,9 @@
+using System;
+
 internal sealed unsafe class UnmanagedModule
 {
     // Fields
-    private static HINSTANCE__ **_moduleList;
+    private static IntPtr* _moduleList;
     private static int _moduleCount;
     private static uint _refCount;
 

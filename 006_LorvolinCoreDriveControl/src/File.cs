@@ -1,5 +1,5 @@
 using Lorvolin.Core.EventLog;
-using Lorvolin.Core.CoreException;
+using Lorvolin.Core;
 using System;
 using System.Reflection;
 

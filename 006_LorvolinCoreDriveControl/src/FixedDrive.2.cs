@@ -1,5 +1,5 @@
 using System.Runtime.InteropServices;
-using Lorvolin.Core.CoreException;
+using Lorvolin.Core;
 
 namespace Lorvolin.Core.DriveControl
 {

@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.InteropServices;
-using Lorvolin.Core.CoreException;
+using Lorvolin.Core;
 using Lorvolin.Core.EventLog;
 
 namespace Lorvolin.Core.DriveControl

@@ -7,6 +7,7 @@ using System.Reflection;
 
 using Lorvolin.Core.DeviceControl;
 using Lorvolin.Core.DeviceControl.Command;
+using DriveType = Lorvolin.Core.DriveControl.DriveType;
 
 public partial class MediaInfo
 {

@@ -1,4 +1,4 @@
-using Lorvolin.Core.CoreException;
+using Lorvolin.Core;
 using Lorvolin.Core.DeviceControl.API;
 using Lorvolin.Core.DeviceControl.Command;
 using Lorvolin.Core.DeviceControl.Exception;

@@ -1,0 +1,10 @@
+namespace Lorvolin.Core.DeviceControl
+{
+    /// <summary>
+    /// The sense data a command returns.
+    /// </summary>
+    public struct SenseInfo
+    {
+        public byte ErrorCode;
+    }
+}
