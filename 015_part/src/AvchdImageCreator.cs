@@ -1,7 +1,7 @@
 using System;
 using System.Reflection;
 
-using Lorvolin.Core.CoreException;
+using Lorvolin.Core;
 using Lorvolin.Core.DriveControl;
 
 internal partial class AvchdImageCreator : DisposableBase, IDriveHolder
