@@ -71,18 +71,26 @@ namespace Lorvolin.Tests.Libraries16
 
         private static MediaInfo Read(char letter, Dictionary<string, byte[]> files)
         {
-            var names = files.Keys.Select(k => string.Format(@"{0}:\{1}", letter, k)).ToList();
             try
             {
                 foreach (var f in files)
                 {
-                    File.WriteAllBytes(string.Format(@"{0}:\{1}", letter, f.Key), f.Value);
+                    // The file is moved in under its literal name, which File.Exists looks up; with
+                    // MONO_IOMAP (as test.sh runs) the FileStream also needs the backslashes as folders.
+                    var path = string.Format(@"{0}:\{1}", letter, f.Key);
+                    Directory.CreateDirectory(Path.GetDirectoryName(path.Replace('\\', '/')));
+                    File.WriteAllBytes("MediaInfoTests.tmp", f.Value);
+                    File.Move("MediaInfoTests.tmp", path);
                 }
                 return new MediaInfo(new FakeDrive { Letter = letter, Type = DriveType.Optical });
             }
             finally
             {
-                names.ForEach(File.Delete);
+                foreach (var f in files)
+                {
+                    File.Delete(string.Format(@"{0}:\{1}", letter, f.Key));
+                }
+                Directory.Delete(letter + ":", true);
             }
         }
 
