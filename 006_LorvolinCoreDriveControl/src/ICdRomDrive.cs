@@ -1,9 +1,9 @@
 namespace Lorvolin.Core.DriveControl
 {
     /// <summary>
-    /// An optical drive (CdRomDrive). The files name no member of its own.
+    /// An optical drive (CdRomDrive). The files name no member of it.
     /// </summary>
-    public interface ICdRomDrive : IDrive
+    public interface ICdRomDrive
     {
     }
 }
