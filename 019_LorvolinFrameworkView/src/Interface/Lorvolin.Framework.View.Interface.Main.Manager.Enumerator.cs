@@ -24,6 +24,14 @@ namespace Lorvolin.Framework.View.Interface
         /// 診断失敗
         /// </summary>
         DignosisFailed = 0x00010004,
+        /// <summary>
+        /// 診断チェック完了
+        /// </summary>
+        DignosisCheckComplete = 0x00010008,
+        /// <summary>
+        /// 診断チェックNG
+        /// </summary>
+        DignosisCheckNg = 0x00010010,
 
         /// <summary>
         /// 履歴参照
@@ -553,6 +561,10 @@ namespace Lorvolin.Framework.View.Interface
         /// 保守（コントロール）set結果要求
         /// </summary>
         MaintenanceToControl = 0x05,
+        /// <summary>
+        /// 保守（モータ）ブロック読出し。MaintenanceToMotor の別名
+        /// </summary>
+        CMD_MODE_READ_MODE_1 = MaintenanceToMotor,
     }
     #endregion
 
@@ -596,6 +608,17 @@ namespace Lorvolin.Framework.View.Interface
         /// </summary>
         PCT = 0,
         LORMELOR = 1,
+        /// <summary>
+        /// Names that GetCustomerNumberName uses for numbers declared above under another name;
+        /// they follow its name order (DignosisCustomerName1, 13 to 16, 27, 28).
+        /// </summary>
+        FLYER_AG = LORMELOR,
+        CalsaNexGmbH = WelneRio,
+        ValtaTixAccessoiresGmbH = FenviMex,
+        BririvexTechnologiesLLC = ObriNo,
+        BrideLixGmbH = PrisaLia,
+        WELVARIX_GMBH = MIVAZO,
+        TELBERA_BICYCLE = DRABETIA,
         RENTERA = 2,
         ELNERIO = 3,
         Bribetix = 4,

@@ -357,6 +357,8 @@ namespace Lorvolin.Framework.View.Interface
         Km = 0,
         /// <summary>マイル単位</summary>
         Mile = 1,
+        /// <summary>㎞単位。Km の別名</summary>
+        Kilo = Km,
     }
     #endregion
 
