@@ -383,7 +383,7 @@ namespace Lorvolin.Framework.View.Interface
         NotWebConnect,
         /// <summary>故障なし</summary>
         NoBreakdown,
-        /// <summary>型番不一致</summary>
+        /// <summary>型番エラー</summary>
         ModelName,
         /// <summary>正常</summary>
         Normal,
