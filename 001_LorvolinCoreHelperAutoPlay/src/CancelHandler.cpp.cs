@@ -9,7 +9,11 @@ namespace Lorvolin.Core.Helper.AutoPlay
 {
     public partial class CancelHandler : IDisposable
     {
-        unsafe private CAutoPlayCancel* m_pAPCancel;
+        // The native CAutoPlayCancel object; its type and ReleaseAPCancelObj's body were in the
+        // native piece of this class, which is absent.
+        private IntPtr m_pAPCancel;
+
+        partial void ReleaseAPCancelObj();
 
         unsafe private void ForEDG()
         {

@@ -1,5 +1,5 @@
 using System;
-using Lorvolin.Core.CoreException;
+using Lorvolin.Core;
 
 /// <summary>
 /// Static fields are shared by every instance, so the module list, count and reference count form
@@ -7,7 +7,7 @@ using Lorvolin.Core.CoreException;
 /// </summary>
 internal sealed unsafe class UnmanagedModule
 {
-    private static HINSTANCE__** _moduleList = null;
+    private static IntPtr* _moduleList = null;
     private static int _moduleCount = 0;
     private static uint _refCount = 0u;
 

@@ -134,16 +134,18 @@ public partial class SettingsStore : CRegistryAccess {
         // The constructor configures the base registry access, then walks down the key path one
         // level at a time.
         try {
-            resultYouTubeUploaderRootKey = GetYouTubeUploaderRegistryRootKey();
+            resultYouTubeUploaderRootKey = GetAppRootRegistryPath();
             if (resultYouTubeUploaderRootKey == (string)null) {
                 ex = new Exception("");
                 throw ex;
             }
+            subKey = resultYouTubeUploaderRootKey;
+            // "A\B\C" gives "A", "B" and "C", as in CRegistryData.
             index = subKey.IndexOf("\\");
             defaultsubKey = subKey.Substring(0, index);
-            indexSub = subKey.IndexOf("\\", index);
-            defaultAppCompanySubKey = subKey.Substring(index + 1, indexSub + 1);
-            defaultAppSubSubKey = subKey.Substring(indexSub + index + 3, subKey.Length - indexSub - index - 3);
+            indexSub = subKey.IndexOf("\\", index + 1);
+            defaultAppCompanySubKey = subKey.Substring(index + 1, indexSub - index - 1);
+            defaultAppSubSubKey = subKey.Substring(indexSub + 1);
             stringSeparators = new char[1];
             stringSeparators[0] = '\\';
             stringParts = subKey.Split(stringSeparators);
