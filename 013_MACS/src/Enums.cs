@@ -973,3 +973,29 @@ public enum Direction : int
     Reverse = 2,
     Forward = 1,
 }
+
+/// <summary>
+/// The column within a Flag value's pair of metrics rows: GetMetricsRecord reads row
+/// flag * 2 + column.
+/// </summary>
+public enum MetricsColumn : int
+{
+    Column1 = 1,
+    Column0 = 0,
+}
+
+/// <summary>
+/// Tag numbers of the second, third and fifth tag tables. Their named values are not in the code
+/// base (TableInitializer gives these tables no tag list), so a value is given as a cast number.
+/// </summary>
+public enum SecondaryTagId : ushort
+{
+}
+
+public enum TertiaryTagId : ushort
+{
+}
+
+public enum FallbackTagId : ushort
+{
+}

@@ -16,9 +16,9 @@ internal class TableInitializer
   /// </summary>
   private static unsafe void InitializeTables(NativeTagFilterSet* tables)
   {
-    TableInitializer.AddEnumValues<PrimaryTagId>((NativeTagFilter*) tables);
+    TableInitializer.AddEnumValues<TiffTag>((NativeTagFilter*) tables);
     NativeMethods.InitializeFilter((NativeTagFilter*) ((byte*) tables + 8192));
-    TableInitializer.AddEnumValues<ExtraTagId>((NativeTagFilter*) ((byte*) tables + 24576));
+    TableInitializer.AddEnumValues<ExifTag>((NativeTagFilter*) ((byte*) tables + 24576));
     NativeMethods.InitializeFilter((NativeTagFilter*) ((byte*) tables + 16384));
     NativeMethods.InitializeFilter((NativeTagFilter*) ((byte*) tables + 32768));
   }

@@ -8,7 +8,7 @@ internal class TagFactory : IVertexWriter
   /// </summary>
   public virtual ITagSource WriteBytes(TagIdentifier id, byte[] values)
   {
-    return (ITagSource) new TypedDataTag<byte>(id, TagFormat.Text, values);
+    return (ITagSource) new TypedDataTag<byte>(id, TagFormat.Ascii, values);
   }
 
   public virtual ITagSource CreateByteArrayTag(TagIdentifier id, byte[] values)
@@ -18,12 +18,12 @@ internal class TagFactory : IVertexWriter
 
   public virtual ITagSource CreateUInt16Tag(TagIdentifier id, ushort[] values)
   {
-    return (ITagSource) new TypedDataTag<ushort>(id, TagFormat.UInt16, values);
+    return (ITagSource) new TypedDataTag<ushort>(id, TagFormat.Short, values);
   }
 
   public virtual ITagSource CreateUInt32Tag(TagIdentifier id, uint[] values)
   {
-    return (ITagSource) new TypedDataTag<uint>(id, TagFormat.UInt32, values);
+    return (ITagSource) new TypedDataTag<uint>(id, TagFormat.Long, values);
   }
 
   public virtual ITagSource CreateReferenceTag(TagIdentifier id, Pair32Unsigned[] values)
@@ -46,17 +46,17 @@ internal class TagFactory : IVertexWriter
 
   public virtual ITagSource CreateInt16Tag(TagIdentifier id, short[] values)
   {
-    return (ITagSource) new TypedDataTag<short>(id, TagFormat.Int16, values);
+    return (ITagSource) new TypedDataTag<short>(id, TagFormat.SShort, values);
   }
 
   public virtual ITagSource CreateInt32Tag(TagIdentifier id, int[] values)
   {
-    return (ITagSource) new TypedDataTag<int>(id, TagFormat.Int32, values);
+    return (ITagSource) new TypedDataTag<int>(id, TagFormat.SLong, values);
   }
 
   public virtual ITagSource CreateRationalTag(TagIdentifier id, Size2Int[] values)
   {
-    return (ITagSource) new TypedDataTag<Size2Int>(id, TagFormat.SignedRational, values);
+    return (ITagSource) new TypedDataTag<Size2Int>(id, TagFormat.SRational, values);
   }
 
   /// <summary>
@@ -66,6 +66,6 @@ internal class TagFactory : IVertexWriter
   {
     byte[] data = new byte[1];
     data[0] = (byte) 0;
-    return (ITagSource) new TypedDataTag<byte>(id, TagFormat.Terminator, data);
+    return (ITagSource) new TypedDataTag<byte>(id, TagFormat.Unknown, data);
   }
 }

@@ -22,7 +22,7 @@ public class TagIdentifier
     this.id = (ushort) value;
   }
 
-  public TagIdentifier(ExtraTagId value)
+  public TagIdentifier(ExifTag value)
   {
     this.id = (ushort) value;
   }
@@ -37,7 +37,7 @@ public class TagIdentifier
     this.id = (ushort) value;
   }
 
-  public TagIdentifier(PrimaryTagId value)
+  public TagIdentifier(TiffTag value)
   {
     this.id = (ushort) value;
   }

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.InteropServices;
 
 /// <summary>
 /// A typed tag value; the tag number and format are fixed at construction, and the data array may
@@ -86,5 +87,27 @@ internal class TypedDataTag<T> : IDataHolder<T> where T : struct
     TData[] result = (TData[]) null;
     result = (TData[]) (object) this.DataValues;
     return result;
+  }
+
+  /// <summary>
+  /// The values' bytes as they lie in memory, DataNum values long; null data gives no bytes.
+  /// </summary>
+  public virtual byte[] GetBytes()
+  {
+    byte[] bytes = new byte[this.DataNum * Marshal.SizeOf(typeof (T))];
+    if (bytes.Length > 0)
+    {
+      GCHandle handle = GCHandle.Alloc((object) this.DataValues, GCHandleType.Pinned);
+      Marshal.Copy(handle.AddrOfPinnedObject(), bytes, 0, bytes.Length);
+      handle.Free();
+    }
+    return bytes;
+  }
+
+  public virtual unsafe void CopyTo(byte* destination, uint* length)
+  {
+    byte[] bytes = this.GetBytes();
+    Marshal.Copy(bytes, 0, (IntPtr) destination, bytes.Length);
+    *length = (uint) bytes.Length;
   }
 }

@@ -1,4 +1,4 @@
-using Lorvolin.Core.CoreException;
+using Lorvolin.Core;
 using System.Runtime.InteropServices;
 using System;
 
