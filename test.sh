@@ -14,7 +14,7 @@ fi
 dotnet build Lorvolin.sln -nologo -v:q -clp:NoSummary || { echo "0 passed, 1 failed"; exit 1; }
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 export MONO_IOMAP=all
-xvfb-run -a mono "$runner" tests/bin/Debug/net48/Lorvolin.Tests.dll -noshadow -parallel none | tee /tmp/lorvolin-tests.log
+HOME=$(mktemp -d) xvfb-run -a mono "$runner" tests/bin/Debug/net48/Lorvolin.Tests.dll -noshadow -parallel none | tee /tmp/lorvolin-tests.log
 rc=${PIPESTATUS[0]}
 line=$(grep -E "=== TEST EXECUTION SUMMARY ===" -A3 /tmp/lorvolin-tests.log | grep -E "Total:" | tail -1)
 total=$(echo "$line" | sed -E 's/.*Total: ([0-9]+).*/\1/')
