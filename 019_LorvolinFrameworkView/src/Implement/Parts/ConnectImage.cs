@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using Lorvolin.Framework.View.Resource.Image.MainForm;
@@ -87,6 +88,18 @@ namespace Lorvolin.Framework.View.Implement.Parts
 
 			// Any state without its own case clears the image, so the control is hidden.
 			this.Visible = !(Image == null);
+		}
+
+		/// <summary>初期化の開始 (デザイナー用)</summary>
+		public void BeginInit()
+		{
+			((ISupportInitialize)this).BeginInit();
+		}
+
+		/// <summary>初期化の終了 (デザイナー用)</summary>
+		public void EndInit()
+		{
+			((ISupportInitialize)this).EndInit();
 		}
 
 		#endregion

@@ -1,3 +1,4 @@
+using System.ComponentModel;
 using System.Windows.Forms;
 using Lorvolin.Framework.View.Resource.Image.MainForm;
 
@@ -77,6 +78,18 @@ namespace Lorvolin.Framework.View.Implement.Parts
             }
 
             return;
+        }
+
+        /// <summary>初期化の開始 (デザイナー用)</summary>
+        public void BeginInit()
+        {
+            ((ISupportInitialize)this).BeginInit();
+        }
+
+        /// <summary>初期化の終了 (デザイナー用)</summary>
+        public void EndInit()
+        {
+            ((ISupportInitialize)this).EndInit();
         }
     }
 }
