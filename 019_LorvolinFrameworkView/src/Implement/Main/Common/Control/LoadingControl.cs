@@ -38,7 +38,22 @@ namespace Lorvolin.Framework.View.Implement.Main.Common.Control
         protected override void OnVisibleChanged(EventArgs e)
         {
             base.OnVisibleChanged(e);
-            if (this.Visible && !this.DesignMode)
+            UpdateAnimation();
+        }
+
+        protected override void OnParentChanged(EventArgs e)
+        {
+            base.OnParentChanged(e);
+            // CommonPanel detaches the view with Controls.Clear; the animation stops with it.
+            UpdateAnimation();
+        }
+
+        /// <summary>
+        /// 表示中だけアニメーションを動かします。
+        /// </summary>
+        private void UpdateAnimation()
+        {
+            if (this.Parent != null && this.Visible && !this.DesignMode)
             {
                 if (_image == null)
                 {
@@ -48,16 +63,6 @@ namespace Lorvolin.Framework.View.Implement.Main.Common.Control
                 _timer.Start();
             }
             else
-            {
-                _timer.Stop();
-            }
-        }
-
-        protected override void OnParentChanged(EventArgs e)
-        {
-            base.OnParentChanged(e);
-            // CommonPanel detaches the view with Controls.Clear; the animation stops with it.
-            if (this.Parent == null)
             {
                 _timer.Stop();
             }
