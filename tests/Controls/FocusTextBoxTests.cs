@@ -1,3 +1,4 @@
+using System;
 using System.Diagnostics;
 using System.Threading;
 using System.Windows.Forms;
@@ -25,11 +26,14 @@ namespace Lorvolin.Tests.Controls
             }
         }
 
-        /// <summary>Runs the message loop long enough for the Interval timer to fire.</summary>
-        private static void PumpMessages()
+        /// <summary>
+        /// Runs the message loop so the Interval timer can fire: for the given time, or until
+        /// done returns true (mono's first timer tick can take a while).
+        /// </summary>
+        private static void PumpMessages(int milliseconds, Func<bool> done = null)
         {
             var watch = Stopwatch.StartNew();
-            while (watch.ElapsedMilliseconds < 500)
+            while (watch.ElapsedMilliseconds < milliseconds && (done == null || !done()))
             {
                 Application.DoEvents();
                 Thread.Sleep(5);
@@ -45,16 +49,17 @@ namespace Lorvolin.Tests.Controls
                 box.LengthEvent += (s, e) => count++;
 
                 box.Text = "ABCDEFG";
-                PumpMessages();
+                PumpMessages(500);
                 Assert.Equal(0, count);
 
                 box.Text = "";
                 box.Type("1234");
-                PumpMessages();
+                PumpMessages(500);
                 Assert.Equal(0, count);
 
                 box.Type("5");
-                PumpMessages();
+                PumpMessages(3000, () => count > 0);
+                PumpMessages(300);
                 Assert.Equal(1, count);
             }
         }
