@@ -4,7 +4,6 @@ using System.IO;
 using Lorvolin.Core.Spec.ContentInformation.Stream;
 using Lorvolin.Core.Spec.ContentInformation.StillPicture;
 using Lorvolin.Core.Spec.ContentInformation.MetaData;
-using Lorvolin.Core.CoreException;
 
 namespace Lorvolin.Core.Spec.ContentInformation
 {

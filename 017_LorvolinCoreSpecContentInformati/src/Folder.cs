@@ -1,9 +1,6 @@
 using System;
 using System.IO;
 using System.Reflection;
-using Lorvolin.Core.ErrorHandler;
-using Lorvolin.Core.CoreException;
-using Lorvolin.Core.Typed;
 
 namespace Lorvolin.Core.Spec.ContentInformation
 {

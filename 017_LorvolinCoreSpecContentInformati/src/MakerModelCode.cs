@@ -4,7 +4,6 @@ using System.Xml;
 using System.IO;
 using System.Reflection;
 using System.Globalization;
-using Lorvolin.Core.CoreException;
 
 namespace Lorvolin.Core.Spec.ContentInformation
 {

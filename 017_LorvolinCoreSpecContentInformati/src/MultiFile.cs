@@ -5,8 +5,6 @@ namespace Lorvolin.Core.Spec.ContentInformation
 	using System.IO;
 	using System.Reflection;
 	using System.Xml.Serialization;
-	using Lorvolin.Core.MediaOrchestra.Logger;
-	using Lorvolin.Core.CoreException;
 
 	/// <summary>
 	/// 複数ファイルクラス。

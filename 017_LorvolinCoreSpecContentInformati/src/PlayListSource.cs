@@ -5,8 +5,6 @@ namespace Lorvolin.Core.Spec.ContentInformation
 	using System.Reflection;
 	using System.Xml.Serialization;
 
-	using Lorvolin.Core.CoreException.Exceptions;
-	using Lorvolin.Core.MediaOrchestra.Logger;
 
 	/// <summary>
 	/// プレイ・リスト・ソース・クラス。

@@ -1,5 +1,4 @@
 using System.Reflection;
-using Lorvolin.Core.CoreException;
 
 namespace Lorvolin.Core.Spec.ContentInformation
 {

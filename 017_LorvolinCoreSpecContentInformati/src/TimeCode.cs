@@ -1,6 +1,4 @@
 using System;
-using Lorvolin.Core.CoreException;
-using Lorvolin.Core.MediaOrchestra.Utilities;
 
 namespace Lorvolin.Core.Spec.ContentInformation
 {
@@ -297,7 +295,7 @@ namespace Lorvolin.Core.Spec.ContentInformation
 
         public static long Convert90kHzTo27MHz(long time90kHz)
         {
-            throw new Lorvolin.Core.CoreException.CoreException("Not implemented.", new NotImplementedException());
+            throw new Lorvolin.Core.CoreException("Not implemented.", new NotImplementedException());
         }
 
         public static long Convert27MHzTo90kHz(long time27MHz)

@@ -1,56 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Lorvolin.Core.ErrorHandler;
-using Lorvolin.Core.CoreException;
-using Lorvolin.Core.Typed;
 
 namespace Lorvolin.Core.Spec.ContentInformation.AVCHD
 {
-	#region Interface: IAVCHDClip
-
-    /// <summary>
-    /// Provides the functions for AVCHD clip.
-    /// </summary>
-    public interface IAVCHDClip
-    {
-        /// <summary>
-        /// Set/Get the device maker ID.
-        /// </summary>
-        MakerID MakerID
-        {
-            get;
-            set;
-        }
-
-        /// <summary>
-        /// Set/Get the device model ID.
-        /// </summary>
-        ModelCode ModelCode
-        {
-            get;
-            set;
-        }
-
-        /// <summary>
-        /// Get the maker's private data list.
-        /// </summary>
-        List<MakersPrivateData> MakersPrivateDataList
-        {
-            get;
-        }
-
-        /// <summary>
-        /// Set/Get the core 'PES_Headers' data.
-        /// </summary>
-        object CoreInterface
-        {
-            get;
-            set;
-        }
-    }
-
-	#endregion
-
 	#region Class: AVCHDClip [public]
 
 	/// <summary>

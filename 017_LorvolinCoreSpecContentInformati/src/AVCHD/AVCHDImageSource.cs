@@ -1,47 +1,8 @@
 using System;
 using System.Collections.Generic;
-using Lorvolin.Core.ErrorHandler;
-using Lorvolin.Core.CoreException;
-using Lorvolin.Core.Typed;
 
 namespace Lorvolin.Core.Spec.ContentInformation.AVCHD
 {
-	#region Interface: IAVCHDImageSource
-
-    /// <summary>
-    /// Provides the functions for AVCHD image source.
-    /// </summary>
-    public interface IAVCHDImageSource
-    {
-        /// <summary>
-        /// Set/Get the device maker ID.
-        /// </summary>
-        MakerID MakerID
-        {
-            get;
-            set;
-        }
-
-        /// <summary>
-        /// Set/Get the device model ID.
-        /// </summary>
-        ModelCode ModelCode
-        {
-            get;
-            set;
-        }
-
-        /// <summary>
-        /// Get the maker's private data list.
-        /// </summary>
-        List<MakersPrivateData> MakersPrivateDataList
-        {
-            get;
-        }
-    }
-
-	#endregion
-
 	#region Class: AVCHDImageSource [public]
 
     /// <summary>

@@ -1,56 +1,7 @@
 using System;
-using Lorvolin.Core.ErrorHandler;
-using Lorvolin.Core.CoreException;
-using Lorvolin.Core.Typed;
 
 namespace Lorvolin.Core.Spec.ContentInformation.AVCHD
 {
-	#region Interface: IAVCHDPlayItem
-
-    /// <summary>
-    /// Provides the functions for AVCHD play item.
-    /// </summary>
-    public interface IAVCHDPlayItem
-    {
-        /// <summary>
-        /// Set/Get the real ID.
-        /// </summary>
-        int RealID
-        {
-            get;
-            set;
-        }
-
-        /// <summary>
-        /// Set/Get the real in time.
-        /// </summary>
-        long RealInTime
-        {
-            get;
-            set;
-        }
-
-        /// <summary>
-        /// Set/Get the real out time.
-        /// </summary>
-        long RealOutTime
-        {
-            get;
-            set;
-        }
-
-        /// <summary>
-        /// Set/Get the core PlayItem.
-        /// </summary>
-        object CoreInterface
-        {
-            get;
-            set;
-        }
-    }
-
-	#endregion
-
 	#region Class: AVCHDPlayItem [public]
 
 	/// <summary>

@@ -1,48 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using Lorvolin.Core.ErrorHandler;
-using Lorvolin.Core.CoreException;
-using Lorvolin.Core.Typed;
 
 namespace Lorvolin.Core.Spec.ContentInformation.AVCHD
 {
-	#region Interface: IAVCHDPlayListSource
-
-    /// <summary>
-    /// Provides the functions for AVCHD play list source.
-    /// </summary>
-    public interface IAVCHDPlayListSource
-    {
-        /// <summary>
-        /// Set/Get the device maker ID.
-        /// </summary>
-        MakerID MakerID
-        {
-            get;
-            set;
-        }
-
-        /// <summary>
-        /// Set/Get the device model ID.
-        /// </summary>
-        ModelCode ModelCode
-        {
-            get;
-            set;
-        }
-
-        /// <summary>
-        /// Get the maker's private data list.
-        /// </summary>
-        List<MakersPrivateData> MakersPrivateDataList
-        {
-            get;
-        }
-    }
-
-	#endregion
-
 	#region Class: AVCHDPlayListSource [public]
 
 	/// <summary>

@@ -1,57 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Reflection;
-using Lorvolin.Core.ErrorHandler;
-using Lorvolin.Core.CoreException;
-using Lorvolin.Core.Typed;
 
 namespace Lorvolin.Core.Spec.ContentInformation.AVCHD
 {
-	#region Interface: IAVCHDSceneSource
-
-    /// <summary>
-    /// Provides the functions for AVCHD scene source.
-    /// </summary>
-    public interface IAVCHDSceneSource
-    {
-        /// <summary>
-        /// Set/Get the device maker ID.
-        /// </summary>
-        MakerID MakerID
-        {
-            get;
-            set;
-        }
-
-        /// <summary>
-        /// Set/Get the device model ID.
-        /// </summary>
-        ModelCode ModelCode
-        {
-            get;
-            set;
-        }
-
-        /// <summary>
-        /// Set/Get the maker's private data.
-        /// </summary>
-        byte[] MakersInformation
-        {
-            get;
-            set;
-        }
-
-        /// <summary>
-        /// Get the maker's private data list.
-        /// </summary>
-        List<byte[]> MakersInformationList
-        {
-            get;
-        }
-    }
-
-	#endregion
-
 	#region Class: AVCHDSceneSource [public]
 
 	/// <summary>

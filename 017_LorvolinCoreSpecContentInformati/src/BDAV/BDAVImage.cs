@@ -1,6 +1,4 @@
 using System;
-using Lorvolin.Core.CoreException;
-using Lorvolin.Core.MediaOrchestra.Common;
 using Lorvolin.Core.Spec.ContentInformation;
 using Lorvolin.Core.Spec.ContentInformation.EncodeParameter;
 using System.Collections.Generic;

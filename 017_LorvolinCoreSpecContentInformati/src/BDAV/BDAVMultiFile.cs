@@ -1,5 +1,3 @@
-using Lorvolin.Core.CoreException;
-using Lorvolin.Core.MediaOrchestra.Common;
 using Lorvolin.Core.Spec.ContentInformation.EncodeParameter;
 
 namespace Lorvolin.Core.Spec.ContentInformation.BDAV {

@@ -5,8 +5,6 @@ namespace Lorvolin.Core.Spec.ContentInformation.DVDVR
 	using System.Reflection;
 	using System.Xml.Serialization;
 
-	using Lorvolin.Core.CoreException.Exceptions;
-	using Lorvolin.Core.MediaOrchestra.Logger;
 	using Lorvolin.Core.Spec.ContentInformation.EncodeParameter;
 
 	/// <summary>

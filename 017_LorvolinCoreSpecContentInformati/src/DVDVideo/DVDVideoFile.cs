@@ -5,7 +5,6 @@ namespace Lorvolin.Core.Spec.ContentInformation.DVDVideo
 	using System.IO;
 	using System.Xml.Serialization;
 
-	using Lorvolin.Core.MediaOrchestra.Logger;
 	using Lorvolin.Core.Spec.ContentInformation.Stream;
 
 	/// <summary>

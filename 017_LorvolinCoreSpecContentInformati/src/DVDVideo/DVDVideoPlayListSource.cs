@@ -1,8 +1,6 @@
 using System;
 using System.Reflection;
 using System.Collections.Generic;
-using Lorvolin.Core.CoreException;
-using Lorvolin.Core.MediaOrchestra.Common;
 using Lorvolin.Core.Spec.ContentInformation.EncodeParameter;
 
 namespace Lorvolin.Core.Spec.ContentInformation.DVDVideo {

@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using Lorvolin.Core.CoreException;
 
 namespace Lorvolin.Core.Spec.ContentInformation.EncodeParameter
 {

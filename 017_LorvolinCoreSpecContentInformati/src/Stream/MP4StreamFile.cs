@@ -1,6 +1,4 @@
 using System.IO;
-using Lorvolin.Core.CoreException;
-using Lorvolin.Core.MediaOrchestra.Common;
 
 namespace Lorvolin.Core.Spec.ContentInformation.Stream {
 	/// <summary>

@@ -2,8 +2,6 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Collections.Generic;
-using Lorvolin.Core.CoreException;
-using Lorvolin.Core.MediaOrchestra.Common;
 
 namespace Lorvolin.Core.Spec.ContentInformation.Stream {
 	/// <summary>
