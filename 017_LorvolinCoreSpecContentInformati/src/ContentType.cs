@@ -122,10 +122,10 @@ namespace Lorvolin.Core.Spec.ContentInformation
             {
                 return (this.Equals(contentType));
             }
-            // Unknown in the argument works as a wildcard for that part. Unknown in this value
-            // does not. If this is Unknown and the argument is not, this returns false, so Matches
+            // NoSpecific in the argument works as a wildcard for that part. NoSpecific in this value
+            // does not. If this is NoSpecific and the argument is not, this returns false, so Matches
             // is not symmetric.
-            if (contentType.MajorType != MajorType.Unknown)
+            if (contentType.MajorType != MajorType.NoSpecific)
             {
                 if (_majorType != contentType.MajorType)
                 {
@@ -133,7 +133,7 @@ namespace Lorvolin.Core.Spec.ContentInformation
                 }
             }
             
-            if (contentType.SubType != SubType.Unknown)
+            if (contentType.SubType != SubType.NoSpecific)
             {
                 if (_subType != contentType.SubType)
                 {
@@ -141,7 +141,7 @@ namespace Lorvolin.Core.Spec.ContentInformation
                 }
             }
 
-            if (contentType.FormatType != FormatType.Unknown)
+            if (contentType.FormatType != FormatType.NoSpecific)
             {
                 if (_formatType != contentType.FormatType)
                 {

@@ -131,7 +131,7 @@ namespace Lorvolin.Core.Spec.ContentInformation
 
             try {
                 // Any failure to read the folder is swallowed; attributes stay 0 and the three
-                // times stay null.
+                // times stay at their default value.
                 DirectoryInfo dirInfo = new DirectoryInfo(pathName);
                 _fileAttributes = dirInfo.Attributes;
                 _creationTime = new DateAndTime(dirInfo.CreationTime);
@@ -157,17 +157,17 @@ namespace Lorvolin.Core.Spec.ContentInformation
 		/// <summary>
 		/// Creation time.
 		/// </summary>
-		protected DateAndTime _creationTime = null;
+		protected DateAndTime _creationTime;
 
 		/// <summary>
 		/// Last access time.
 		/// </summary>
-		protected DateAndTime _lastAccessTime = null;
+		protected DateAndTime _lastAccessTime;
 
 		/// <summary>
 		/// Last modified time.
 		/// </summary>
-		protected DateAndTime _lastWriteTime = null;
+		protected DateAndTime _lastWriteTime;
 
 		#endregion
 

@@ -3,7 +3,7 @@ namespace Lorvolin.Core.Spec.ContentInformation.DCFMP4
     public class DCFMP4Clip : Clip, IDCFMP4Clip
     {
         public DCFMP4Clip()
-            : base(ContentTypeList.DCFMP4.Clip)
+            : base(ContentTypeList.DCFMP4.Clip, null, null)
         {
         }
 

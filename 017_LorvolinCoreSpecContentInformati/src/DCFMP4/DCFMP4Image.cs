@@ -3,7 +3,7 @@ namespace Lorvolin.Core.Spec.ContentInformation.DCFMP4
     public class DCFMP4Image : Image, IDCFMP4Image
     {
         public DCFMP4Image()
-            : base(ContentTypeList.DCFMP4.Image)
+            : base(ContentTypeList.DCFMP4.Image, null, null)
         {
         }
 

@@ -10,7 +10,7 @@ namespace Lorvolin.Core.Spec.ContentInformation.DVDVideo
 	/// <summary>
 	/// DVDVideo ファイル。
 	/// </summary>
-	public class DVDVideoFile : Content, IDVDVideoFile
+	public class DVDVideoFile : Content, IDVDVideoFile, IMultiplexStream
 	{
 		#region フィールド
 

@@ -17,7 +17,7 @@ namespace Lorvolin.Core.Spec.ContentInformation.EncodeParameter
             : base(endParamSet)
         {
             // The set passed in must include the AAC flag, or construction fails.
-            if ((endParamSet & EncodeParamSet.AAC) == EncodeParamSet.None)
+            if ((endParamSet & EncodeParamSet.AAC) == 0)
             {
                 throw new ContentInformationException(
                         "Invalid encode parameter set.",

@@ -17,7 +17,7 @@ namespace Lorvolin.Core.Spec.ContentInformation.EncodeParameter
             : base(endParamSet)
         {
             // The set passed in must include the MPEG2 flag, or construction fails.
-            if ((endParamSet & EncodeParamSet.MPEG2) == EncodeParamSet.None)
+            if ((endParamSet & EncodeParamSet.MPEG2) == 0)
             {
                 throw new ContentInformationException(
                         "Invalid encode parameter set.",
