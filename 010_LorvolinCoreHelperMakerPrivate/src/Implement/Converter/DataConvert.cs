@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 
-using Lorvolin.Core.Helper.IISHilight;
 using Lorvolin.Core.Helper.MakerPrivate.Implement.Data;
 using Lorvolin.Core.Helper.MakerPrivate.Interface;
 
