@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Lorvolin.Core.Helper.IISHilightHelper;
 using Lorvolin.Core.Helper.MakerPrivate.Interface;
 
 namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Algorithm
@@ -202,7 +201,7 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Algorithm
         /// <returns></returns>
         public List<ScenePlaybackSection> GetHilightSectionList(List<MpdHilightSceneInfo> scnMpdList, HilightPickupTypes picupType, long hilightDuration100nsec, List<string> personNameList)
         {
-            IISHilightHelper.IISHilightHelper PLHandle;
+            HighlightHelper PLHandle;
             
             short	hiCategory = 0;		//ファイル出力するハイライト区間集計用		//AdvanceSearch_Menu_xx用
 			short	nHilightDuration = 0;
@@ -237,7 +236,7 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Algorithm
 			PLHandle = null;
 			try
 			{
-				PLHandle = new IISHilightHelper.IISHilightHelper();
+				PLHandle = new HighlightHelper();
 
 				_hilightNum = 0;
 				int				plno;
@@ -262,8 +261,8 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Algorithm
 
 				// The playlist count and all scene data must be set before the engine selects
 				// highlights.
-				PLHandle.SetPLNum((short)plMaxCnt);
-				PLHandle.GetSelectHilight(hiCategory, nHilightDuration, ref _hilightNum);
+				PLHandle.SetPlayListCount((short)plMaxCnt);
+				PLHandle.QuerySelectHighlight(hiCategory, nHilightDuration, ref _hilightNum);
 
 				//科学省Hilightからリストを作成
 				scnPBSecList = new List<ScenePlaybackSection>();
@@ -303,7 +302,7 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Algorithm
         }
 
 		//科学省Hilightに設定するMPDList
-		private void SetMPDListToInnerData(short _plnum,short _startMpdNo,short _scnum, short hiCategory, List<MpdHilightSceneInfo> scnMpdList, List<string> personNameList,IISHilightHelper.IISHilightHelper _iisHilight)
+		private void SetMPDListToInnerData(short _plnum,short _startMpdNo,short _scnum, short hiCategory, List<MpdHilightSceneInfo> scnMpdList, List<string> personNameList,HighlightHelper _iisHilight)
 		{
 			short	plno = _plnum;
 			short	scnum = _scnum;
@@ -312,7 +311,7 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Algorithm
 
 			// The scene count for this playlist is set before any per-scene data. Scene index i
 			// counts within the playlist, while i + _startMpdNo indexes the whole list.
-			_iisHilight.SetSceneNumInPL(plno , scnum);
+			_iisHilight.AllocateScenes(plno , scnum);
 				
 			for(int i = 0; i < scnum ; i++)
 			{
@@ -335,7 +334,7 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Algorithm
 				if( recTimeData != null)
 				{
 					DateTime recDateAndTime = recTimeData.RecodingTime.DateTime;
-					_iisHilight.SetSceneInfoTimeDate(plno , (short)i ,(ushort)recDateAndTime.Year , (byte)recDateAndTime.Month ,  
+					_iisHilight.SetSceneColor(plno , (short)i ,(ushort)recDateAndTime.Year , (byte)recDateAndTime.Month ,  
 						(byte)recDateAndTime.Day , (byte)recDateAndTime.Hour , (byte)recDateAndTime.Minute , (byte)recDateAndTime.Second);
 				}
 					// SetSceneInfoDuration
@@ -346,7 +345,7 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Algorithm
 				if (_mpdList == null)
 				{
 					// SetD2NumInScene
-					_iisHilight.SetD2NumInScene(plno , (short)i , 0);
+					_iisHilight.SetSceneItemCount(plno , (short)i , 0);
 					continue;
 				}
 
@@ -359,7 +358,7 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Algorithm
 				{				
 					D2Num = CountGoodD2Num(_DigestList.Data);
 					// SetD2NumInScene
-					_iisHilight.SetD2NumInScene(plno, (short)i , (short)D2Num);
+					_iisHilight.SetSceneItemCount(plno, (short)i , (short)D2Num);
 				}
 				int m = 0;
 				//27個までSetD2Infomation
@@ -578,7 +577,7 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Algorithm
 		}
 
 		/// <summary>内部データからD2を設定</summary>
-		private void SetD2InfoFromDigestMarkIis(short plNo, short scNo, short m, DigestMarkIisCLI markCli, IISHilightHelper.IISHilightHelper _iisHilight_tmp)
+		private void SetD2InfoFromDigestMarkIis(short plNo, short scNo, short m, DigestMarkIisCLI markCli, HighlightHelper _iisHilight_tmp)
 		{
 			// Every field is narrowed to sbyte for the engine, except the two 45 kHz points.
 			_iisHilight_tmp.SetD2InfoByMarkCli((int)plNo, 
