@@ -320,7 +320,7 @@ namespace Lorvolin.Core.Spec.ContentInformation
         public static long Convert100nsecToFrame(long time100nsec, uint fps, uint fpsScale )
         {
             long ret = (time100nsec < 0 ? -1 * time100nsec : time100nsec) ;
-            var denominator = fpsScale * 10000000;
+            var denominator = (long)fpsScale * 10000000;
             // Adding half the denominator before dividing rounds to the nearest frame. At
             // 30000/1001 fps, 1001 * 10000000 = 10,010,000,000, so one second (10,000,000 ticks)
             // gives 300,000,000,000 plus half of that denominator, divided by it, which is 30
@@ -344,7 +344,7 @@ namespace Lorvolin.Core.Spec.ContentInformation
         {
             long ret = (frames < 0 ? -1 * frames : frames);
             var roundNumerator = ((long)(fps + 1) >> 1);
-            ret *= 10000000 * fpsScale;
+            ret *= 10000000L * fpsScale;
 
             //round
             ret = (ret + roundNumerator) / fps;
@@ -441,7 +441,7 @@ namespace Lorvolin.Core.Spec.ContentInformation
         public static long Convert27MHzToFrame(long time27MHz, uint fps, uint fpsScale)
         {
             long ret = (time27MHz < 0 ? -1 * time27MHz : time27MHz) ;
-            var denominator = fpsScale * 27000000;
+            var denominator = (long)fpsScale * 27000000;
             var roundNumerator = (long)(denominator + 1) >> 1;
             ret *= fps;
             
@@ -461,7 +461,7 @@ namespace Lorvolin.Core.Spec.ContentInformation
         {
             long ret = (frames < 0 ? -1 * frames : frames);
             var roundNumerator = ((long)(fps + 1) >> 1);
-            ret *= 27000000 * fpsScale;
+            ret *= 27000000L * fpsScale;
 
             //round
             ret = (ret + roundNumerator) / fps;
