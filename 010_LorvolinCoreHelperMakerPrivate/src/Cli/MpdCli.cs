@@ -7,6 +7,8 @@ namespace Lorvolin.Core.Helper.MakerPrivate
     // and MpdFile wrap, with the members they use. The assembly itself (MpdCliFactory and the
     // readers and writers of maker private data in AVCHD play lists and IIS files) is native and
     // not in the code base. The groups of the GPS record are value types: Clone copies them whole.
+    // Strings and the GPS version read from native character and byte fields, so they are never
+    // null.
 
     public struct FractionTypeCLI
     {
@@ -50,7 +52,7 @@ namespace Lorvolin.Core.Helper.MakerPrivate
         public ushort SceneBaseMode;
         public ushort DCFDirNo;
         public ushort DCFFileNo;
-        public string RecModeName;
+        public string RecModeName = "";
         public byte SuperResolution;
 
         public void Dispose() { }
@@ -99,7 +101,7 @@ namespace Lorvolin.Core.Helper.MakerPrivate
     public class PersonInfoCLI
     {
         public byte Priority;
-        public string Name;
+        public string Name = "";
         public byte NameCharacterSet;
         public DateTime TimeAndDate;
     }
@@ -147,13 +149,13 @@ namespace Lorvolin.Core.Helper.MakerPrivate
         public uint majorVersion;
         public uint minorVersion;
         public byte ModelNameCharacterSet;
-        public string ModelName;
+        public string ModelName = "";
         public byte SceneExtNameCharacterSet;
-        public string SceneExtName;
+        public string SceneExtName = "";
         public byte SceneExtName2CharacterSet;
-        public string SceneExtName2;
+        public string SceneExtName2 = "";
         public byte SceneExtName3CharacterSet;
-        public string SceneExtName3;
+        public string SceneExtName3 = "";
 
         public void Dispose() { }
     }
@@ -179,13 +181,13 @@ namespace Lorvolin.Core.Helper.MakerPrivate
         public uint majorVersion;
         public uint minorVersion;
         public byte LandmarkName1CharacterSet;
-        public string LandmarkName1;
+        public string LandmarkName1 = "";
         public byte LandmarkName2CharacterSet;
-        public string LandmarkName2;
+        public string LandmarkName2 = "";
         public byte LandmarkName3CharacterSet;
-        public string LandmarkName3;
+        public string LandmarkName3 = "";
         public byte LandmarkName4CharacterSet;
-        public string LandmarkName4;
+        public string LandmarkName4 = "";
         public VersionCLI version;
         public LatitudeCLI latitude;
         public LongitudeCLI longitude;
@@ -201,6 +203,14 @@ namespace Lorvolin.Core.Helper.MakerPrivate
         public MapDatumCLI mapdatum;
         public ProcessingMethodCLI processingMethod;
         public GpsDateCLI gpsDate;
+
+        public PrivateDataGpsInfoCLI()
+        {
+            version.GPSVersionID = new byte[4];
+            latitude.LatitudeRef = longitude.LongitudeRef = satellites.SatellitesName = status.Status = "";
+            measure.MeasureMode = speed.SpeedRef = track.TrackRef = imgdirection.ImgDirectionRef = "";
+            mapdatum.MapDatum = processingMethod.Method = "";
+        }
 
         public void Dispose() { }
     }
