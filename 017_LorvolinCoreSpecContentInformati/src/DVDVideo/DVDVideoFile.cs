@@ -5,13 +5,12 @@ namespace Lorvolin.Core.Spec.ContentInformation.DVDVideo
 	using System.IO;
 	using System.Xml.Serialization;
 
-	using Lorvolin.Core.MediaOrchestra.Logger;
 	using Lorvolin.Core.Spec.ContentInformation.Stream;
 
 	/// <summary>
 	/// DVDVideo ファイル。
 	/// </summary>
-	public class DVDVideoFile : Content, IDVDVideoFile
+	public class DVDVideoFile : Content, IDVDVideoFile, IMultiplexStream
 	{
 		#region フィールド
 
