@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using Lorvolin.Framework.View.Implement.Parts;
 using Lorvolin.MaintenanceSystem.View.Utility;
 using Lorvolin.Framework.View.Implement.Main;
-using Lorvolin.Framework.View.Implement.Dialog.Tool;
 using Lorvolin.Framework.View.Interface;
 
 namespace Lorvolin.Framework.View.Factory

@@ -1,4 +1,3 @@
-using Lorvolin.Framework.MVC;
 
 namespace Lorvolin.Framework.View.Resource.Interface.MainForm
 {

@@ -7,7 +7,6 @@ using System.Security.Cryptography;
 using System.Threading;
 using System.Windows.Forms;
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Interface.Connection;
 using Lorvolin.Framework.View.Interface.Utility;
 using Lorvolin.MaintenanceSystem.View.Utility;
 using Microsoft.Win32;

@@ -4,21 +4,13 @@ using System.Collections.Generic;
 using System.Net.NetworkInformation;
 using System.Drawing;
 
-using Lorvolin.Framework.View.Implement.Main.Config.CommonList;
-using Lorvolin.Framework.View.Implement.Main.Config;
 using Lorvolin.Framework.View.Implement.Main;
-using Lorvolin.Framework.View.Implement.Monitoring;
 using Lorvolin.Framework.View.Implement.Utility;
-using Lorvolin.Framework.View.Implement.Utility.Struct;
 
 using Lorvolin.Framework.View.Resource.Interface;
 using Lorvolin.Framework.View.Resource.Interface.MainForm;
-using Lorvolin.Framework.View.Resource.Interface.AboutApplication;
 using Lorvolin.Framework.View.Resource.Factory;
 
-using Lorvolin.Framework.View.Parts.Interface.Frame;
-using Lorvolin.Framework.View.Parts.Implement.Factory;
-using Lorvolin.Framework.View.Tool.Interface.AboutSoftware;
 
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Interface.Utility;

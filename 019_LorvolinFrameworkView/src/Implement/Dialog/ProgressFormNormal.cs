@@ -5,7 +5,7 @@ using System.Windows.Forms;
 
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Resource.Image.Common;
-using Lorvolin.Framework.View.Util;
+using Lorvolin.ApplicationFramework;
 using Lorvolin.Framework.View.Resource.Interface.MainForm;
 
 using Lorvolin.Framework.View.Implement.Utility;

@@ -1,4 +1,3 @@
-using Lorvolin.Framework.View.Implement.Update.Bike;
 
 namespace Lorvolin.Framework.View.Implement.Main
 {

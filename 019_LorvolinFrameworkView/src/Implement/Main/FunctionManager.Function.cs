@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 
 using Lorvolin.MaintenanceSystem.View.External;
-using Lorvolin.MaintenanceSystem.View.IO;
 using Lorvolin.MaintenanceSystem.View.Utility;
 
 using Lorvolin.Framework.View.Interface;

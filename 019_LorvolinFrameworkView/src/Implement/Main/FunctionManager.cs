@@ -10,7 +10,6 @@ using Lorvolin.Framework.View.Implement.Main.Manager;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Implement.Dialog;
 
-using Lorvolin.Framework.View.Interface.WebUpdate;
 
 using Lorvolin.MaintenanceSystem.View.External;
 using Lorvolin.Framework.View.Interface.Utility;

@@ -7,7 +7,6 @@ using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Implement.Main.Manager;
 using Lorvolin.Framework.View.Properties;
 using Lorvolin.Framework.View.Implement.Utility;
-using Lorvolin.Framework.View.Implement.Resouce;
 using Lorvolin.Framework.View.Implement.Utility.Extensions;
 using ICommonString = Lorvolin.Framework.View.Resource.Interface.MainForm.ICommonString;
 

@@ -6,13 +6,10 @@ using Lorvolin.MaintenanceSystem.View.Utility;
 using Lorvolin.Framework.View.Implement.Connection;
 using Lorvolin.Framework.View.Implement.Dialog;
 using Lorvolin.Framework.View.Implement.Main.Manager;
-using Lorvolin.Framework.View.Implement.Panel;
-using Lorvolin.Framework.View.Implement.Panel.MenuPanel;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Interface.Utility;
 using Lorvolin.Framework.View.Resource.Factory;
 using ResourceFactory = Lorvolin.Framework.View.Resource.Factory.ResourceFactory;
-using Lorvolin.Framework.View.Implement.Graph;
 using Lorvolin.Framework.View.Implement.Utility.Extensions;
 
 namespace Lorvolin.Framework.View.Implement.Main

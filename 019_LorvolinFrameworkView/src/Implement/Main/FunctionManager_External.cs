@@ -9,7 +9,6 @@ using Lorvolin.Framework.View.Implement.Main.Manager;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Implement.Connection;
 using Lorvolin.Framework.View.Implement.Dialog;
-using Lorvolin.Framework.View.Implement.Panel;
 
 namespace Lorvolin.Framework.View.Implement.Main
 {

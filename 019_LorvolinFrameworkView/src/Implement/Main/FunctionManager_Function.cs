@@ -2,14 +2,12 @@ using System.Windows.Forms;
 
 using Lorvolin.MaintenanceSystem.View.External;
 using Lorvolin.MaintenanceSystem.View.Utility;
-using Lorvolin.MaintenanceSystem.View.IO;
 
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Interface.Utility;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Implement.Connection;
 using Lorvolin.Framework.View.Implement.Utility;
-using Lorvolin.Framework.View.Implement.Graph;
 using Lorvolin.Framework.View.Implement.Dialog;
 using Lorvolin.Framework.View.Implement.Main.Manager;
 using Lorvolin.Framework.View.Properties;

@@ -5,7 +5,6 @@ using System.IO;
 using System.Diagnostics;
 
 using Lorvolin.MaintenanceSystem.View.External;
-using Lorvolin.MaintenanceSystem.View.IO;
 using Lorvolin.MaintenanceSystem.View.Utility;
 
 using Lorvolin.Framework.View.Interface;
@@ -14,9 +13,7 @@ using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Implement.Main.Manager;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Implement.Dialog;
-using Lorvolin.Framework.View.Implement.Panel;
 using Lorvolin.Framework.View.Implement.Connection;
-using Lorvolin.Framework.View.Implement.Graph;
 using Lorvolin.Framework.View.Implement.Utility.Extensions;
 using ICommonString = Lorvolin.Framework.View.Resource.Interface.MainForm.ICommonString;
 using INoticeMainString = Lorvolin.Framework.View.Resource.Interface.Notice.IMainString;

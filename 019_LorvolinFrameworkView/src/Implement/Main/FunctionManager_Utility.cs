@@ -11,13 +11,10 @@ using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Implement.Utility.Extensions;
 
-using Lorvolin.Framework.View.Implement.Resouce;
 using Lorvolin.Framework.View.Implement.Main.Manager;
 
-using Lorvolin.Framework.View.Implement.Graph;
 using Lorvolin.Framework.View.Properties;
 using Lorvolin.Framework.View.Implement.Dialog;
-using Lorvolin.Framework.View.Implement.Panel;
 using Lorvolin.Framework.View.Implement.Connection;
 using ICommonString = Lorvolin.Framework.View.Resource.Interface.MainForm.ICommonString;
 

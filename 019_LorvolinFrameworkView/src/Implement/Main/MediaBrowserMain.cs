@@ -7,8 +7,6 @@ using System.Runtime.InteropServices;
 using System.Threading;
 using System.Globalization;
 
-using Lorvolin.MaintenanceSystem.Library;
-using Lorvolin.MaintenanceSystem.View.Database;
 using Lorvolin.MaintenanceSystem.View.Utility;
 
 using Lorvolin.Framework.View.Resource.Factory;

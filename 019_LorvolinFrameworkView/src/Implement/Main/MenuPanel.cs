@@ -4,7 +4,6 @@ using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Resource.Factory;
 using System.Windows.Forms;
 using Lorvolin.Framework.View.Interface.Utility;
-using Lorvolin.Framework.View.Implement.Resource;
 using Lorvolin.Framework.View.Resource.Interface.MainForm;
 using Lorvolin.Framework.View.Resource.Interface.Notice;
 

@@ -5,7 +5,6 @@ using System.IO;
 using System.Windows.Forms;
 using System.Text;
 using System.Xml;
-using Lorvolin.Framework.View.Constant;
 using Lorvolin.ApplicationFramework;
 
 namespace Lorvolin.Framework.View.Implement.Utility

@@ -3,7 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Drawing2D;
-using Lorvolin.Framework.View.Util;
+using Lorvolin.ApplicationFramework;
 
 namespace Lorvolin.Framework.View.Parts.TabControl
 {

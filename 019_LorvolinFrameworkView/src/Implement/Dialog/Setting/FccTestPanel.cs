@@ -4,7 +4,6 @@ namespace Lorvolin.Framework.View.Implement.Dialog.Setting
     using System.Drawing;
     using System.Threading;
     using System.Windows.Forms;
-    using Lorvolin.Framework.View.Implement.Datas.Local;
     using Lorvolin.Framework.View.Implement.Main;
     using Lorvolin.Framework.View.Implement.Parts.Edit;
     using Lorvolin.Framework.View.Implement.Utility;

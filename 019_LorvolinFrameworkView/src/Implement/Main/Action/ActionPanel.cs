@@ -7,9 +7,7 @@ using System.Windows.Forms;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Interface.Utility;
-using Lorvolin.Framework.View.Interface.Implement;
 using Lorvolin.Framework.View.Parts.Implement.Button;
-using Lorvolin.Framework.View.Parts.Interface;
 using Lorvolin.Framework.View.Implement.Main.Action.Control;
 using Lorvolin.Framework.View.Implement.Main.Action.Control.Motor.Dignosis;
 

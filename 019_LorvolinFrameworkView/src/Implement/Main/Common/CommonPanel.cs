@@ -2,7 +2,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using Lorvolin.Framework.View.Implement.Main.Common.Control;
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Resource.Control;
 
 namespace Lorvolin.Framework.View.Implement.Main.Common
 {

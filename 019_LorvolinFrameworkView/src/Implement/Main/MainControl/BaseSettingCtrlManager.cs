@@ -4,10 +4,7 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 
-using Lorvolin.Framework.View.Implement.Parts.Base.ExBaseControlPanel;
-using Lorvolin.Framework.View.Implement.Parts.StatusDialog;
 using Lorvolin.Framework.View.Implement.Parts.Lamp;
-using Lorvolin.Framework.Common;
 using Lorvolin.Framework.View.Resource.Factory;
 #endregion
 

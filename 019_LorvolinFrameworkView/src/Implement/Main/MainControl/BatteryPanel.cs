@@ -9,7 +9,6 @@ using Lorvolin.Framework.View.Parts.TabControl;
 using Lorvolin.Framework.View.Resource;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Resource.Interface.MainForm;
-using Lorvolin.Framework.View.Implement.Main.MainControl.BatterySetting.Common;
 
 namespace Lorvolin.Framework.View.Implement.Main.MainControl
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Windows.Forms;
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Interface.Bike;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Interface.Utility;

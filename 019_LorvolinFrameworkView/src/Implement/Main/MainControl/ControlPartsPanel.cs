@@ -4,7 +4,6 @@ using System.Drawing;
 using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
-using UDP;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Implement.Main.MainControl.ControlPartsSetting;
 using Lorvolin.Framework.View.Implement.Utility;

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Properties;
 using Lorvolin.Framework.View.Resource.Factory;
-using Lorvolin.Framework.View.Util;
+using Lorvolin.ApplicationFramework;
 using Lorvolin.MaintenanceSystem.View.External;
 
 

@@ -13,7 +13,6 @@ using Lorvolin.Framework.View.Implement.Dialog;
 using Lorvolin.Framework.View.Implement.Main.Manager.Function.WebUpdate;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.MaintenanceSystem.View.Utility;
-using Lorvolin.Framework.View.Interface.Define;
 using System.Collections.Generic;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager

@@ -1,6 +1,5 @@
 #region
 
-using Lorvolin.MaintenanceSystem.Data.Common;
 using Lorvolin.MaintenanceSystem.View.Utility;
 
 #endregion

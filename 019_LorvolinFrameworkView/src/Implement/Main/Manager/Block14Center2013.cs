@@ -1,7 +1,6 @@
 #region
 
 using System;
-using Lorvolin.MaintenanceSystem.Data.Common;
 using Lorvolin.MaintenanceSystem.View.Utility;
 
 #endregion

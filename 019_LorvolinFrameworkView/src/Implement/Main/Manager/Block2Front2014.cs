@@ -1,4 +1,3 @@
-using Lorvolin.Framework.View.Implement.MaintenaceTool;
 using Lorvolin.MaintenanceSystem.View.Utility;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager

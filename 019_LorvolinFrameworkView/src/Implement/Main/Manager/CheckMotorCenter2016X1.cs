@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using Lorvolin.Framework.View.Common;
-using Lorvolin.Framework.View.Sheet;
 using Lorvolin.Framework.View.Interface;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager

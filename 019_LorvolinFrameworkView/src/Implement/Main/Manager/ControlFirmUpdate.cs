@@ -1,6 +1,5 @@
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Interface.Manager;
 using Lorvolin.Framework.View.Interface.Utility;
 using Lorvolin.MaintenanceSystem.View.Utility;
 using System;

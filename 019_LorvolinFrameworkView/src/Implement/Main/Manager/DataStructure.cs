@@ -1,6 +1,5 @@
 using System.Runtime.InteropServices;
 using Lorvolin.Framework.View.Resource;
-using Lorvolin.Framework.View.Resource.Message;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager
 {

@@ -1,23 +1,7 @@
 using System;
 
-using Lorvolin.Framework.View.Implement.Controller;
-using Lorvolin.Framework.View.Implement.Main.Controller;
-using Lorvolin.Framework.View.Implement.Main.Message;
-using Lorvolin.Framework.View.Implement.Main.Control;
-using Lorvolin.Framework.View.Implement.Entity;
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Interface.Driver;
-using Lorvolin.Framework.View.Interface.Event;
-using Lorvolin.Framework.View.Interface.Main.Driver;
-using Lorvolin.Framework.View.Interface.Main.Entity;
-using Lorvolin.Framework.View.Interface.Main.Entity.Updater;
-using Lorvolin.Framework.View.Interface.Main.Manager;
-using Lorvolin.Framework.View.Type.Main.Message;
-using Lorvolin.MaintenanceSystem.View.Control;
 using Lorvolin.MaintenanceSystem.View.Utility;
-using Lorvolin.MaintenanceSystem.View.Utility.Event;
-using Lorvolin.MaintenanceSystem.View.Utility.ModelInfo;
-using PctEncryptLib;
 using System.Windows.Forms;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager

@@ -1,5 +1,4 @@
 using System;
-using Lorvolin.Framework.View.Extends;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Resource;
 

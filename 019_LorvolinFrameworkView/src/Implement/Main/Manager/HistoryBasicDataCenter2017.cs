@@ -1,4 +1,3 @@
-using Lorvolin.Framework.View.Extends;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Resource;
 

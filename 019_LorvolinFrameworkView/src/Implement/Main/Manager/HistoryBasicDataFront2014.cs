@@ -2,8 +2,6 @@ using System;
 
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Implement.Main.Manager.Data.Diagnosis;
-using Lorvolin.Framework.View.Implement.Main.Manager.History.HistoryS;
-using ExtensionsOfString = Lorvolin.Framework.View.Implement.Utility.Extensions.StringExtensions;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager
 {

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using Lorvolin.Framework.View.Implement.Main.Design;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Implement.Main.Manager.Data;

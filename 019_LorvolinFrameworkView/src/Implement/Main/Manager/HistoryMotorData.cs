@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using Lorvolin.Framework.View.Factory;
 using Lorvolin.Framework.View.Resource.Factory;
-using Proconnection;
 using System.IO;
 using Lorvolin.Framework.View.Interface;
 

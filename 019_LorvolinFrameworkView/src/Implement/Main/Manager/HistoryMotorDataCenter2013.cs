@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.MaintenanceSystem.View.Utility;
-using Lorvolin.Framework.View.Implement.Resources.DefineData;
 using Lorvolin.Framework.View.Implement.Main.Manager;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager

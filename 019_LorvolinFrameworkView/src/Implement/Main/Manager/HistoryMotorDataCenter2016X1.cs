@@ -1,9 +1,5 @@
-using Lorvolin.Framework.View.Implement.Main.UIModel;
 using System.Windows.Forms;
-using Lorvolin.Framework.View.Implement.Main.Design;
-using Lorvolin.Framework.View.Implement.Common;
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Implement.Resource;
 using Lorvolin.Framework.View.Implement.Main.Manager.Data;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager

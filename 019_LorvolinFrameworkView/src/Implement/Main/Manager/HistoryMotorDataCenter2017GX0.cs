@@ -2,9 +2,7 @@ using System;
 
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Implement.Main.Manager.Data.Diagnosis;
-using Lorvolin.Framework.View.Implement.Main.Manager.History.HistoryS;
 using Lorvolin.Framework.View.Implement.Utility.Extensions;
-using ExtensionsOfString = Lorvolin.Framework.View.Implement.Utility.Extensions.StringExtensions;
 using ExtensionsOfInt = Lorvolin.Framework.View.Implement.Utility.Extensions.IntExtensions;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager

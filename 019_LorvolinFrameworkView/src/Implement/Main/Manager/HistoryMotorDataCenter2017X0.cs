@@ -1,9 +1,4 @@
-using Lorvolin.Framework.View.Implement.Main.Form.Motor.Shared;
-using Lorvolin.Framework.View.Implement.Main.Form.Motor;
-using Lorvolin.Framework.View.Implement.Main.Form.Controller;
-using Lorvolin.Framework.View.Implement.Main.Form.Common;
 using Lorvolin.Framework.View.Resource;
-using Lorvolin.Framework.View.Model;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager
 {

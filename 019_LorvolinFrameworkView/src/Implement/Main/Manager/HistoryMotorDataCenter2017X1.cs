@@ -1,10 +1,6 @@
 using System.Linq;
 using Lorvolin.Framework.View.Implement.Utility;
-using Lorvolin.Framework.Base;
-using Lorvolin.Framework.View.Implement.MvcBase;
-using Lorvolin.Framework.View.Interface.Framework.Constant;
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Implement.Shared.Structure;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager
 {

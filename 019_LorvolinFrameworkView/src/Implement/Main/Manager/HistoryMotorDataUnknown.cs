@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Interface.Utility;
 using Lorvolin.Framework.View.Resource.Factory;
-using Lorvolin.Framework.View.Implement.Main.UIType;
 using Lorvolin.Framework.View.Resource.Interface;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Resource.Interface.ErrorSet;

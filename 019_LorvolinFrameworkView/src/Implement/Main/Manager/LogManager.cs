@@ -2,7 +2,6 @@ using System;
 using System.IO;
 
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Implement.Main.Manager.HistoryManagement;
 using System.Windows.Forms.DataVisualization.Charting;
 using Lorvolin.ApplicationFramework;
 using Lorvolin.Framework.View.Interface.Utility;

@@ -1,7 +1,6 @@
 using System;
 
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Implement.Data;
 using Lorvolin.Framework.View.Implement.Main.Manager;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager

@@ -1,5 +1,4 @@
 using System;
-using Lorvolin.Framework.View.Implement.MaintenaceTool;
 using Lorvolin.Framework.View.Interface;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager

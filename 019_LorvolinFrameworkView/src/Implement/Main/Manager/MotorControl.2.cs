@@ -1,10 +1,7 @@
 using System;
 using System.Globalization;
-using Lorvolin.Framework.View.Implement.Model.Event;
-using Lorvolin.Framework.View.Implement.UI;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Interface.Device;
 using Lorvolin.Framework.View.Resource.Factory;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager

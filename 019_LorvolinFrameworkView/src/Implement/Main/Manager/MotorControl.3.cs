@@ -1,8 +1,5 @@
 using System;
 using System.Globalization;
-using Lorvolin.Framework.View.Implement.Mediator;
-using Lorvolin.Framework.View.Implement.Mediator.Message;
-using Lorvolin.Framework.View.Implement.Mediator.DataManager;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Implement.Utility;

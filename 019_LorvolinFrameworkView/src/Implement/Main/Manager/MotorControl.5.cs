@@ -1,22 +1,14 @@
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Implement.Utility.Extensions;
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Interface.Definer;
-using Lorvolin.Framework.View.Interface.Factory.InformationManager;
-using Lorvolin.Framework.View.Interface.Information;
-using Lorvolin.Framework.View.Interface.Main.Manager;
 using Lorvolin.Framework.View.Interface.Utility;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.MaintenanceSystem.View.Utility;
-using Lorvolin.Wrapper.Pctencryptlib.Control;
 using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Windows.Forms;
 using Timer = System.Timers.Timer;
-using Lorvolin.Framework.View.Implement.Main.BaseForm;
-using Lorvolin.Framework.View.Implement.Main.Afa300Form;
-using Lorvolin.Framework.View.Implement.Main.Df3040;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager
 {

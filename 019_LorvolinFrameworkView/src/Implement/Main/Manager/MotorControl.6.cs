@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Interface.MainForm;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Resource.Interface.MainForm;
 using Lorvolin.Framework.View.Interface.Utility;

@@ -5,8 +5,6 @@
 using System;
 using System.Globalization;
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Interface.Main;
-using Lorvolin.Framework.View.Interface.Main.FormClass;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Interface.Utility;

@@ -4,8 +4,6 @@ using System.Threading;
 using System.Windows.Forms;
 using Lorvolin.Framework.View.Implement.Dialog;
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Parameter.FunctionManager;
-using Lorvolin.Framework.View.Parameter.MachineModel.Center;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.MaintenanceSystem.View.Utility;
 

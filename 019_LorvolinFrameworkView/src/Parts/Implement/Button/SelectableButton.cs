@@ -1,6 +1,6 @@
 using System;
 using System.Windows.Forms.VisualStyles;
-using Lorvolin.Framework.View.Util;
+using Lorvolin.ApplicationFramework;
 
 namespace Lorvolin.Framework.View.Parts.Implement.Button
 {

@@ -2,7 +2,6 @@ using System;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
-using Lorvolin.Framework.View.Parts.Interface;
 
 namespace Lorvolin.Framework.View.Parts.Implement.ProgressBar
 {

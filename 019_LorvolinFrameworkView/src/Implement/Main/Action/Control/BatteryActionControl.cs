@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Implement.Main;
 using Lorvolin.Framework.View.Implement.Dialog;
-using Lorvolin.Framework.View.Implement.Main.Config.CommonList;
-using Lorvolin.Framework.View.Implement.Main.Config;
 
 using Lorvolin.Framework.View.Resource.Interface.MainForm;
 using Lorvolin.Framework.View.Resource.Interface.Notice;

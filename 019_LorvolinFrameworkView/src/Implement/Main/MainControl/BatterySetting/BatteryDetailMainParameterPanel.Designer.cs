@@ -1,4 +1,3 @@
-using Lorvolin.Framework.View.Implement.Main.Control;
 using System.Windows.Forms;
 using Lorvolin.Framework.View.Implement.Parts.Lamp;
 using Lorvolin.Framework.View.Implement.Parts.Panel;

@@ -2,12 +2,10 @@ using System;
 using System.Windows.Forms;
 using System.Diagnostics;
 using Lorvolin.Framework.View.Implement.Parts.Edit;
-using Lorvolin.Framework.View.Implement.Main.MainForm;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Implement.Main.Manager;
 using Lorvolin.Framework.View.Implement.Main.MainControl.MoterSetting.PeripheralLength;
-using Lorvolin.Framework.View.Resource.Util;
 
 namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
 {

@@ -1,6 +1,5 @@
 using System.Windows.Forms.DataVisualization.Charting;
 using Lorvolin.Framework.View.Implement.Main.Manager;
-using Lorvolin.Framework.View.Implement.ResourceManager2;
 using Lorvolin.Framework.View.Interface;
 
 namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting

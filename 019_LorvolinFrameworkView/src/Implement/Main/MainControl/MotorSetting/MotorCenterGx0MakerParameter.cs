@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Implement.Localize;
 using Lorvolin.Framework.View.Implement.Utility;
 
 namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Implement.Common;
 using Lorvolin.Framework.View.Resource.Interface.MainForm;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Implement.Utility;

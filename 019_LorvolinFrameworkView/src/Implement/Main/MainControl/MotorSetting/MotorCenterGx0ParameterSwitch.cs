@@ -1,8 +1,7 @@
-using Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting.MotorSensor;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Resource.Interface.MainForm;
-using Lorvolin.Framework.View.Util;
+using Lorvolin.ApplicationFramework;
 using System;
 using System.ComponentModel;
 using System.Drawing;

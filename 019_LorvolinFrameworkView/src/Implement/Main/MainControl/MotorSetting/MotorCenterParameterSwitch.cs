@@ -9,7 +9,7 @@ using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Parts.Implement.Button;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Resource.Interface.MainForm;
-using Lorvolin.Framework.View.Util;
+using Lorvolin.ApplicationFramework;
 using Lorvolin.MaintenanceSystem.View.External;
 
 namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using Lorvolin.Framework.View.Implement;
 using Lorvolin.Framework.View.Implement.Main.MainControl;
-using Lorvolin.Framework.View.Implement.Main.Framework;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Resource.Factory;

@@ -1,4 +1,4 @@
-using Lorvolin.Framework.View.Implement.Dialog.SettingDialog;
+using static Lorvolin.Framework.View.Implement.Dialog.SettingDialog;
 using Lorvolin.Framework.View.Implement.Main.MainControl.MoterSetting.PeripheralLength;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Interface;

@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using Lorvolin.Framework.View.Implement.Base;
-using Lorvolin.Framework.View.Implement.Main.MainControl.ItemControl;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Resource;
 using System.Drawing;

@@ -3,11 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Resource.Factory;
-using Lorvolin.Framework.View.Parts.Interface.Control;
-using Lorvolin.Framework.View.Common.Logic;
-using Lorvolin.Framework.Common.Debug;
 using Lorvolin.Framework.View.Resource.Interface.MainForm;
-using Lorvolin.Framework.View.Resource.Interface.Dialog;
     
 namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
 {

@@ -1,4 +1,3 @@
-using Lorvolin.Framework.View.UIParts;
 
 namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
 {

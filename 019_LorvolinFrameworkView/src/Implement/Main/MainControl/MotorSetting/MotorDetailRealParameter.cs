@@ -1,10 +1,8 @@
 using System.Drawing;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Lorvolin.Framework.View.Implement.ControlEx;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Implement.Control.MotorSetting;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Resource.Image.MainForm;
 

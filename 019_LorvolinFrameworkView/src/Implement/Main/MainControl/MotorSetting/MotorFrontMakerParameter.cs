@@ -4,10 +4,7 @@ using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Resource.Interface.MainForm;
 using Lorvolin.Framework.View.Resource.Factory;
-using Lorvolin.Framework.View.Implement.Common;
-using Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting.MotorRadarChart;
 using System.Windows.Forms.DataVisualization.Charting;
-using Lorvolin.Framework.View.Implement.Common.CustomControl;
 
 namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
 {

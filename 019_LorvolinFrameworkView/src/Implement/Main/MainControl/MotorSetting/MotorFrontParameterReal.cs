@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using Lorvolin.Framework.View.Implement.Main.GraphControl;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Resource.Factory;
 

@@ -6,10 +6,9 @@ using Lorvolin.Framework.View;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.MaintenanceSystem.View;
 using Lorvolin.MaintenanceSystem.View.External;
-using Lorvolin.Framework.View.Main;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Resource.Interface.MainForm;
-using Lorvolin.Framework.View.Util;
+using Lorvolin.ApplicationFramework;
 
 
 

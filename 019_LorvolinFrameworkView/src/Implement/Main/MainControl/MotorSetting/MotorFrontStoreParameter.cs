@@ -1,9 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using Lorvolin.Framework.View.Implement.Main.MainControl.Parameter;
 using Lorvolin.Framework.View.Implement.Utility;
-using Lorvolin.Framework.View.Implement.Utility.Util;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Resource.Interface.MainForm;

@@ -4,8 +4,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
-using Lorvolin.ApplicationManager;
-using Lorvolin.Framework.View.Util;
+using Lorvolin.ApplicationFramework;
 using Lorvolin.Framework.View.Implement;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Parts.Implement.Button;

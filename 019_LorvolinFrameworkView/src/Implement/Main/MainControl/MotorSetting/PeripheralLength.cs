@@ -1,9 +1,6 @@
-using Lorvolin.Framework.View.Implement.Controller;
-using Lorvolin.Framework.View.Implement.Main.BikeClass;
 using Lorvolin.Framework.View.Implement.Parts.ComboBox;
 using Lorvolin.Framework.View.Implement.Parts.Edit;
 using Lorvolin.Framework.View.Implement.Utility;
-using Lorvolin.Framework.View.Implement.Utility.MachineClass;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Interface.Utility;
 using Lorvolin.Framework.View.Resource.Factory;

@@ -3,17 +3,14 @@ using System.Windows.Forms;
 
 using Lorvolin.MaintenanceSystem.View.Utility;
 using Lorvolin.Framework.View.Implement.Dialog;
-using Lorvolin.Framework.View.Implement.Parts.Ctrl;
 using Lorvolin.Framework.View.Implement.Parts.Counter;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Implement.Main.Manager;
-using Lorvolin.Framework.View.Implement.Main.MainControl.External;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Resource.Factory;
 
 using ResourceImage = Lorvolin.Framework.View.Resource.Image;
 using Lorvolin.Framework.View.Resource.Interface.Notice;
-using Lorvolin.Framework.View.Resource.Interface.Translation;
 
 namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
 {

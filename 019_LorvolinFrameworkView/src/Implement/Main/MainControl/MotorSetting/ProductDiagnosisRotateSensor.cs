@@ -2,9 +2,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using Lorvolin.Framework.View.Implement.Parts.Counter;
-using Lorvolin.Framework.View.Implement.Parts.Ctrl;
 using Lorvolin.Framework.View.Implement.Main.Manager;
-using Lorvolin.Framework.View.Implement.Main.MainControl.External;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.MaintenanceSystem.View.Utility;
@@ -12,7 +10,6 @@ using Lorvolin.MaintenanceSystem.View.Utility;
 using ResourceImage = Lorvolin.Framework.View.Resource.Image;
 using MessageCustomDlg = Lorvolin.Framework.View.Implement.Dialog.MessageCustomDlg;
 using Lorvolin.Framework.View.Resource.Interface.Notice;
-using Lorvolin.Framework.View.Resource.Interface.Translation;
 using Lorvolin.Framework.View.Implement.Utility;
 
 namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting

@@ -7,7 +7,6 @@ using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Resource.Interface.MainForm;
-using Lorvolin.Framework.View.Resource.Manager;
 
 namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
 {

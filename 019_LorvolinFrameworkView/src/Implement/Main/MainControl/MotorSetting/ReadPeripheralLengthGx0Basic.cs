@@ -6,9 +6,6 @@ using Lorvolin.Framework.View.Implement.Main.Manager;
 using Lorvolin.Framework.View.Implement.Main.MainControl;
 using Lorvolin.Framework.View.Interface;
 
-using SHARE = Lorvolin.Framework.View.Implement.Main.MainControl.Common.TabPageCommon;
-using RES = Lorvolin.Framework.View.Resource.MultiResource;
-using CONST = Lorvolin.Framework.View.Implement.Main.Definition;
 
 
 namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting

@@ -2,14 +2,11 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using Lorvolin.Framework.Setting.Data;
 using Lorvolin.Framework.View.Implement.Main.MainControl.MoterSetting.PeripheralLength;
 using Lorvolin.Framework.View.Implement.Main.Manager;
 using Lorvolin.Framework.View.Implement.Parts;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Interface.Parts.Function;
-using Lorvolin.Framework.View.Interface.Parts.FrmParam;
 using Lorvolin.Framework.View.Interface.Utility;
 using Lorvolin.Framework.View.Resource.Factory;
 

@@ -5,7 +5,6 @@ using Lorvolin.Framework.View.Resource.Interface.MainForm;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Implement.Parts;
 using Lorvolin.Framework.View.Implement.Utility;
-using Lorvolin.Framework.View.Implement.Utility.Shape.Graph;
 
 /// <summary>
 /// モータートルク設定画面

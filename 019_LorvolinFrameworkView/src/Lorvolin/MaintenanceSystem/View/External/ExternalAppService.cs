@@ -4,7 +4,6 @@ using System.IO;
 using System.Reflection;
 using System.Threading;
 using Lorvolin.ApplicationFramework;
-using Lorvolin.ApplicationFramework.Diagnostics;
 
 namespace Lorvolin.MaintenanceSystem.View.External
 {

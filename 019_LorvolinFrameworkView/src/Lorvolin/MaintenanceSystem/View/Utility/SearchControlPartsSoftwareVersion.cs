@@ -1,20 +1,10 @@
 namespace Lorvolin.MaintenanceSystem.View.Utility
 {
     using Lorvolin.Framework.View;
-    using Lorvolin.Framework.View.Define;
     using Lorvolin.Framework.View.Implement.Main;
-    using Lorvolin.Framework.View.Implement.Main.Manager.Function.DeviceModel;
-    using Lorvolin.Framework.View.Implement.Main.Manager.Function.DomainManager;
-    using Lorvolin.Framework.View.Implement.Main.Manager.Function.Grouping;
     using Lorvolin.Framework.View.Implement.Main.Manager.Function.PeripheralLength;
-    using Lorvolin.Framework.View.Implement.Main.Manager.Function.PetCommand;
-    using Lorvolin.Framework.View.Implement.Main.Manager.Function.Unit;
-    using Lorvolin.Framework.View.Implement.Main.Manager.Function.Unknown;
-    using Lorvolin.Framework.View.Implement.Main.Manager.Function.Update;
-    using Lorvolin.Framework.View.Implement.Main.Manager.Function.UpdateEdition;
     using Lorvolin.Framework.View.Implement.Utility;
     using Lorvolin.Framework.View.Interface;
-    using Lorvolin.Framework.View.Interface.Const;
     using System;
     using System.Collections.Generic;
     using System.IO;

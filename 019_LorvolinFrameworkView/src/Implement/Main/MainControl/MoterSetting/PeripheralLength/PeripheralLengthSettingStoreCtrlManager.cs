@@ -1,6 +1,4 @@
 using System.Windows.Forms;
-using Lorvolin.Framework.Common.IF.Logger;
-using Lorvolin.Framework.View.Common;
 
 namespace Lorvolin.Framework.View.Implement.Main.MainControl.MoterSetting.PeripheralLength
 {

@@ -8,22 +8,16 @@ using System.Timers;
 using System.Windows.Forms;
 
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.LogManager;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Resource.Image.MainForm;
 using Lorvolin.Framework.View.Implement.Main.Manager;
 using Lorvolin.Framework.View.Implement.Utility;
-using Lorvolin.Framework.View.Permit;
 using Lorvolin.Framework.View.Resource.Interface.MainForm;
 using Lorvolin.Framework.View.Resource.Interface.Notice;
-using Lorvolin.Framework.View.Tracer;
-using Lorvolin.Framework.View.Parts.Implement.Slider;
 
-using PdfiiCommunicationCtrlWrap;
 using System.Threading;
 using Lorvolin.MaintenanceSystem.View.Utility;
 using Lorvolin.MaintenanceSystem.View.External;
-using Lorvolin.Framework.View.Utility;
 
 namespace Lorvolin.Framework.View.Implement.Main.MainControl.MoterSetting.TransmissionDiagnosis
 {

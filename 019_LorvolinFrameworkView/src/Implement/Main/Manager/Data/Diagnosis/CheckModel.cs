@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Implement.Main.UIType;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Implement.Utility;
 using System.Reflection;

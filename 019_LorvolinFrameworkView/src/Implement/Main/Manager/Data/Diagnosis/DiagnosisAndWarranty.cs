@@ -7,7 +7,6 @@ using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Resource.Interface;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Interface.Utility;
-using Lorvolin.Framework.View.Interface.Log;
 using Lorvolin.Framework.View.Implement.Utility;
 
 

@@ -1,7 +1,5 @@
 using System.Windows.Forms.DataVisualization.Charting;
 using Lorvolin.Framework.View.Resource.Interface;
-using Lorvolin.Framework.View.Implement.Main.Manager.FileOperation;
-using Lorvolin.Framework.Data.Diagnosis;
 
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager.Data.Diagnosis

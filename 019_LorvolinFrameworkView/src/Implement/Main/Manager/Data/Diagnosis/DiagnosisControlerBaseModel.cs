@@ -2,7 +2,6 @@ using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Resource.Interface;
 using Lorvolin.Framework.View.Resource.Interface.ErrorSet;
-using Lorvolin.Framework.View.Resource.Interface.Main;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager.Data.Diagnosis
 {

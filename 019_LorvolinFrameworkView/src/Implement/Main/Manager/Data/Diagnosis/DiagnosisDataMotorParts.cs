@@ -1,5 +1,4 @@
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Implement.MaintenaceTool;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager.Data.Diagnosis
 {

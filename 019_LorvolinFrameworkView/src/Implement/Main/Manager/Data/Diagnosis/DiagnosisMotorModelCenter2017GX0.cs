@@ -1,8 +1,6 @@
 using System.Windows.Forms.DataVisualization.Charting;
 using Lorvolin.Framework.View.Resource.Interface;
 using Lorvolin.Framework.View.Implement.Main.Manager.Data.Diagnosis;
-using Lorvolin.Framework.Data.Diagnosis;
-using Lorvolin.Framework.View.Implement.Main.Manager.FileOperation;
 using MainAreaGroupIDs = Lorvolin.Framework.View.Resource.Interface.ErrorSet.MainAreaGroupIDs;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager.Data.Diagnosis

@@ -1,13 +1,10 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using Lorvolin.Framework.View.Control.Diagnosis;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Interface.Utility;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Implement.Main.Manager;
-using Lorvolin.Framework.View.Implement.Main.Manager.Data.Constract;
-using Lorvolin.Framework.View.Implement.Main.Manager.Data.Property;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager.Data.Diagnosis
 {

@@ -1,5 +1,4 @@
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Implement.Main.UIType;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Interface.Utility;
 

@@ -1,6 +1,4 @@
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Implement.Parts.Grid;
-using Lorvolin.Framework.View.Implement.Parts.VTextBox;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager.Data.Diagnosis
 {

@@ -1,4 +1,3 @@
-using Lorvolin.Framework.View.Implement.MaintenaceTool;
 using Lorvolin.Framework.View.Interface;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager.Data.Diagnosis

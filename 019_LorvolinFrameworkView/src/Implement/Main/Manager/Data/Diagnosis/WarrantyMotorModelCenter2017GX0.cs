@@ -1,6 +1,5 @@
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Resource.Factory;
-using Lorvolin.Framework.View.Implement.Main.UIType;
 using Lorvolin.Framework.View.Interface.Utility;
 using System.Windows.Forms;
 using Lorvolin.Framework.View.Resource.Interface.ErrorSet;

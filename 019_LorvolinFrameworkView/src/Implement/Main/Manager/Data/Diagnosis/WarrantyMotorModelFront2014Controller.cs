@@ -1,8 +1,6 @@
 using System.Collections.Generic;
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Implement.Parts.Grid;
 using Lorvolin.Framework.View.Resource.Factory;
-using Lorvolin.Framework.View.Implement.Parts.VTextBox;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager.Data.Diagnosis
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Lorvolin.Framework.View.Implement.Main.ViewModel.PeripheralLength;
 using System.IO;
 using Lorvolin.Framework.View.Resource.Factory;
-using Lorvolin.Framework.View.Implement.Main.ViewModel.Configuration;
 using Lorvolin.Framework.View.Interface;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager.Function.PeripheralLength
