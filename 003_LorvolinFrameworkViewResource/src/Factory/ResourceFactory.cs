@@ -4,6 +4,7 @@ using Lorvolin.Framework.View.Resource.Interface.MainForm;
 using Lorvolin.Framework.View.Resource.Interface.Common;
 using Lorvolin.Framework.View.Resource.Interface;
 using Lorvolin.Framework.View.Resource.Properties;
+using ICommonString = Lorvolin.Framework.View.Resource.Interface.Common.ICommonString;
 
 using Lorvolin.Framework.View.Resource.Implement;
 using Lorvolin.Framework.View.Resource.Implement.MainForm;

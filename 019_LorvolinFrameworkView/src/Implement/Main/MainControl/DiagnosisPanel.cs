@@ -193,14 +193,14 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl
                 _step2Label.Text = resMainArea.DiagnosisCheckListLabel;
 
                 //PCT情報用
-                _pctLabel.Text = resMainArea.DiagnosisPCTLabel;
+                _pctLabel.Text = resMainArea.DiagnosisBRIRORENLabel;
                 // Left-column labels get the language-dependent prefix from CreateSpaceMessage.
                 // Right-column labels do not.
-                _pctControlNoLabel.Text = spaceStr + resMainArea.DiagnosisPCTControlNoLabel;
+                _pctControlNoLabel.Text = spaceStr + resMainArea.DiagnosisBRIRORENControlNoLabel;
                 _pctControlNo.Text = string.Empty;
-                _pctMotorLabel.Text = resMainArea.DiagnosisPCTMotorNoLabel;
+                _pctMotorLabel.Text = resMainArea.DiagnosisBRIRORENMotorNoLabel;
                 _pctMotorNo.Text = ResourceFactory.GetMainFormStringManager().CreateCommon().None;
-                _pctBatteryLabel.Text = spaceStr + resMainArea.DiagnosisPCTBatteryNoLabel;
+                _pctBatteryLabel.Text = spaceStr + resMainArea.DiagnosisBRIRORENBatteryNoLabel;
                 _pctBatteryNo.Text = string.Empty;
 
                 //メーカ情報用

@@ -452,7 +452,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             var batteryAboutTitle = resMainUnit.PrintBatteryAbout;
             var resultControl = resMainUnit.PrintControlResult;
             var controlPartsNumberTitle = resMainUnit.PrintControlPartsNumber;
-            var controlPCTPartsNumberTitle = resMainUnit.PrintControlPCTPartsNumber;
+            var controlPCTPartsNumberTitle = resMainUnit.PrintControlBRIRORENPartsNumber;
             var controlProductDateTitle = resMainUnit.PrintControlProductDate;
             var controlSerialNumberTitle = resMainUnit.PrintControlSerialNumber;
             var motorTotalDistanceTitle = resMainUnit.PrintMotorTotalDistance;

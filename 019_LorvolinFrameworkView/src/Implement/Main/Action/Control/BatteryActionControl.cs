@@ -8,6 +8,7 @@ using Lorvolin.Framework.View.Implement.Dialog;
 using Lorvolin.Framework.View.Resource.Interface.MainForm;
 using Lorvolin.Framework.View.Resource.Interface.Notice;
 using Lorvolin.Framework.View.Resource.Factory;
+using Lorvolin.Framework.View.Resource.Interface;
 
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Interface.Utility;
@@ -191,7 +192,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Action.Control
         // Data that is null or not a ResultParameter counts as success, so no message is shown.
         if (res != null && res.Parameter != ResultParameter.Type.CommunicationNormal)
         {
-          ISupportString resourceStr = ResourceFactory.GetNoticeStringManager();
+          INoticeStringManager resourceStr = ResourceFactory.GetNoticeStringManager();
           IMainString noticeStr = resourceStr.CreateMain();
 
           string errmsg = noticeStr.CommuniationErrorMessage;

@@ -6,6 +6,7 @@ using Lorvolin.Framework.View.Implement.Main.Manager;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Resource.Factory;
+using Lorvolin.Framework.View.Resource.Interface;
 using Lorvolin.Framework.View.Resource.Interface.MainForm;
 
 namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
@@ -89,7 +90,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
 			{
 				MotorControl motorSetting = _manager.MotorControl;
 
-				IMainAreaStringManager strMgr = ResourceFactory.GetMainFormStringManager();
+				IMainFormStringManager strMgr = ResourceFactory.GetMainFormStringManager();
 				IMainAreaString strMainArea = strMgr.CreateMainArea();
 
 				_valueAssistOrder1.Text = motorSetting.ModeSwitchingOrder1.ToName();
@@ -127,7 +128,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
 		private void InitializeResource()
 		{
 			// リソースの取得
-			IMainAreaStringManager strMgr = ResourceFactory.GetMainFormStringManager();
+			IMainFormStringManager strMgr = ResourceFactory.GetMainFormStringManager();
 			IMainAreaString strMainArea = strMgr.CreateMainArea();
 
 			// アシスト設定項目
@@ -168,7 +169,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
 			}
 
 			// The same factory call as the caption strings, used here through its unit interface.
-			IUnitStringManager unitMgr = ResourceFactory.GetMainFormStringManager();
+			IMainFormStringManager unitMgr = ResourceFactory.GetMainFormStringManager();
 			IUnitString strUnit = unitMgr.CreateUnit();
 
 			// 表示用単位

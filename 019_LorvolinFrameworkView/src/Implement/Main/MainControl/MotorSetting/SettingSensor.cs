@@ -4,6 +4,7 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using Lorvolin.Framework.View.Resource.Factory;
+using Lorvolin.Framework.View.Resource.Interface;
 using Lorvolin.Framework.View.Implement.Main.Manager;
 using Lorvolin.Framework.View.Resource.Interface.MainForm;
 using Lorvolin.Framework.View.Resource.Interface.Notice;
@@ -332,7 +333,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
                 // フォント初期化
                 this._fontUtil = new Utility.FontUtil(this);
                 this._fontUtil.SetLargeFont(this._cadenceGroupBox);
-                IMainFormUnitString mgr = ResourceFactory.GetMainFormStringManager().CreateUnit();
+                IUnitString mgr = ResourceFactory.GetMainFormStringManager().CreateUnit();
                 IMainAreaString mainArea = ResourceFactory.GetMainFormStringManager().CreateMainArea();
 
                 //*** 画面文字列
