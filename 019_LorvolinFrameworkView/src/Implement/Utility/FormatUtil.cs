@@ -7,6 +7,7 @@ using Lorvolin.Framework.View.Resource.Interface;
 using Lorvolin.Framework.View.Resource.Interface.Common;
 using Lorvolin.Framework.View.Resource.Interface.MainForm;
 using Lorvolin.Framework.View.Interface;
+using ICommonString = Lorvolin.Framework.View.Resource.Interface.Common.ICommonString;
 
 namespace Lorvolin.Framework.View.Implement.Utility
 {

@@ -14,6 +14,7 @@ namespace Lorvolin.Framework.View.Implement.Dialog.Setting
     using Lorvolin.Framework.View.Resource.Interface.Notice;
     using Lorvolin.MaintenanceSystem.View.External;
     using Lorvolin.MaintenanceSystem.View.Utility;
+    using ISettingString = Lorvolin.Framework.View.Resource.Interface.MainForm.ISettingString;
 
     /// <summary>
     /// FCCテスト設定パネル

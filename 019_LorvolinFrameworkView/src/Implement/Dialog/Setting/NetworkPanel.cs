@@ -7,6 +7,7 @@ using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Resource.Interface.MainForm;
 using Lorvolin.Framework.View.Resource.Interface.Notice;
+using ISettingString = Lorvolin.Framework.View.Resource.Interface.MainForm.ISettingString;
 
 namespace Lorvolin.Framework.View.Implement.Dialog.Setting
 {

@@ -14,6 +14,7 @@ using Lorvolin.Framework.View.Implement.Main.Manager.Function.WebUpdate;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.MaintenanceSystem.View.Utility;
 using System.Collections.Generic;
+using ISettingString = Lorvolin.Framework.View.Resource.Interface.MainForm.ISettingString;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager
 {

@@ -8,6 +8,7 @@ using System.Windows.Forms.DataVisualization.Charting;
 using Lorvolin.Framework.View.Resource.Interface.MainForm;
 using Lorvolin.Framework.View.Resource.Interface.Common;
 using Lorvolin.Framework.View.Implement.Main;
+using ICommonString = Lorvolin.Framework.View.Resource.Interface.Common.ICommonString;
 
 #endregion
 

@@ -10,6 +10,7 @@ namespace Lorvolin.MaintenanceSystem.View.Utility
     using Lorvolin.Framework.View.Resource.Factory;
     using Lorvolin.Framework.View.Resource.Interface.MainForm;
     using Lorvolin.Framework.View.Resource.Interface.Notice;
+    using ISettingString = Lorvolin.Framework.View.Resource.Interface.MainForm.ISettingString;
     
     /// <summary>
     /// ファイルユーティリティクラスです。
