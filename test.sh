@@ -12,9 +12,15 @@ if [ ${#need[@]} -gt 0 ]; then
   apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null || exit 1
 fi
 dotnet build Lorvolin.sln -nologo -v:q -clp:NoSummary || { echo "0 passed, 1 failed"; exit 1; }
+# --- win32 stand-in (stubs/win32): the native library the dllmap in the program's config sends
+# User32.dll and the kernel32 private-profile calls to; built beside the program and the tests.
+for d in 019_LorvolinFrameworkView/bin/Debug/net48 tests/bin/Debug/net48; do
+  gcc -shared -fPIC -O2 -o "$d/libwin32stub.so" stubs/win32/win32.c || { echo "0 passed, 1 failed"; exit 1; }
+done
+# ---
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 export MONO_IOMAP=all
-xvfb-run -a mono "$runner" tests/bin/Debug/net48/Lorvolin.Tests.dll -noshadow -parallel none | tee /tmp/lorvolin-tests.log
+xvfb-run -a mono "$runner" tests/bin/Debug/net48/Lorvolin.Tests.dll -noshadow -noappdomain -parallel none | tee /tmp/lorvolin-tests.log
 rc=${PIPESTATUS[0]}
 line=$(grep -E "=== TEST EXECUTION SUMMARY ===" -A3 /tmp/lorvolin-tests.log | grep -E "Total:" | tail -1)
 total=$(echo "$line" | sed -E 's/.*Total: ([0-9]+).*/\1/')
