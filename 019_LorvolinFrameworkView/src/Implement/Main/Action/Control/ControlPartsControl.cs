@@ -106,7 +106,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Action.Control
 			{
 				IActionAreaString actionArea = ResourceFactory.GetMainFormStringManager().CreateActionArea();
 
-				this._toolTip = Factory.CreateToolTip();
+				this._toolTip = Lorvolin.MaintenanceSystem.View.External.Factory.CreateToolTip();
 
 				this._toolTip.SetToolTip(this._update, actionArea.ToolTipControlSoftwareUpdate);
 			}

@@ -102,7 +102,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Action.Control
 			{
 				IActionAreaString actionArea = ResourceFactory.GetMainFormStringManager().CreateActionArea();
 
-				this._toolTip = Factory.CreateToolTip();
+				this._toolTip = Lorvolin.MaintenanceSystem.View.External.Factory.CreateToolTip();
 
 				this._toolTip.SetToolTip(this._write, actionArea.ToolTipMotorParameterWrite);
 				this._toolTip.SetToolTip(this._load, actionArea.ToolTipMotorParameterRead);

@@ -269,7 +269,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
                 //-- 再作成
                 if (_toolTip == null)
                 {
-                    _toolTip = Factory.CreateToolTip();
+                    _toolTip = Lorvolin.MaintenanceSystem.View.External.Factory.CreateToolTip();
                 }
 
                 //-- リソースのセット
