@@ -4,7 +4,6 @@ namespace Lorvolin.Framework.View.Implement.Dialog.Setting
     using System.Drawing;
     using System.Threading;
     using System.Windows.Forms;
-    using Lorvolin.Framework.View.Implement.Datas.Local;
     using Lorvolin.Framework.View.Implement.Main;
     using Lorvolin.Framework.View.Implement.Parts.Edit;
     using Lorvolin.Framework.View.Implement.Utility;
@@ -15,6 +14,7 @@ namespace Lorvolin.Framework.View.Implement.Dialog.Setting
     using Lorvolin.Framework.View.Resource.Interface.Notice;
     using Lorvolin.MaintenanceSystem.View.External;
     using Lorvolin.MaintenanceSystem.View.Utility;
+    using ISettingString = Lorvolin.Framework.View.Resource.Interface.MainForm.ISettingString;
 
     /// <summary>
     /// FCCテスト設定パネル

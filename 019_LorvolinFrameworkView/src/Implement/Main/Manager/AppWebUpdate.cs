@@ -13,8 +13,8 @@ using Lorvolin.Framework.View.Implement.Dialog;
 using Lorvolin.Framework.View.Implement.Main.Manager.Function.WebUpdate;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.MaintenanceSystem.View.Utility;
-using Lorvolin.Framework.View.Interface.Define;
 using System.Collections.Generic;
+using ISettingString = Lorvolin.Framework.View.Resource.Interface.MainForm.ISettingString;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager
 {

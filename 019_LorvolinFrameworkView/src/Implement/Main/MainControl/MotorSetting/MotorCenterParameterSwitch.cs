@@ -9,7 +9,7 @@ using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Parts.Implement.Button;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Resource.Interface.MainForm;
-using Lorvolin.Framework.View.Util;
+using Lorvolin.ApplicationFramework;
 using Lorvolin.MaintenanceSystem.View.External;
 
 namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
@@ -195,7 +195,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
                 if (_toolTip == null)
                 {
                     // Created only when missing, so repeated calls reuse one tooltip.
-                    this._toolTip = Factory.CreateToolTip();
+                    this._toolTip = Lorvolin.MaintenanceSystem.View.External.Factory.CreateToolTip();
                 }
                 IMainAreaString resMain = ResourceFactory.GetMainFormStringManager().CreateMainArea();
                 this._toolTip.SetToolTip(this._radioButtonCommon, resMain.MotorStatus);

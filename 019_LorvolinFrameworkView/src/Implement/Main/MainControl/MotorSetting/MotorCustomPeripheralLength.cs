@@ -1,4 +1,4 @@
-using Lorvolin.Framework.View.Implement.Dialog.SettingDialog;
+using static Lorvolin.Framework.View.Implement.Dialog.SettingDialog;
 using Lorvolin.Framework.View.Implement.Main.MainControl.MoterSetting.PeripheralLength;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Interface;
@@ -269,7 +269,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
                 //-- 再作成
                 if (_toolTip == null)
                 {
-                    _toolTip = Factory.CreateToolTip();
+                    _toolTip = Lorvolin.MaintenanceSystem.View.External.Factory.CreateToolTip();
                 }
 
                 //-- リソースのセット

@@ -6,10 +6,9 @@ using Lorvolin.Framework.View;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.MaintenanceSystem.View;
 using Lorvolin.MaintenanceSystem.View.External;
-using Lorvolin.Framework.View.Main;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Resource.Interface.MainForm;
-using Lorvolin.Framework.View.Util;
+using Lorvolin.ApplicationFramework;
 
 
 
@@ -221,7 +220,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
                 // ToolTip
                 if (_toolTip == null)
                 {
-                    _toolTip = Factory.CreateToolTip();
+                    _toolTip = Lorvolin.MaintenanceSystem.View.External.Factory.CreateToolTip();
                 }
 
                 // メッセージ取得

@@ -1,9 +1,6 @@
-using Lorvolin.Framework.View.Implement.Controller;
-using Lorvolin.Framework.View.Implement.Main.BikeClass;
 using Lorvolin.Framework.View.Implement.Parts.ComboBox;
 using Lorvolin.Framework.View.Implement.Parts.Edit;
 using Lorvolin.Framework.View.Implement.Utility;
-using Lorvolin.Framework.View.Implement.Utility.MachineClass;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Interface.Utility;
 using Lorvolin.Framework.View.Resource.Factory;
@@ -1238,7 +1235,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting {
 
                 // One tooltip is shared by both file name labels and is created on first use.
                 if (this._toolTip == null) {
-                    this._toolTip = Factory.CreateToolTip();
+                    this._toolTip = Lorvolin.MaintenanceSystem.View.External.Factory.CreateToolTip();
                 }
                 this._toolTip.SetToolTip(control, path);
             }

@@ -4,19 +4,13 @@ using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
 using Lorvolin.Framework.View.Resource.Factory;
+using Lorvolin.Framework.View.Resource.Interface;
 using Lorvolin.Framework.View.Implement.Main.Manager;
-using Lorvolin.Framework.View.Implement.Main.Define;
 using Lorvolin.Framework.View.Resource.Interface.MainForm;
 using Lorvolin.Framework.View.Resource.Interface.Notice;
-using Lorvolin.MaintenanceSystem.View.View.Parts.Bar;
-using Lorvolin.MaintenanceSystem.View.Parts;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Interface;
-using Lorvolin.Framework.View.Interface.Event;
-using Lorvolin.Framework.View.Interface.Exceptions;
 using Lorvolin.Framework.View.Interface.Utility;
-using Lorvolin.Framework.View.Implement.Utility.Encrypt;
-using Lorvolin.Framework.View.Implement.Main.MainControl.Confirmation;
 using Lorvolin.MaintenanceSystem.View.External;
 using Lorvolin.MaintenanceSystem.View.Utility;
 using INoticeMainString = Lorvolin.Framework.View.Resource.Interface.Notice.IMainString;
@@ -339,7 +333,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
                 // フォント初期化
                 this._fontUtil = new Utility.FontUtil(this);
                 this._fontUtil.SetLargeFont(this._cadenceGroupBox);
-                IMainFormUnitString mgr = ResourceFactory.GetMainFormStringManager().CreateUnit();
+                IUnitString mgr = ResourceFactory.GetMainFormStringManager().CreateUnit();
                 IMainAreaString mainArea = ResourceFactory.GetMainFormStringManager().CreateMainArea();
 
                 //*** 画面文字列
@@ -472,7 +466,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
                 IMainAreaString mainArea = ResourceFactory.GetMainFormStringManager().CreateMainArea();
                 // The text follows IsDiagnosis at the time of the call, so call this after the
                 // flag changes.
-                this._toolTip = Factory.CreateToolTip();
+                this._toolTip = Lorvolin.MaintenanceSystem.View.External.Factory.CreateToolTip();
                 this._toolTip.SetToolTip(this._swTestButton, this.IsDiagnosis ? mainArea.MotorCrankTestTooltipFinish : mainArea.MotorCrankTestTooltipStart);
             }
             catch
