@@ -1,6 +1,4 @@
 using System;
-using Block0DefineCenter2017X1 = Lorvolin.Framework.Data.Block0DefineCenter2017X1;
-using Block0ConvertCenter2017X1 = Lorvolin.Framework.Data.Block0ConvertCenter2017X1;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager
 {

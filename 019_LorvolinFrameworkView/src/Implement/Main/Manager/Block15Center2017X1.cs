@@ -1,6 +1,4 @@
 using System;
-using Block15DefineCenter2017X1 = Lorvolin.Framework.Data.Block15DefineCenter2017X1;
-using Block15ConvertCenter2017X1 = Lorvolin.Framework.Data.Block15ConvertCenter2017X1;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager
 {

@@ -1,6 +1,4 @@
 using System;
-using Block2DefineCenter2017X1 = Lorvolin.Framework.Data.Block2DefineCenter2017X1;
-using Block2ConvertCenter2017X1 = Lorvolin.Framework.Data.Block2ConvertCenter2017X1;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager
 {
