@@ -16,9 +16,9 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             // The header starts from an empty string, and each line ends with NewLineCode. The ';'
             // prefix marks these lines as comment lines in the log file.
             TitleComment = "";
-            TitleComment += ";----------------------------" + NewLineCode;
-            TitleComment += "; Switch Information" + NewLineCode;
-            TitleComment += ";----------------------------" + NewLineCode;
+            TitleComment += ";----------------------------" + HistoryData.NewLineCode;
+            TitleComment += "; Switch Information" + HistoryData.NewLineCode;
+            TitleComment += ";----------------------------" + HistoryData.NewLineCode;
         }
 
         /// <summary>セクションデータを初期化</summary>

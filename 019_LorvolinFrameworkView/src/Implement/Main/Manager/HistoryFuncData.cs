@@ -526,6 +526,20 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             }
             return result;
         }
+
+        /// <summary>
+        /// 現在のエラー状態と累積情報をStringに変換する。
+        /// </summary>
+        /// <remarks>
+        /// "現在, 累積" (例: true, false → "0, 1")
+        /// </remarks>
+        /// <param name="data">現在のエラー状態</param>
+        /// <param name="count">累積情報</param>
+        /// <returns>保存用データ</returns>
+        protected string ConvertFromBoolData(bool? data, bool? count)
+        {
+            return ConvertFromBoolData(new bool?[] { data, count });
+        }
         #endregion
 
 

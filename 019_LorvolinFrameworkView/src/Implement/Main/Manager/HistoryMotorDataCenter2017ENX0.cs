@@ -9,6 +9,29 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
     /// </summary>
     internal class HistoryMotorDataCenter2017ENX0 : HistoryMotorDataCenter2017X1
     {
+        #region セクション名
+
+        protected const string SectionMotorErrList = "MotorErrList";
+        protected const string SectionMotorErrListReal = "MotorErrListReal";
+        protected const string SectionMotorRewrite = "MotorRewrite";
+        protected const string SectionMotorState = "MotorState";
+        protected const string SectionMotorStateReal = "MotorStateReal";
+        protected const string SectionMotorTrSensorInspection = "MotorTrSensorInspection";
+        protected const string SectionMtCmdBlock0 = "MtCmdBlock0";
+        protected const string SectionMtCmdBlock10 = "MtCmdBlock10";
+        protected const string SectionMtCmdBlock4 = "MtCmdBlock4";
+        protected const string SectionMtCmdBlock5 = "MtCmdBlock5";
+        protected const string SectionMtCmdEcData = "MtCmdEcData";
+        protected const string SectionMtCmdEcRealData = "MtCmdEcRealData";
+        protected const string SectionMtCmdIData = "MtCmdIData";
+        protected const string SectionMtCmdRASPW = "MtCmdRASPW";
+        protected const string SectionMtCmdRLOG = "MtCmdRLOG";
+        protected const string SectionMtCmdRNVD = "MtCmdRNVD";
+        protected const string SectionMtCmdRUTC = "MtCmdRUTC";
+        protected const string SectionMtCmdVersion2 = "MtCmdVersion2";
+
+        #endregion
+
         /// <summary>
         /// コンストラクタ
         /// </summary>
