@@ -197,7 +197,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager.Function.PeripheralLeng
                     {
 
                         double version = 0;
-                        checkFlag = !this.GetVersionNo(dataString, out version);
+                        checkFlag = !this.GetVersionNo(dataString, ref version);
                         if (!checkFlag)
                         {
                             checkFlag = !this.IsLoadCheck(version);
@@ -265,31 +265,31 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager.Function.PeripheralLeng
                         {
                             // タイヤ外周長 情報
                             case PARAM_TAG.MOTOR_WHELL:
-                                checkFlag = !this.GetPrmWheelValue(dataString, out valueMotorWheel);
+                                checkFlag = !this.GetPrmWheelValue(dataString, ref valueMotorWheel);
                                 break;
                             // リヤギア数 情報
                             case PARAM_TAG.MOTOR_REAR_GEAR:
-                                checkFlag = !this.GetPrmRearGearValue(dataString, out valueMotorRearGear);
+                                checkFlag = !this.GetPrmRearGearValue(dataString, ref valueMotorRearGear);
                                 break;
                             // インナーギア数 情報
                             case PARAM_TAG.MOTOR_INNER_GEAR:
-                                checkFlag = !this.GetPrmInnerGearRatioValue(dataString, out valueMotorInner);
+                                checkFlag = !this.GetPrmInnerGearRatioValue(dataString, ref valueMotorInner);
                                 break;
                             // フロントギア数 情報
                             case PARAM_TAG.MOTOR_FRONT_GEAR:
-                                checkFlag = !this.GetPrmFrontGearValue(dataString, out valueMotorFrontGear);
+                                checkFlag = !this.GetPrmFrontGearValue(dataString, ref valueMotorFrontGear);
                                 break;
                             // ライト（常時点灯）
                             case PARAM_TAG.MOTOR_LIGHT:
-                                checkFlag = !this.GetPrmLightValue(dataString, out valueMotorLight);
+                                checkFlag = !this.GetPrmLightValue(dataString, ref valueMotorLight);
                                 break;
                             // ライト（ON表記）
                             case PARAM_TAG.MOTOR_POWER_ON_LIGHT:
-                                checkFlag = !this.GetPrmPowerOnLightValue(dataString, out valueMotorPowerOnLight);
+                                checkFlag = !this.GetPrmPowerOnLightValue(dataString, ref valueMotorPowerOnLight);
                                 break;
                             // ダイレクトドライブ
                             case PARAM_TAG.MOTOR_DD:
-                                checkFlag = !this.GetPrmDDValue(dataString, out valueMotorDD);
+                                checkFlag = !this.GetPrmDDValue(dataString, ref valueMotorDD);
                                 break;
                             // モータメーカー情報 情報-1
                             case PARAM_TAG.MOTOR_MAKER1:
@@ -299,7 +299,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager.Function.PeripheralLeng
                                 break;
                             // モータメーカー情報-1 情報
                             case PARAM_TAG.MOTOR_MAKER1CHECK:
-                                checkFlag = !this.GetPrmMakerInfoCheckValue(dataString, out valueMotorMaker1Check);
+                                checkFlag = !this.GetPrmMakerInfoCheckValue(dataString, ref valueMotorMaker1Check);
                                 break;
                             // モータメーカー情報-2 情報
                             case PARAM_TAG.MOTOR_MAKER2:
@@ -307,7 +307,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager.Function.PeripheralLeng
                                 break;
                             // モータメーカー情報-2 情報
                             case PARAM_TAG.MOTOR_MAKER2CHECK:
-                                checkFlag = !this.GetPrmMakerInfoCheckValue(dataString, out valueMotorMaker2Check);
+                                checkFlag = !this.GetPrmMakerInfoCheckValue(dataString, ref valueMotorMaker2Check);
                                 break;
                             // モータメーカー情報-3 情報
                             case PARAM_TAG.MOTOR_MAKER3:
@@ -315,7 +315,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager.Function.PeripheralLeng
                                 break;
                             // モータメーカー情報-3 情報
                             case PARAM_TAG.MOTOR_MAKER3CHECK:
-                                checkFlag = !this.GetPrmMakerInfoCheckValue(dataString, out valueMotorMaker3Check);
+                                checkFlag = !this.GetPrmMakerInfoCheckValue(dataString, ref valueMotorMaker3Check);
                                 break;
                             // 車輪外周長 情報
                             case PARAM_TAG.CONTROL_WHEEL:
@@ -324,49 +324,49 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager.Function.PeripheralLeng
                                 // the defaults set above.
                                 if (isSiyo)
                                 {
-                                    checkFlag = !this.GetPrmControlWheelValue(dataString, out valueConWheel);
+                                    checkFlag = !this.GetPrmControlWheelValue(dataString, ref valueConWheel);
                                 }
                                 break;
                             // バックライトON 情報
                             case PARAM_TAG.CONTROL_BackLightOn:
                                 if (isSiyo)
                                 {
-                                    checkFlag = !this.GetPrmBackLightOnValue(dataString, out valueConBackLightOn);
+                                    checkFlag = !this.GetPrmBackLightOnValue(dataString, ref valueConBackLightOn);
                                 }
                                 break;
                             // バックライトOFF 情報
                             case PARAM_TAG.CONTROL_BackLightOff:
                                 if (isSiyo)
                                 {
-                                    checkFlag = !this.GetPrmBackLightOffValue(dataString, out valueConBackLightOff);
+                                    checkFlag = !this.GetPrmBackLightOffValue(dataString, ref valueConBackLightOff);
                                 }
                                 break;
                             // コントラスト調整 情報
                             case PARAM_TAG.CONTROL_Contrast:
                                 if (isSiyo)
                                 {
-                                    checkFlag = !this.GetPrmContrastValue(dataString, out valueConContrast);
+                                    checkFlag = !this.GetPrmContrastValue(dataString, ref valueConContrast);
                                 }
                                 break;
                             // 言語選択 情報
                             case PARAM_TAG.CONTROL_LANGUAGE:
                                 if (isSiyo)
                                 {
-                                    checkFlag = !this.GetPrmLangNumValue(dataString, out valueConlang);
+                                    checkFlag = !this.GetPrmLangNumValue(dataString, ref valueConlang);
                                 }
                                 break;
                             // 単位 情報
                             case PARAM_TAG.CONTROL_UNIT:
                                 if (isSiyo)
                                 {
-                                    checkFlag = !this.GetPrmUnitValue(dataString, out valueConUnit);
+                                    checkFlag = !this.GetPrmUnitValue(dataString, ref valueConUnit);
                                 }
                                 break;
                             // 表示内容 情報
                             case PARAM_TAG.CONTROL_DisplayType:
                                 if (isSiyo)
                                 {
-                                    checkFlag = !this.GetPrmDisplayTypeValue(dataString, out valueConDisdata);
+                                    checkFlag = !this.GetPrmDisplayTypeValue(dataString, ref valueConDisdata);
                                 }
                                 break;
                             // 表示時計 情報
@@ -375,7 +375,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager.Function.PeripheralLeng
                                 {
                                     // The return value is ignored, so a bad clock line never fails
                                     // the load.
-                                    this.GetPrmDispTimeValue(dataString, out valueConDisTime);
+                                    this.GetPrmDispTimeValue(dataString, ref valueConDisTime);
                                 }
 
                                 break;
@@ -385,7 +385,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager.Function.PeripheralLeng
                                 break;
                             // トルクセンサ回転センサコードチェック 情報
                             case PARAM_TAG.MOTOR_TORQUEBARCODE_CHECK:
-                                checkFlag = !this.GetPrmTorqueBarcodeCheckValue(dataString, out valueMotorBarcodeCheck);
+                                checkFlag = !this.GetPrmTorqueBarcodeCheckValue(dataString, ref valueMotorBarcodeCheck);
                                 break;
                             // モーターユニットコード 情報
                             case PARAM_TAG.MOTOR_MOTORBARCODE:
@@ -393,7 +393,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager.Function.PeripheralLeng
                                 break;
                             // フーム パス有無情報
                             case PARAM_TAG.FRM_PATH_CHECK:
-                                checkFlag = !this.GetPrmFirmPathCheckValue(dataString, out valueFrmPathCheck);
+                                checkFlag = !this.GetPrmFirmPathCheckValue(dataString, ref valueFrmPathCheck);
                                 break;
                             // A firmware path that does not exist, or that File.Exists cannot
                             // evaluate, fails the load even when FRM_PATH_CHECK is off.
