@@ -137,7 +137,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
 
             IWebProxy webProxy = GetWebProxy(ref _webAccessCtrl);
 
-            string serverUrl = string.Format("{0}{1}/{2}", _webAccessCtrl.GetBrirorenWebPath(),
+            string serverUrl = string.Format("{0}{1}/{2}", _webAccessCtrl.GetPctWebPath(),
                 _firmUpdateManager.GetFirmInfo(), _firmUpdateManager.GetUpdateInfo());
             string downloadDir = _funcManager.UpdateFilePath;
 

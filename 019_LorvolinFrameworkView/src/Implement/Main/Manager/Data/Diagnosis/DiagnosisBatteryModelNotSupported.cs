@@ -1,5 +1,6 @@
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Resource.Interface;
+using ErrorSet = Lorvolin.Framework.View.Resource.Interface.ErrorSet;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager.Data.Diagnosis
 {

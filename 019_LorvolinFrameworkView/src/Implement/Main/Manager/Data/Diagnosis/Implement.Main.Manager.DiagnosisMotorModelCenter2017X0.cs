@@ -1,6 +1,7 @@
 namespace Lorvolin.Framework.View.Implement.Main.Manager.Data.Diagnosis
 {
     using Lorvolin.Framework.View.Resource.Interface;
+    using ErrorSet = Lorvolin.Framework.View.Resource.Interface.ErrorSet;
 
     /// <summary>
     /// 診断対象機種の固有値(SW検出データ)
