@@ -16,6 +16,55 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
     /// </summary>
     public partial class MotorDetailParameter : UserControl, IMotorDetailParameterControl
     {
+        /// <summary>表示制御</summary>
+        private MoterSettingCtrlManager _ctrlMng;
+
+        /// <summary>日本語表示時に項目名の前に付ける空白</summary>
+        private string _rsSpace = string.Empty;
+
+        /// <summary>ページ変更イベントの通知先</summary>
+        private ChangePageEventHandler fl;
+
+        /// <summary>
+        /// ページ送りボタンが押された時に、移動するページ数(1 または -1)を通知する。
+        /// </summary>
+        public event ChangePageEventHandler ChangePage
+        {
+            add { this.fl += value; }
+            remove { this.fl -= value; }
+        }
+
+        /// <summary>
+        /// 管理クラスメンバー
+        /// </summary>
+        public FunctionManager Manager { get; set; }
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public MotorDetailParameter()
+        {
+            InitializeComponent();
+            _ctrlMng = new MoterSettingCtrlManager(this, MotorDataType.Normal);
+        }
+
+        /// <summary>
+        /// Manager is assigned by the host after construction, so it is handed on here.
+        /// </summary>
+        private void MotorDetailParameter_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                _ctrlMng.Manager = this.Manager;
+                InitializeResource();
+                ClearPanel();
+                InitializePanel();
+            }
+            catch
+            {
+            }
+        }
+
         #region IMotorControlインターフェイス実装
         /// <summary>
         /// 画面個々の初期処理。

@@ -17,6 +17,55 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
         UserControl,
         IMotorDetailParameterControl
     {
+        /// <summary>表示制御</summary>
+        private MoterSettingCtrlManager _ctrlMng;
+
+        /// <summary>日本語表示時に項目名の前に付ける空白</summary>
+        private string _rsSpace = string.Empty;
+
+        /// <summary>ページ変更イベントの通知先</summary>
+        private ChangePageEventHandler gg;
+
+        /// <summary>
+        /// ページ送りボタンが押された時に、移動するページ数(1 または -1)を通知する。
+        /// </summary>
+        public event ChangePageEventHandler ChangePage
+        {
+            add { this.gg += value; }
+            remove { this.gg -= value; }
+        }
+
+        /// <summary>
+        /// 管理クラスメンバー
+        /// </summary>
+        public FunctionManager Manager { get; set; }
+
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
+        public MotorDetailRealParameter()
+        {
+            InitializeComponent();
+            _ctrlMng = new MoterSettingCtrlManager(this, MotorDataType.Real);
+        }
+
+        /// <summary>
+        /// Manager is assigned by the host after construction, so it is handed on here.
+        /// </summary>
+        private void MotorDetailRealParameter_Load(object sender, System.EventArgs e)
+        {
+            try
+            {
+                _ctrlMng.Manager = this.Manager;
+                InitializeResource();
+                ClearPanel();
+                InitializePanel();
+            }
+            catch
+            {
+            }
+        }
+
         /// <summary>
         /// リソース文字列を初期化します。
         /// </summary>
