@@ -45,6 +45,14 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
         /// コンストラクタ
         /// </summary>
         public MotorParameter()
+            : this(MotorDataType.Normal)
+        {
+        }
+
+        /// <summary>
+        /// コンストラクタ(表示するデータ種別を指定。MotorParameterReal は Real)
+        /// </summary>
+        protected MotorParameter(MotorDataType dataType)
         {
             // Runs first so that every label field is assigned before the manager below is built
             // with this control and before any method here writes to a label.
@@ -54,7 +62,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
             _function = new MotorParameterFunction();
 
             //制御ﾏﾈｰｼﾞｬ作成
-            _ctrlMng = new MoterSettingCtrlManager(this, MotorDataType.Normal);
+            _ctrlMng = new MoterSettingCtrlManager(this, dataType);
         }
 
         #region パネルイベント
