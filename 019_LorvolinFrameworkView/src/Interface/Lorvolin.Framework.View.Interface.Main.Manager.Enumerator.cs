@@ -400,6 +400,22 @@ namespace Lorvolin.Framework.View.Interface
     }
     #endregion
 
+    #region MotorStatusData
+
+    /// <summary>
+    /// モーターのエラー状態データ種別を提供します(現在、過去1～4、累積)
+    /// </summary>
+    public enum MotorStatusData : int
+    {
+        Now,
+        Old1,
+        Old2,
+        Old3,
+        Old4,
+        OldAll,
+    }
+    #endregion
+
     #region BatteryStatusType
 
     /// <summary>

@@ -123,7 +123,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
             // The user unit type is passed to every distance getter below. Those getters take it
             // together with _dtType, so a distance label depends on both values.
             ControlUnitType _divUnit = Manager.ConnectionControl.UserUnitType;
-            MotorApparatus _apparatus = Manager.MotorApparatus;
+            MotorApparatusType _apparatus = Manager.MotorApparatus;
 
             // Production data, serial number, software version, wheel size, gear ratio and the Di2
             // text do not depend on _dtType.
