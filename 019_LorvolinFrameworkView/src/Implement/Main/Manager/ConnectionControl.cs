@@ -25,6 +25,14 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
         private byte BIT0 = unchecked((byte)(1 << 0));
         #endregion
 
+        /// <summary>
+        /// 本体診断コマンド種別の送信バイトを取得します。
+        /// </summary>
+        public static byte BoardTypeID(BoardCommandType type)
+        {
+            return (byte)type;
+        }
+
         #region Public Member
         /// <summary>
         /// 数値「99」

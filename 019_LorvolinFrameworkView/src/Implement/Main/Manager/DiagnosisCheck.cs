@@ -22,6 +22,9 @@ using System.Windows.Forms;
 
 namespace Lorvolin.Framework.View.Implement.Main.Manager
 {
+    // 本体（コントロールユニット）の管理クラス
+    using MainControl = ConnectionControl;
+
     /// <summary>
     /// 診断チェッククラス
     /// 

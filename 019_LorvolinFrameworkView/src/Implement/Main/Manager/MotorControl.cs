@@ -19,6 +19,14 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
     /// </summary>
     public partial class MotorControl
     {
+        /// <summary>
+        /// コマンド種別の送信バイトを取得します。
+        /// </summary>
+        public static byte CommandTypeID(MotorCommandType type)
+        {
+            return (byte)type;
+        }
+
         private const string Center2017X0ModelSuffix = "-C0";
         private const string Center2017X1ModelSuffix = "-C1";
         // INIファイルユーティリティ
