@@ -281,6 +281,8 @@ namespace Lorvolin.Framework.View.Interface
     {
         /// <summary>成功</summary>
         Success = 0x00,
+        /// <summary>故障なし（開始確認の成功。メニューはこの値で処理に進む）</summary>
+        NoBreakdown = Success,
         /// <summary>ブートローダ更新（2013）</summary>
         UpdateBootLoaderError = 0x06,
         /// <summary>モータ動作中（2013）</summary>
@@ -381,8 +383,6 @@ namespace Lorvolin.Framework.View.Interface
         BikeFirmUpdateSuccess,
         /// <summary>Web接続なし</summary>
         NotWebConnect,
-        /// <summary>故障なし</summary>
-        NoBreakdown,
         /// <summary>型番エラー</summary>
         ModelName,
         /// <summary>正常</summary>
