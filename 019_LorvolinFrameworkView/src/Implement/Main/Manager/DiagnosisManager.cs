@@ -20,20 +20,27 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
         {
             _manager = manager;
             ClearInput();
-            ClearForDiagnosis();
         }
 
         #region 診断データ
+        // 診断データは初回参照時に作る。モデルはその時点の機種（FunctionManager.MotorApparatus、診断対応）で選ばれるため、
+        // 履歴の読込では機種を設定したあとの診断セクションで作られる。
+        private DiagnosisDataController _controlData;
+        private DiagnosisDataMotorController _motorControllerData;
+        private DiagnosisDataMotorTorque _motorTorqueData;
+        private DiagnosisDataMotorParts _motorPartsData;
+        private DiagnosisDataBattery _batteryData;
+
         /// <summary>本体（ディスプレイ）の診断データ</summary>
-        public DiagnosisDataController ControlData { get; private set; }
+        public DiagnosisDataController ControlData { get { return _controlData ?? (_controlData = new DiagnosisDataController(_manager)); } }
         /// <summary>モータコントローラの診断データ</summary>
-        public DiagnosisDataMotorController MotorControllerData { get; private set; }
+        public DiagnosisDataMotorController MotorControllerData { get { return _motorControllerData ?? (_motorControllerData = new DiagnosisDataMotorController(_manager)); } }
         /// <summary>モータトルクセンサの診断データ</summary>
-        public DiagnosisDataMotorTorque MotorTorqueData { get; private set; }
+        public DiagnosisDataMotorTorque MotorTorqueData { get { return _motorTorqueData ?? (_motorTorqueData = new DiagnosisDataMotorTorque(_manager)); } }
         /// <summary>モータ部品の診断データ</summary>
-        public DiagnosisDataMotorParts MotorPartsData { get; private set; }
+        public DiagnosisDataMotorParts MotorPartsData { get { return _motorPartsData ?? (_motorPartsData = new DiagnosisDataMotorParts(_manager)); } }
         /// <summary>バッテリの診断データ</summary>
-        public DiagnosisDataBattery BatteryData { get; private set; }
+        public DiagnosisDataBattery BatteryData { get { return _batteryData ?? (_batteryData = new DiagnosisDataBattery(_manager)); } }
         /// <summary>診断日時</summary>
         public DateTime DignosisCheckTime { get; set; }
         /// <summary>最後の診断結果</summary>
@@ -60,10 +67,9 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
         #endregion
 
         /// <summary>
-        /// 診断機器データと入力情報をすべてリセットします（履歴ファイルの読込・書込前）。
-        /// 診断モデルは接続中（履歴読込後）のモータ部品 FunctionManager.MotorApparatus から選ばれる。
+        /// 診断機器データと入力情報をすべてリセットします（履歴ファイルの読込前）。
         /// </summary>
-        /// <param name="type">履歴のモータ部品</param>
+        /// <param name="type">履歴のモータ部品（診断データはこの機種が設定されたあとに作られる）</param>
         public void Clear(MotorApparatusType type)
         {
             ClearInput();
@@ -73,15 +79,15 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
         }
 
         /// <summary>
-        /// 診断開始前に診断データを作り直します。入力情報はそのまま残る。
+        /// 診断開始前に診断データを破棄します（次の参照で接続中の機種に合わせて作り直す）。入力情報はそのまま残る。
         /// </summary>
         public void ClearForDiagnosis()
         {
-            this.ControlData = new DiagnosisDataController(_manager);
-            this.MotorControllerData = new DiagnosisDataMotorController(_manager);
-            this.MotorTorqueData = new DiagnosisDataMotorTorque(_manager);
-            this.MotorPartsData = new DiagnosisDataMotorParts(_manager);
-            this.BatteryData = new DiagnosisDataBattery(_manager);
+            _controlData = null;
+            _motorControllerData = null;
+            _motorTorqueData = null;
+            _motorPartsData = null;
+            _batteryData = null;
         }
 
         private void ClearInput()
