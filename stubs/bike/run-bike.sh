@@ -1,11 +1,12 @@
 #!/usr/bin/env bash
 # Starts and stops the bike stand-in (BikeStandIn, a stand-in for the real bike) on a serial port.
-#   run-bike.sh start <run dir>   builds the stand-in and stubs/ptyshim.so if needed; socat makes the
+#   run-bike.sh start <run dir>   builds the stand-in and <run dir>/ptyshim.so (stubs/ptyshim.c) if needed; socat makes the
 #                                 pseudo-terminal <run dir>/COM3 and runs the stand-in on it; writes
 #                                 <run dir>/registry (the SERIALCOMM port list for MONO_REGISTRY_PATH)
-#                                 and <run dir>/bike.pid (socat's process id).
-#   run-bike.sh stop <run dir>    stops that socat (and with it the stand-in) by its process id.
-# The program then needs: LD_PRELOAD=<stubs>/ptyshim.so, MONO_REGISTRY_PATH=<run dir>/registry and
+#                                 <run dir>/bike.pid (socat's process id)
+#                                 and <run dir>/hold.pid (a process that keeps the port open).
+#   run-bike.sh stop <run dir>    stops that socat (and with it the stand-in) and the holder by their ids.
+# The program then needs: LD_PRELOAD=<run dir>/ptyshim.so, MONO_REGISTRY_PATH=<run dir>/registry and
 # <run dir> as its working directory (Mono opens port COM3 as the path COM3 there).
 set -u
 cmd=${1:-}; run=$(mkdir -p "${2:?run dir}" && cd "$2" && pwd)
@@ -14,17 +15,23 @@ case "$cmd" in
 start)
   exe=$here/bin/Debug/net48/BikeStandIn.exe
   [ -f "$exe" ] || dotnet build "$here/BikeStandIn.csproj" -nologo -v:q -clp:NoSummary >/dev/null || exit 1
-  [ -f "$here/../ptyshim.so" ] || gcc -shared -fPIC -o "$here/../ptyshim.so" "$here/../ptyshim.c" -ldl || exit 1
+  [ -f "$run/ptyshim.so" ] || gcc -shared -fPIC -o "$run/ptyshim.so" "$here/../ptyshim.c" -ldl || exit 1
   reg=$run/registry/LocalMachine/hardware/devicemap/serialcomm
   mkdir -p "$reg"
   echo '<values><value name="\Device\Serial3" type="string">COM3</value></values>' > "$reg/values.xml"
   rm -f "$run/COM3"
   socat pty,link="$run/COM3",raw,echo=0 EXEC:"mono $exe $here/bike.txt" &
   echo $! > "$run/bike.pid"
-  for _ in $(seq 50); do [ -e "$run/COM3" ] && exit 0; sleep 0.1; done
-  echo "bike stand-in did not start" >&2; exit 1 ;;
+  for _ in $(seq 50); do [ -e "$run/COM3" ] && break; sleep 0.1; done
+  [ -e "$run/COM3" ] || { echo "bike stand-in did not start" >&2; exit 1; }
+  # socat ends when the last holder of the port closes it; this idle holder keeps it open
+  # between the program's connects (it never reads).
+  sleep infinity 3<>"$run/COM3" &
+  echo $! > "$run/hold.pid" ;;
 stop)
-  [ -f "$run/bike.pid" ] && kill "$(cat "$run/bike.pid")" 2>/dev/null
-  rm -f "$run/bike.pid" ;;
+  for f in hold bike; do
+    [ -f "$run/$f.pid" ] && kill "$(cat "$run/$f.pid")" 2>/dev/null
+    rm -f "$run/$f.pid"
+  done ;;
 *) echo "usage: $0 start|stop <run dir>" >&2; exit 2 ;;
 esac

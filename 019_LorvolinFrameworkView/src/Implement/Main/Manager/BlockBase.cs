@@ -84,7 +84,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
 
             // The result is the one's complement of the sum: 0xFFFFFFFF - sum. Example: words
             // 0x0102 and 0x0304 sum to 0x0406, giving 0xFFFFFBF9.
-            return (uint)Math.Pow(2, 32) - 1 - sum;
+            return uint.MaxValue - sum;
         }
 
         /// <summary>
