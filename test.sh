@@ -14,6 +14,11 @@ fi
 dotnet build Lorvolin.sln -nologo -v:q -clp:NoSummary || { echo "0 passed, 1 failed"; exit 1; }
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 export MONO_IOMAP=all
+# Bike stand-in (stubs/bike/run-bike.sh): serial port COM3 in run/bike for the device tests
+bike=$PWD/run/bike
+stubs/bike/run-bike.sh start "$bike" || { echo "0 passed, 1 failed"; exit 1; }
+trap 'stubs/bike/run-bike.sh stop "$bike"' EXIT
+export BIKE_RUN_DIR=$bike MONO_REGISTRY_PATH=$bike/registry LD_PRELOAD=$bike/ptyshim.so
 xvfb-run -a mono "$runner" tests/bin/Debug/net48/Lorvolin.Tests.dll -noshadow -parallel none | tee /tmp/lorvolin-tests.log
 rc=${PIPESTATUS[0]}
 line=$(grep -E "=== TEST EXECUTION SUMMARY ===" -A3 /tmp/lorvolin-tests.log | grep -E "Total:" | tail -1)
