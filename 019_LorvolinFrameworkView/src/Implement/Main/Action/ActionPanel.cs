@@ -10,6 +10,7 @@ using Lorvolin.Framework.View.Interface.Utility;
 using Lorvolin.Framework.View.Parts.Implement.Button;
 using Lorvolin.Framework.View.Implement.Main.Action.Control;
 using Lorvolin.Framework.View.Implement.Main.Action.Control.Motor.Dignosis;
+using Lorvolin.Framework.View.Parts.Interface;
 
 namespace Lorvolin.Framework.View.Implement.Main.Action
 {

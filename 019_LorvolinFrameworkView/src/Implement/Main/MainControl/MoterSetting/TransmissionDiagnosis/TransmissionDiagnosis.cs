@@ -18,6 +18,7 @@ using Lorvolin.Framework.View.Resource.Interface.Notice;
 using System.Threading;
 using Lorvolin.MaintenanceSystem.View.Utility;
 using Lorvolin.MaintenanceSystem.View.External;
+using Lorvolin.Framework.View.Parts.Implement.Slider;
 
 namespace Lorvolin.Framework.View.Implement.Main.MainControl.MoterSetting.TransmissionDiagnosis
 {
