@@ -5,6 +5,7 @@ set -u
 cd "$(dirname "$0")"
 out=019_LorvolinFrameworkView/bin/Debug/net48
 [ -f "$out/LorvolinFrameworkView.exe" ] || dotnet build Lorvolin.sln -nologo -v:q -clp:NoSummary || exit 1
+stubs/printer/setup.sh || exit 1
 export MONO_IOMAP=all
 run=(mono "$out/LorvolinFrameworkView.exe" "$@")
 if [ -z "${DISPLAY:-}" ]; then run=(xvfb-run -a "${run[@]}"); fi

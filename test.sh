@@ -11,6 +11,7 @@ command -v gcc >/dev/null || need+=(gcc)
 if [ ${#need[@]} -gt 0 ]; then
   apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null || exit 1
 fi
+stubs/printer/setup.sh || { echo "0 passed, 1 failed"; exit 1; }
 dotnet build Lorvolin.sln -nologo -v:q -clp:NoSummary || { echo "0 passed, 1 failed"; exit 1; }
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 export MONO_IOMAP=all
