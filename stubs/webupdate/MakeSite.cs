@@ -1,0 +1,84 @@
+// Builds the site of the web update stand-in (issue 13) with the program's own writers:
+// the update-info files through UpdateToolEditor.UpdateXMLUtil (encrypted by the program's
+// AesCryptWrapper), one firmware package (.frm: update.dat through FrmFileXMLUtil, firmware data
+// encrypted by AesCryptWrapper) and one application package (.zip holding UpdatePatch.exe).
+// serve.sh runs it, writes the .crc files and serves the folder.
+// Usage: MakeSite.exe <site folder> <base url ending in /> <UpdatePatch.exe> <app version>
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using Lorvolin.ApplicationFramework;
+using Lorvolin.MaintenanceSystem.View.Utility;
+using UpdateToolEditor;
+using UpdateToolEditor.UpdateXML;
+
+internal static class MakeSite
+{
+    // The connected bike of the bike stand-in (stubs/bike): switch hardware 0001, motor PCT16S36.
+    private const string HardVer = "0001";
+    private const string MotorModel = "PCT16S36";
+    private const string FirmVer = "0200";
+    private const string FrmName = "LVFW0200.frm";
+
+    private static int Main(string[] args)
+    {
+        string site = args[0], url = args[1], patch = args[2], appVersion = args[3];
+
+        // firmware package: motor and switch firmware data and update.dat, zipped
+        string work = Path.Combine(site, "frm.work");
+        Directory.CreateDirectory(work);
+        var info = new FrmFileInfo { IsAutoCheck = true, FileName = FrmName, FormatVer = "1",
+                                     MotorInfo = new List<MotorInfo>(), ControlInfo = new List<ControlInfo>() };
+        info.MotorInfo.Add(new MotorInfo { ModelName = MotorModel, FirmRangeMin = "0000", FirmRangeMax = "FFFF",
+                                           FirmVer = FirmVer, DATE = "20160415",
+                                           DATA = Firmware(work, "motor.dat", 0x30, 1024), RelationDATA = "motor.dat",
+                                           Parameter = Firmware(work, "param.dat", 0x10, 128), RelationParameter = "param.dat" });
+        info.ControlInfo.Add(new ControlInfo { HardVer = HardVer, FirmVer = FirmVer,
+                                               DATA = Firmware(work, "switch.dat", 0x50, 1024), RelationDATA = "switch.dat" });
+        if (!new FrmFileXMLUtil().CreateUpdateXML(Path.Combine(work, "update.dat"), info, true)) return 1;
+        Directory.CreateDirectory(Path.Combine(site, "firmware"));
+        ZipFile.CreateFromDirectory(work, Path.Combine(site, "firmware", FrmName));
+        Directory.Delete(work, true);
+
+        // firmware update-info files: the package for the repair (REP) and rescue (RES) unit names
+        if (!FirmInfo(site, "FrmUpdateInfo.xml", "REP01S", url + "firmware/" + FrmName)) return 1;
+        if (!FirmInfo(site, "FrmResUpdateInfo.xml", "RES01S", url + "firmware/" + FrmName)) return 1;
+
+        // application package and its update-info file
+        Directory.CreateDirectory(Path.Combine(site, "app"));
+        using (ZipArchive zip = ZipFile.Open(Path.Combine(site, "app", "LorvolinUpdate.zip"), ZipArchiveMode.Create))
+        {
+            zip.CreateEntryFromFile(patch, "UpdatePatch.exe");
+        }
+        var app = new AppInfo { Version = appVersion, UpdateFileURL = url + "app/LorvolinUpdate.zip",
+                                SupportVerRange = new List<SupportVerInfo> { new SupportVerInfo { MinVer = "0.0.0.0", MaxVer = appVersion } } };
+        var appInfo = new UpdateInfo { FormatVer = UpdateXMLUtil.FormatVer, ApplicationInfo = new List<AppInfo> { app } };
+        string dir = Path.Combine(site, "MaintenanceAppInfo", "UpdateInfo");
+        Directory.CreateDirectory(dir);
+        return UpdateXMLUtil.CreateUpdateXML(false, Path.Combine(dir, "AppUpdateInfo.xml"), appInfo, true) ? 0 : 1;
+    }
+
+    /// <summary>Firmware or parameter data as the bike receives it (a counting pattern), encrypted like a shipped .dat.</summary>
+    private static string Firmware(string dir, string name, int seed, int length)
+    {
+        var data = new byte[length];
+        for (int i = 0; i < data.Length; i++) data[i] = (byte)(seed + i);
+        string path = Path.Combine(dir, name);
+        using (var aes = new AesCryptWrapper())
+        {
+            aes.Encrypt(path, data, data.Length);
+        }
+        return path;
+    }
+
+    private static bool FirmInfo(string site, string file, string unit, string frmUrl)
+    {
+        var fw = new FirmwareInfo { DeviceType = unit, UpdateFileURL = frmUrl,
+                                    Version = new List<FirmwareVerInfo> { new FirmwareVerInfo { FirmVer = FirmVer, ParamVer = "" } } };
+        var info = new UpdateInfo { FormatVer = UpdateXMLUtil.FormatVer, FirmwareInfo = new List<FirmwareInfo> { fw } };
+        string dir = Path.Combine(site, "MaintenanceFirmInfo", "UpdateInfo");
+        Directory.CreateDirectory(dir);
+        return UpdateXMLUtil.CreateUpdateXML(false, Path.Combine(dir, file), info, true);
+    }
+}

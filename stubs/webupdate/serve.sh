@@ -1,0 +1,41 @@
+#!/usr/bin/env bash
+# Stand-in for the web update server (issue 13): builds the site the program's web update asks
+# for (MakeSite.cs, with the program's own writers and encryptor; a .crc with the MD5 beside every
+# file, named as the program names it: <name without extension>.crc) and serves it on 127.0.0.1
+# with Python's http.server. The shipped webUpdate.dat points [WebUpdate] Url there.
+#   serve.sh start [port]   (default 8765; builds the program first if it is not built)
+#   serve.sh stop
+# WEBUPDATE_APP_VERSION sets the application version the site offers (default 99.0.0.0, newer
+# than the program); WEBUPDATE_SITE the folder (default stubs/webupdate/site).
+set -u
+here=$(cd "$(dirname "$0")" && pwd)
+root=$(cd "$here/../.." && pwd)
+site=${WEBUPDATE_SITE:-$here/site}
+pidfile=$site.pid
+stop() { [ -f "$pidfile" ] && kill "$(cat "$pidfile")" 2>/dev/null; rm -f "$pidfile"; }
+case "${1:-}" in
+  stop) stop; exit 0 ;;
+  start) ;;
+  *) echo "usage: $0 start [port] | stop" >&2; exit 2 ;;
+esac
+port=${2:-8765}
+stop
+prog=$root/019_LorvolinFrameworkView/bin/Debug/net48
+asm=$(ls "$prog"/LorvolinFrameworkView.exe "$prog"/LorvolinFrameworkView.dll 2>/dev/null | head -1)
+if [ -z "$asm" ]; then
+  dotnet build "$root/019_LorvolinFrameworkView/LorvolinFrameworkView.csproj" -nologo -v:q -clp:NoSummary || exit 1
+  asm=$(ls "$prog"/LorvolinFrameworkView.exe "$prog"/LorvolinFrameworkView.dll | head -1)
+fi
+rm -rf "$site" && mkdir -p "$site" || exit 1
+build=$(mktemp -d)
+mcs -nologo -out:"$build/UpdatePatch.exe" "$here/UpdatePatch.cs" &&
+mcs -nologo -out:"$build/MakeSite.exe" -r:"$asm" -r:System.IO.Compression.dll -r:System.IO.Compression.FileSystem.dll "$here/MakeSite.cs" &&
+MONO_PATH=$prog mono "$build/MakeSite.exe" "$site" "http://127.0.0.1:$port/" "$build/UpdatePatch.exe" "${WEBUPDATE_APP_VERSION:-99.0.0.0}"
+rc=$?
+rm -rf "$build"
+[ $rc -eq 0 ] || { echo "web update site not built" >&2; exit 1; }
+find "$site" -type f ! -name '*.crc' | while read -r f; do md5sum "$f" | cut -c1-32 > "${f%.*}.crc"; done
+python3 -m http.server "$port" --bind 127.0.0.1 --directory "$site" >/dev/null 2>&1 &
+echo $! > "$pidfile"
+for _ in $(seq 50); do python3 -c "import socket; socket.create_connection(('127.0.0.1', $port), 1)" 2>/dev/null && exit 0; sleep 0.1; done
+echo "web update stand-in did not start on port $port" >&2; exit 1
