@@ -2,7 +2,8 @@
 # Stand-in for the web update server (issue 13): builds the site the program's web update asks
 # for (MakeSite.cs, with the program's own writers and encryptor; a .crc with the MD5 beside every
 # file, named as the program names it: <name without extension>.crc) and serves it on 127.0.0.1
-# with Python's http.server. The shipped webUpdate.dat points [WebUpdate] Url there.
+# with Python's http.server, with a customer support page at support/. The shipped webUpdate.dat
+# points [WebUpdate] Url there, and the shipped [CustomerSupport] addresses at support/.
 #   serve.sh start [port]   (default 8765; builds the program first if it is not built)
 #   serve.sh stop
 # WEBUPDATE_APP_VERSION sets the application version the site offers (default 99.0.0.0, newer
@@ -34,6 +35,8 @@ MONO_PATH=$prog mono "$build/MakeSite.exe" "$site" "http://127.0.0.1:$port/" "$b
 rc=$?
 rm -rf "$build"
 [ $rc -eq 0 ] || { echo "web update site not built" >&2; exit 1; }
+mkdir -p "$site/support" &&
+printf '<html><body><h1>Customer support</h1><p>Page of the web update stand-in (stubs/webupdate).</p></body></html>\n' > "$site/support/index.html"
 find "$site" -type f ! -name '*.crc' | while read -r f; do md5sum "$f" | cut -c1-32 > "${f%.*}.crc"; done
 python3 -m http.server "$port" --bind 127.0.0.1 --directory "$site" >/dev/null 2>&1 &
 echo $! > "$pidfile"
