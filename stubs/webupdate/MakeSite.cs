@@ -1,6 +1,6 @@
 // Builds the site of the web update stand-in (issue 13) with the program's own writers:
-// the update-info files through UpdateToolEditor.UpdateXMLUtil (encrypted by the program's
-// AesCryptWrapper), one firmware package (.frm: update.dat through FrmFileXMLUtil, firmware data
+// the update-info files through UpdateToolEditor.UpdateXMLUtil (plain, as FrmUpdateXMLUtil and
+// AppUpdateManager read them), one firmware package (.frm: update.dat through FrmFileXMLUtil, firmware data
 // encrypted by AesCryptWrapper) and one application package (.zip holding UpdatePatch.exe).
 // serve.sh runs it, writes the .crc files and serves the folder.
 // Usage: MakeSite.exe <site folder> <base url ending in /> <UpdatePatch.exe> <app version>
@@ -56,7 +56,7 @@ internal static class MakeSite
         var appInfo = new UpdateInfo { FormatVer = UpdateXMLUtil.FormatVer, ApplicationInfo = new List<AppInfo> { app } };
         string dir = Path.Combine(site, "MaintenanceAppInfo", "UpdateInfo");
         Directory.CreateDirectory(dir);
-        return UpdateXMLUtil.CreateUpdateXML(false, Path.Combine(dir, "AppUpdateInfo.xml"), appInfo, true) ? 0 : 1;
+        return UpdateXMLUtil.CreateUpdateXML(false, Path.Combine(dir, "AppUpdateInfo.xml"), appInfo, false) ? 0 : 1;
     }
 
     /// <summary>Firmware or parameter data as the bike receives it (a counting pattern), encrypted like a shipped .dat.</summary>
@@ -79,6 +79,6 @@ internal static class MakeSite
         var info = new UpdateInfo { FormatVer = UpdateXMLUtil.FormatVer, FirmwareInfo = new List<FirmwareInfo> { fw } };
         string dir = Path.Combine(site, "MaintenanceFirmInfo", "UpdateInfo");
         Directory.CreateDirectory(dir);
-        return UpdateXMLUtil.CreateUpdateXML(false, Path.Combine(dir, file), info, true);
+        return UpdateXMLUtil.CreateUpdateXML(false, Path.Combine(dir, file), info, false);
     }
 }
