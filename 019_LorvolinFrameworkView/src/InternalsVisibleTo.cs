@@ -1,0 +1,2 @@
+// The tests (tests/Jobs) reach the program's internal job classes.
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Lorvolin.Tests")]
