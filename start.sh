@@ -8,7 +8,7 @@ out=019_LorvolinFrameworkView/bin/Debug/net48
 stubs/printer/setup.sh || exit 1
 # Customer support opens its page through xdg-open; web update asks the web update stand-in.
 command -v xdg-open >/dev/null || DEBIAN_FRONTEND=noninteractive apt-get install -y -qq xdg-utils >/dev/null
-stubs/webupdate/serve.sh start 8765 || echo "web update stand-in not started" >&2
+stubs/webupdate/serve.sh start || echo "web update stand-in not started" >&2
 export MONO_IOMAP=all
 run=(mono "$out/LorvolinFrameworkView.exe" "$@")
 if [ -z "${DISPLAY:-}" ]; then run=(xvfb-run -a "${run[@]}"); fi

@@ -4,7 +4,8 @@
 # file, named as the program names it: <name without extension>.crc) and serves it on 127.0.0.1
 # with Python's http.server, with a customer support page at support/. The shipped webUpdate.dat
 # points [WebUpdate] Url there, and the shipped [CustomerSupport] addresses at support/.
-#   serve.sh start [port]   (default 8765; builds the program first if it is not built)
+#   serve.sh start [port]   (default: the port of [WebUpdate] Url in the shipped webUpdate.ini, else 8765;
+#                            builds the program first if it is not built)
 #   serve.sh stop
 # WEBUPDATE_APP_VERSION sets the application version the site offers (default 99.0.0.0, newer
 # than the program); WEBUPDATE_SITE the folder (default stubs/webupdate/site).
@@ -19,7 +20,9 @@ case "${1:-}" in
   start) ;;
   *) echo "usage: $0 start [port] | stop" >&2; exit 2 ;;
 esac
-port=${2:-8765}
+ini=$root/019_LorvolinFrameworkView/Settings/webUpdate.ini
+port=${2:-$(sed -n 's#^Url=http://127\.0\.0\.1:\([0-9]*\)/.*#\1#p' "$ini" 2>/dev/null | head -1)}
+port=${port:-8765}
 stop
 prog=$root/019_LorvolinFrameworkView/bin/Debug/net48
 asm=$(ls "$prog"/LorvolinFrameworkView.exe "$prog"/LorvolinFrameworkView.dll 2>/dev/null | head -1)
