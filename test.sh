@@ -11,6 +11,7 @@ command -v gcc >/dev/null || need+=(gcc)
 if [ ${#need[@]} -gt 0 ]; then
   apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq "${need[@]}" >/dev/null || exit 1
 fi
+stubs/printer/setup.sh || { echo "0 passed, 1 failed"; exit 1; }
 dotnet build Lorvolin.sln -nologo -v:q -clp:NoSummary || { echo "0 passed, 1 failed"; exit 1; }
 # --- win32 stand-in (stubs/win32): the native library the dllmap in the program's config sends
 # User32.dll and the kernel32 private-profile calls to; built beside the program and the tests.
