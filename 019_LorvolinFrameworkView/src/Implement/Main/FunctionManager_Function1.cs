@@ -649,7 +649,7 @@ namespace Lorvolin.Framework.View.Implement.Main
         {
             try
             {
-                IMailService service = Factory.CrateMailService();
+                IMailService service = Lorvolin.MaintenanceSystem.View.External.Factory.CrateMailService();
                 if (service == null)
                 {
                     return false;

@@ -1236,7 +1236,7 @@ namespace Lorvolin.Framework.View.Implement.Main
             this.boarderBar1 = new Lorvolin.Framework.View.Implement.Parts.BoarderBar();
             this._commonPanel = new Lorvolin.Framework.View.Implement.Main.Common.CommonPanel();
             this._boarderPanel = new Lorvolin.Framework.View.Implement.Parts.BoarderBar();
-            this._menuPanel = new Lorvolin.Framework.View.Implement.Main.Common.MenuPanel();
+            this._menuPanel = new Lorvolin.Framework.View.Implement.Main.MenuPanel();
             this._machinePanel = new Lorvolin.Framework.View.Implement.Main.Machine.MachinePanel();
             this._actionPanel = new Lorvolin.Framework.View.Implement.Main.Action.ActionPanel();
             this.SuspendLayout();
@@ -1362,7 +1362,7 @@ namespace Lorvolin.Framework.View.Implement.Main
         private System.ComponentModel.IContainer components = null;
         private Lorvolin.Framework.View.Implement.Main.Machine.MachinePanel _machinePanel;
         private Lorvolin.Framework.View.Implement.Main.Action.ActionPanel _actionPanel;
-        private Lorvolin.Framework.View.Implement.Main.Common.MenuPanel _menuPanel;
+        private Lorvolin.Framework.View.Implement.Main.MenuPanel _menuPanel;
         private Lorvolin.Framework.View.Implement.Parts.BoarderBar _boarderPanel;
         private Lorvolin.Framework.View.Implement.Main.Common.CommonPanel _commonPanel;
         private Lorvolin.Framework.View.Implement.Parts.BoarderBar boarderBar1;

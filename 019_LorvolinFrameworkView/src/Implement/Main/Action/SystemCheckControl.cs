@@ -222,7 +222,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Action
 				// Start and End are raised only after a Succeeded prepare result. Each step gets
 				// the Data of the previous step's args, so a handler that replaces Data passes the
 				// new value on.
-				if ((tempParam != null) && ((Result)tempParam.Parameter == Result.Succeeded))
+				if ((tempParam != null) && (tempParam.Parameter == ResultParamType.Success))
 				{
 					tempArgs = new RequestEventArgs(RequestEventType.LogSaveStart, tempArgs.Data);
 					this.ActionEvent(sender, ref tempArgs);
@@ -302,7 +302,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Action
 				// Succeeded ends the update here. The button state is still refreshed below.
 				if (tempParam != null)
 				{
-					if ((Result)tempParam.Parameter == Result.Succeeded)
+					if (tempParam.Parameter == ResultParamType.Success)
 					{
 						// Stops the blink and disables the button before the write is requested.
 						// UpdateState at the end of this method sets Enabled again from
@@ -426,7 +426,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Action
 			ResultParameter tempParam = arg.Data as ResultParameter;
             // Missing Data or a failed load keeps the current blink. UpdateState above has already
             // run and clears the blink if the button ended up disabled.
-            if (tempParam == null || (Result)tempParam.Parameter != Result.Succeeded)
+            if (tempParam == null || tempParam.Parameter != ResultParamType.Success)
 			{
 				return;
 			}

@@ -546,7 +546,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl
         {
             try
             {
-                this._toolTip = Factory.CreateToolTip();
+                this._toolTip = Lorvolin.MaintenanceSystem.View.External.Factory.CreateToolTip();
                 IMainAreaString resMainArea = ResourceFactory.GetMainFormStringManager().CreateMainArea();
 
 

@@ -255,7 +255,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl
                     // Created once, so repeated calls reuse it and only set the tooltip texts
                     // again. After the handle is destroyed the field is null, so a later call
                     // creates a new one.
-                    _toolTip = Factory.CreateToolTip();
+                    _toolTip = Lorvolin.MaintenanceSystem.View.External.Factory.CreateToolTip();
                 }
 
                 var mainAreaResource = ResourceFactory.GetMainFormStringManager().CreateMainArea();

@@ -302,7 +302,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Action.Control
 			// The sequence stops after Start unless a handler puts a ResultParameter with Success
 			// into Data. In that case neither the main request nor End is raised.
 			ResultParameter result = arg.Data as ResultParameter;
-			if( result != null && result.Parameter == CommReceiveParam.Success )
+			if( result != null && result.Parameter == ResultParamType.Success )
 			{
 				// 正常終了時のみ実行。（略式動作対応）
 				arg = new RequestEventArgs( RequestEventType.ControlParameterReset, arg.Data );
@@ -333,7 +333,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Action.Control
 			RequestEventArgs arg = new RequestEventArgs( RequestEventType.ControlParameterClearStart );
 			_actionEvent( sender, ref arg );
 			ResultParameter result = arg.Data as ResultParameter;
-			if( result != null && result.Parameter == CommReceiveParam.Success )
+			if( result != null && result.Parameter == ResultParamType.Success )
 			{
 				// 正常終了時のみ実行。（略式動作対応）
 				arg = new RequestEventArgs( RequestEventType.ControlParameterClear, arg.Data );
@@ -362,7 +362,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Action.Control
 			RequestEventArgs arg = new RequestEventArgs( RequestEventType.ControlParameterInitializeStart );
 			_actionEvent( sender, ref arg );
 			ResultParameter result = arg.Data as ResultParameter;
-			if( result != null && result.Parameter == CommReceiveParam.Success )
+			if( result != null && result.Parameter == ResultParamType.Success )
 			{
 				// 正常終了時のみ実行。（略式動作対応）
 				arg = new RequestEventArgs( RequestEventType.ControlParameterInitialize, arg.Data );
@@ -393,7 +393,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Action.Control
 			ResultParameter result = arg.Data as ResultParameter;
 			// As with the other operations, the write and End steps run only after a successful
 			// Start.
-			if( result != null && result.Parameter == CommReceiveParam.Success )
+			if( result != null && result.Parameter == ResultParamType.Success )
 			{
 				arg = new RequestEventArgs( RequestEventType.ControlParameterWriteUserData, arg.Data );
 				_actionEvent( sender, ref arg );
@@ -421,7 +421,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Action.Control
 			RequestEventArgs arg = new RequestEventArgs( RequestEventType.ControlParameterWriteStart );
 			_actionEvent( sender, ref arg );
 			ResultParameter result = arg.Data as ResultParameter;
-			if( result != null && result.Parameter == CommReceiveParam.Success )
+			if( result != null && result.Parameter == ResultParamType.Success )
 			{
 				// 正常終了時のみ実行。（略式動作対応）
 				arg = new RequestEventArgs( RequestEventType.ControlParameterWrite, arg.Data );

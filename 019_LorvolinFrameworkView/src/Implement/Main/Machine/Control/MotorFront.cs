@@ -393,7 +393,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Machine.Control
             {
                 if (this._toolTip == null)
                 {
-                    this._toolTip = Factory.CreateToolTip();
+                    this._toolTip = Lorvolin.MaintenanceSystem.View.External.Factory.CreateToolTip();
                 }
                 else
                 {

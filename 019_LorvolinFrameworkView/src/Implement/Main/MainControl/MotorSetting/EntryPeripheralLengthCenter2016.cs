@@ -236,7 +236,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
 				//-------------------------------------------------
 				// 駆動部
 				//-------------------------------------------------
-				_wheelNumeric.Text = motor.GetWheelPerimeter(tireSetting: true);
+				_wheelNumeric.Text = motor.GetWheelPerimeter(unitM: true);
 				_rearGearNumeric.Text = motor.GetRsp();
 				_innerGearRaitoNumeric.Text = motor.GetInnerGearRatio();
 				_motorGearNumeric.Text = motor.GetFsp();
@@ -248,9 +248,9 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
 				_motorDi2Numeric.Text = motor.GetOutputDi2();
 				// Maker info 1 is the editable field that the link is keyed on. Info 2 and 3 are
 				// display only.
-				_userMotorMakerInfo1.Text = motor.GetRudUserData1(readFile: false);
-				_motorMakerInfo2.Text = motor.GetRudUserData2(readFile: true);
-				_motorMakerInfo3.Text = motor.GetRudUserData3(readFile: true);
+				_userMotorMakerInfo1.Text = motor.GetRudUserData1(isView: false);
+				_motorMakerInfo2.Text = motor.GetRudUserData2(isView: true);
+				_motorMakerInfo3.Text = motor.GetRudUserData3(isView: true);
 
 				//-------------------------------------------------
 				// 操作部

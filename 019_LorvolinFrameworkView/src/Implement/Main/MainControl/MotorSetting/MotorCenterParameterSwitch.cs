@@ -195,7 +195,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
                 if (_toolTip == null)
                 {
                     // Created only when missing, so repeated calls reuse one tooltip.
-                    this._toolTip = Factory.CreateToolTip();
+                    this._toolTip = Lorvolin.MaintenanceSystem.View.External.Factory.CreateToolTip();
                 }
                 IMainAreaString resMain = ResourceFactory.GetMainFormStringManager().CreateMainArea();
                 this._toolTip.SetToolTip(this._radioButtonCommon, resMain.MotorStatus);

@@ -1,4 +1,4 @@
-using Lorvolin.Framework.View.Implement.Dialog.SettingDialog;
+using static Lorvolin.Framework.View.Implement.Dialog.SettingDialog;
 using Lorvolin.Framework.View.Implement.Main.MainControl.MoterSetting.PeripheralLength;
 using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Interface;
@@ -269,7 +269,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
                 //-- 再作成
                 if (_toolTip == null)
                 {
-                    _toolTip = Factory.CreateToolTip();
+                    _toolTip = Lorvolin.MaintenanceSystem.View.External.Factory.CreateToolTip();
                 }
 
                 //-- リソースのセット
@@ -568,7 +568,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
 
             // The as cast gives null both for missing data and for data of another type. In both
             // cases, and for a result other than Ok, nothing is reloaded.
-            if (reNewData == null || reNewData.Parameter != ResultType.Ok)
+            if (reNewData == null || reNewData.Parameter != ResultParamType.Success)
             {
                 return ;
             }

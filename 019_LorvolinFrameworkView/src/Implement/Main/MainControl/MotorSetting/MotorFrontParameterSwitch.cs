@@ -221,7 +221,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
                 // ToolTip
                 if (_toolTip == null)
                 {
-                    _toolTip = Factory.CreateToolTip();
+                    _toolTip = Lorvolin.MaintenanceSystem.View.External.Factory.CreateToolTip();
                 }
 
                 // メッセージ取得

@@ -1238,7 +1238,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting {
 
                 // One tooltip is shared by both file name labels and is created on first use.
                 if (this._toolTip == null) {
-                    this._toolTip = Factory.CreateToolTip();
+                    this._toolTip = Lorvolin.MaintenanceSystem.View.External.Factory.CreateToolTip();
                 }
                 this._toolTip.SetToolTip(control, path);
             }

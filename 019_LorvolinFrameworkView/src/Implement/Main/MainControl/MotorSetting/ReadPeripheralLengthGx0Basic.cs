@@ -162,7 +162,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
                 return;
             // Only a successful setting result re-checks clock visibility; a null or failed result
             // leaves the clock row as it is.
-            if ((Protocol.ReceiveResultType)result.Parameter != Protocol.ReceiveResultType.Success)
+            if (result.Parameter != ResultParamType.Success)
                 return;
 
             // 表示の切り替え

@@ -472,7 +472,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
                 IMainAreaString mainArea = ResourceFactory.GetMainFormStringManager().CreateMainArea();
                 // The text follows IsDiagnosis at the time of the call, so call this after the
                 // flag changes.
-                this._toolTip = Factory.CreateToolTip();
+                this._toolTip = Lorvolin.MaintenanceSystem.View.External.Factory.CreateToolTip();
                 this._toolTip.SetToolTip(this._swTestButton, this.IsDiagnosis ? mainArea.MotorCrankTestTooltipFinish : mainArea.MotorCrankTestTooltipStart);
             }
             catch

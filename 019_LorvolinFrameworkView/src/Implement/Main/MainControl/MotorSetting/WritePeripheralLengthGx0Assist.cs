@@ -830,8 +830,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
         {
             ResultParameter resultParameter = e.Data as ResultParameter;
 
-            // Both sides are compared as int because they are different enum types.
-            if (resultParameter == null || (int)resultParameter.Parameter != (int)ResultParameterType.Setting)
+            if (resultParameter == null || resultParameter.Parameter != ResultParamType.Success)
             {
                 return;
             }

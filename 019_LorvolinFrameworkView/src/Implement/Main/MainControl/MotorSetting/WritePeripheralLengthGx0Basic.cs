@@ -691,7 +691,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
             {
                 // do nothing
             }
-            else if (result.Parameter == ResultName.WritingDone)
+            else if (result.Parameter == ResultParamType.Success)
             {
                 // Once a write completes, clock visibility is judged again and the read-only
                 // settings are reapplied.

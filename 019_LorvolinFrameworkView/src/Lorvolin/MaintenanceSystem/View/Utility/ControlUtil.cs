@@ -22,7 +22,7 @@ namespace Lorvolin.MaintenanceSystem.View.Utility
         /// <param name="context">対象コントロール</param>
         /// <param name="process">操作デリゲート（引数なし）。戻り値を返却可能。</param>
         /// <returns>操作デリゲートの返却値</returns>
-        public static object SafelyOperated(Control context, Delegate process)
+        public static object SafelyOperated(this Control context, Delegate process)
         {
             // The cast makes null the argument array itself, not an array holding one null, so the
             // delegate is called with no arguments.
@@ -36,7 +36,7 @@ namespace Lorvolin.MaintenanceSystem.View.Utility
         /// <param name="process">操作デリゲート</param>
         /// <param name="args">引数</param>
         /// <returns>操作デリゲートの返却値</returns>
-        public static object SafelyOperated(Control context, Delegate process, params object[] args)
+        public static object SafelyOperated(this Control context, Delegate process, params object[] args)
         {
             // Null checks come before the handle check, so a null argument throws even for a
             // control without a handle.

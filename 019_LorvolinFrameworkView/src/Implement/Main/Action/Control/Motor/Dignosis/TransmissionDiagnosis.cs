@@ -306,7 +306,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Action.Control.Motor.Dignosis
 						isInit = true;
 
 						//初期値が取れてるときは負荷電流値確認が可能
-						if (this.Manager.MotorControl.TdGetInitDataResult == Result.Succeeded)
+						if (this.Manager.MotorControl.TdGetInitDataResult == MotorTestResult.OK)
 						{
 							// Nothing is enabled unless a motor of one of the two listed center
 							// types is connected in user operation mode. Within that case the
@@ -316,7 +316,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Action.Control.Motor.Dignosis
 							isCurrent = true;
 
 							//基本値がとれてるときは操作が可能
-							if (this.Manager.MotorControl.TdGetTransmissionPointResult == Result.Succeeded)
+							if (this.Manager.MotorControl.TdGetTransmissionPointResult == MotorTestResult.OK)
 							{
 								isBottom = true;
 							}
