@@ -127,6 +127,8 @@ namespace Lorvolin.Framework.View.Interface.Utility
         public static int USBKEY_KEY_NAME_TYPE_MAX = 6;
         /// <summary>[USBKEY]キー[LimitDate]</summary>
         public static string USBKEY_KEY_NAME_LIMIT = "LimitDate";
+        /// <summary>[USBKEY]キー[Password]: the password that PasswordDialog asks for when type is Password</summary>
+        public static string USBKEY_KEY_NAME_PASSWORD = "Password";
 
         /// <summary>[Language]セクション名</summary>
         public static string LANGUAGE_SECTION_NAME = "Language";
