@@ -390,7 +390,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Machine
         /// <summary>アプリケーションパラメータクラス</summary>
         /// <remarks>externalからセット。</remarks>
         /// <value>アプリケーションパラメータクラスをセットします。</value>
-        public Lorvolin.Framework.View.Implement.FunctionManager Manager { get; set; }
+        public Lorvolin.Framework.View.Implement.Main.FunctionManager Manager { get; set; }
 
         /// <summary>
         /// Unknown until the first motor model is built. A null torque flag means no Front2014

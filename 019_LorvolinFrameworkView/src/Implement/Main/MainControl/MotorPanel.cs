@@ -1360,7 +1360,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl
 		/// <summary>
 		/// ファンクションマネージャ
 		/// </summary>
-		public Lorvolin.Framework.View.Interface.FunctionManager Manager
+		public Lorvolin.Framework.View.Implement.Main.FunctionManager Manager
 		{
 			get { return _manager; }
 			set 

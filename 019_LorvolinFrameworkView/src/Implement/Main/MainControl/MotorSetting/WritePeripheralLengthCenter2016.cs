@@ -1,4 +1,5 @@
 using Lorvolin.Framework.View.Implement.Main.MainControl.MoterSetting.PeripheralLength;
+using Lorvolin.Framework.View.Implement.Utility;
 
 namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
 {
