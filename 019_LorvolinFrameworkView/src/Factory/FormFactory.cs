@@ -25,7 +25,7 @@ namespace Lorvolin.Framework.View.Factory
 
 		public static Form CreateSplashForm()
 		{
-			return new Splash();
+			return new Implement.Dialog.Tool.Splash();
 		}
 
 		/// <summary>
@@ -41,7 +41,7 @@ namespace Lorvolin.Framework.View.Factory
 		/// </summary>
 		public static Form CreateToolMainForm(int id)
 		{
-			return new BlockCompareDialog();
+			return new Implement.Dialog.Tool.BlockCompareDialog();
 		}
 		#endregion
 	}

@@ -819,7 +819,7 @@ namespace Lorvolin.Framework.View.Implement.Main {
                 actionPanel.UpdateMenu(ref mainPgUpdate, ref initializeConnectState, ref settingState);
             } catch {
             }
-            bool connectMachine = this.Manager.ConnectMachine;
+            MachineType connectMachine = this.Manager.ConnectMachine;
             ApplicationMode appMode = this.Manager.ApplicationMode;
             // Item states are set while items may be detached from their menus. They apply again
             // if an item is added back.
