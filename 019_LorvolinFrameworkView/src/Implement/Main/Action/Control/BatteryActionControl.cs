@@ -191,7 +191,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Action.Control
         // エラーの場合はメッセージを表示する
         ResultParameter res = info.Data as ResultParameter;
         // Data that is null or not a ResultParameter counts as success, so no message is shown.
-        if (res != null && res.Parameter != ResultParamType.Normal)
+        if (res != null && res.Parameter != ResultParamType.Success)
         {
           ISupportString resourceStr = ResourceFactory.GetNoticeStringManager();
           IMainString noticeStr = resourceStr.CreateMain();

@@ -197,7 +197,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Action.Control
 		private void _update_Click(object sender, EventArgs e)
 		{
 			// This follows the same sequence as the motor write. Start must return
-			// ResultParamType.NONE in Data, otherwise neither Write nor End is raised. Start's Data is
+			// ResultParamType.Success in Data, otherwise neither Write nor End is raised. Start's Data is
 			// passed on to both.
 			if (this.ActionEvent != null)
 			{
@@ -206,7 +206,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Action.Control
 				this.ActionEvent(sender, ref requestArgs);
 
 				var param = requestArgs.Data as ResultParameter;
-				if (param != null && param.Parameter == ResultParamType.NONE)
+				if (param != null && param.Parameter == ResultParamType.Success)
 				{
 					// 処理実行イベント
 					requestArgs = new RequestEventArgs(RequestEventType.ControlFirmUpdateWrite, requestArgs.Data);

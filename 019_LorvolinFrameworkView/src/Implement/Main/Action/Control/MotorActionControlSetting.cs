@@ -284,10 +284,10 @@ namespace Lorvolin.Framework.View.Implement.Main.Action.Control
 				this.ActionEvent(sender, ref requestArgs);
 
 				// The Start handler must return a ResultParameter in Data. With no result, or
-				// anything other than ResultParamType.NONE, the action stops and neither the Write nor
+				// anything other than ResultParamType.Success, the action stops and neither the Write nor
 				// the End event is raised.
 				var param = requestArgs.Data as ResultParameter;
-				if (param != null && param.Parameter == ResultParamType.NONE)
+				if (param != null && param.Parameter == ResultParamType.Success)
 				{
 					// 処理実行イベント
 					requestArgs = new RequestEventArgs(RequestEventType.PeripheralLengthWrite, requestArgs.Data);
@@ -318,7 +318,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Action.Control
 				this.ActionEvent(sender, ref requestArgs);
 
 				var param = requestArgs.Data as ResultParameter;
-				if (param != null && param.Parameter == ResultParamType.NONE)
+				if (param != null && param.Parameter == ResultParamType.Success)
 				{
 					// 処理実行イベント
 					requestArgs = new RequestEventArgs(RequestEventType.PeripheralLengthFileLoad);
@@ -330,7 +330,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Action.Control
 					if (this.Manager != null && !this.Manager.IsPrmLoadNoLock)
 					{
 						param = requestArgs.Data as ResultParameter;
-						if (param != null && param.Parameter == ResultParamType.NONE)
+						if (param != null && param.Parameter == ResultParamType.Success)
 						{
 							//PRM読み込み完了
 							_save.Enabled = string.IsNullOrEmpty(this.Manager.LoadedPrmFileName);
@@ -359,7 +359,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Action.Control
 				this.ActionEvent(sender, ref requestArgs);
 
 				var param = requestArgs.Data as ResultParameter;
-				if (param != null && param.Parameter == ResultParamType.NONE)
+				if (param != null && param.Parameter == ResultParamType.Success)
 				{
 					// 処理実行イベント
 					requestArgs = new RequestEventArgs(RequestEventType.PeripheralLengthFileSave, requestArgs.Data);
@@ -440,12 +440,12 @@ namespace Lorvolin.Framework.View.Implement.Main.Action.Control
 			{
 				// アクション開始イベント
 				var requestArgs = new RequestEventArgs(RequestEventType.UpdateFrmFileLoadStart);
-				// Only Start is raised, and then Load if Start returns ResultParamType.NONE. No End
+				// Only Start is raised, and then Load if Start returns ResultParamType.Success. No End
 				// event follows.
 				this.ActionEvent(sender, ref requestArgs);
 
 				var param = requestArgs.Data as ResultParameter;
-				if (param != null && param.Parameter == ResultParamType.NONE)
+				if (param != null && param.Parameter == ResultParamType.Success)
 				{
 					// 処理実行イベント
 					requestArgs = new RequestEventArgs(RequestEventType.UpdateFrmFileLoad);

@@ -346,7 +346,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
             }
             // Only a result whose Parameter is None refreshes the clock row. Any other result is
             // ignored.
-            if (data.Parameter != ResultParamType.NONE)
+            if (data.Parameter != ResultParamType.Success)
             {
                 return;
             }
