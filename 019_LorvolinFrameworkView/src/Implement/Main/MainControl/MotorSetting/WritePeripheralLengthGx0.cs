@@ -68,6 +68,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
             }
             _currentPage = _pages[0];
             InitializeComponent();
+            UpdatePage(_currentPage);
         }
 
         #region <画面>
@@ -75,7 +76,6 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
         {
             try
             {
-                UpdatePage(_currentPage);
                 switch (Manager.ApplicationType)
                 {
                     case ApplicationType.MotorParameter:
@@ -114,15 +114,25 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
             }
         }
 
+        /// <summary>
+        /// Both pages stay on the panel and only the current one is shown, so that CtrlManager,
+        /// which finds the setting controls by name under this control, reaches both pages.
+        /// </summary>
         private void UpdatePage(IWritePeripheralLengthGx0Page next)
         {
             try
             {
                 _pagePanel.SuspendLayout();
-                _pagePanel.Controls.Clear();
-                var control = (UserControl)next;
-                control.Dock = DockStyle.Fill;
-                _pagePanel.Controls.Add(control);
+                foreach (var page in _pages)
+                {
+                    var control = (UserControl)page;
+                    if (control.Parent != _pagePanel)
+                    {
+                        control.Dock = DockStyle.Fill;
+                        _pagePanel.Controls.Add(control);
+                    }
+                    control.Visible = (page == next);
+                }
                 _currentPage = next;
                 int index = Array.IndexOf(_pages, _currentPage);
                 _prevPage.Enabled = (0 < index);
