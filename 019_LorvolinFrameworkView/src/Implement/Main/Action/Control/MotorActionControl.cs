@@ -1,5 +1,6 @@
 using System;
 using Lorvolin.Framework.View.Interface;
+using Lorvolin.Framework.View.Interface.Utility;
 using Lorvolin.Framework.View.Parts.Implement.Button;
 using Lorvolin.Framework.View.Resource.Image.MainForm;
 
@@ -31,6 +32,25 @@ namespace Lorvolin.Framework.View.Implement.Main.Action.Control
                 (s, e) => RunAction(s, RequestEventType.LogInitializeStart, RequestEventType.LogInitialize, RequestEventType.LogInitializeEnd, new AppUpdateParameter(false)));
             _key = AddButton("_key", MainFormImage.key, a => a.ToolTipMotorAttestationCancel,
                 (s, e) => RunAction(s, RequestEventType.MotorAttestationCancelStart, RequestEventType.MotorAttestationCancel, RequestEventType.MotorAttestationCancelEnd, null, true));
+        }
+
+        /// <summary>
+        /// 画面を初期化する
+        /// </summary>
+        public override void InitializePanel()
+        {
+            // As for the menu item, attestation cancel is offered only with [MotorCheck]
+            // Deauthentication=true.
+            try
+            {
+                _key.Visible = string.Compare("true", this.Manager.GetPrivateProfileString(
+                    IniFileDefine.MOTORCHECK_SECTION_NAME, IniFileDefine.MOTORCHECK_KEY_NAME_Deauthentication, string.Empty), true) == 0;
+            }
+            catch
+            {
+                _key.Visible = false;
+            }
+            base.InitializePanel();
         }
 
         /// <summary>
@@ -68,7 +88,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Action.Control
             isUpdate = operable || (this.Manager.IsUserOperationMode
                 && this.Manager.IsConnectMotorWithVersionError
                 && this.Manager.ApplicationMode != ApplicationMode.History
-                && this.Manager.GetPrivateProfileInt(Interface.Utility.IniFileDefine.USBKEY_SECTION_NAME, Interface.Utility.IniFileDefine.USBKEY_KEY_NAME_TYPE, 0) != 6);
+                && this.Manager.GetPrivateProfileInt(IniFileDefine.USBKEY_SECTION_NAME, IniFileDefine.USBKEY_KEY_NAME_TYPE, 0) != 6);
         }
     }
 }
