@@ -76,7 +76,7 @@ namespace Lorvolin.Tests.Jobs
         {
             // The update-info file is fetched as CheckFirmUpdateFunction fetches it.
             var ctrl = new AppWebUpdateCtrl(_iniUtil);
-            string url = ctrl.GetBrirorenWebPath() + "MaintenanceFirmInfo/UpdateInfo/FrmUpdateInfo.xml";
+            string url = ctrl.GetPctWebPath() + "MaintenanceFirmInfo/UpdateInfo/FrmUpdateInfo.xml";
             string info = Path.Combine(_dir, "FrmUpdateInfo.xml");
             WebExceptionStatus status;
             Assert.True(ctrl.Download(ctrl.CreateHttpObject(ctrl.GetCurrentLoginID(), ctrl.GetCurrentPassword(), url), info, out status));
@@ -98,7 +98,7 @@ namespace Lorvolin.Tests.Jobs
         public void PackageWhoseCrcDoesNotMatchIsRefused()
         {
             File.WriteAllText(Path.Combine(_site, "firmware", "LVFW0200.crc"), new string('0', 32) + "\n");
-            string url = new AppWebUpdateCtrl(_iniUtil).GetBrirorenWebPath() + "firmware/LVFW0200.frm";
+            string url = new AppWebUpdateCtrl(_iniUtil).GetPctWebPath() + "firmware/LVFW0200.frm";
 
             string frm;
             Assert.False(_job.Fetch(url, _dir, out frm));

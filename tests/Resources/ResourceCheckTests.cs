@@ -1,3 +1,4 @@
+using System.Linq;
 using System;
 using System.IO;
 using Lorvolin.Framework.View.Resource.Factory;
@@ -24,7 +25,7 @@ namespace Lorvolin.Tests.Resources
             AppDomain domain = null;
             try
             {
-                foreach (string dll in Directory.GetFiles(BinDir, "*.dll"))
+                foreach (string dll in Directory.GetFiles(BinDir, "*.*").Where(f => f.EndsWith(".dll") || f.EndsWith(".exe")))
                 {
                     File.Copy(dll, Path.Combine(dir, Path.GetFileName(dll)));
                 }

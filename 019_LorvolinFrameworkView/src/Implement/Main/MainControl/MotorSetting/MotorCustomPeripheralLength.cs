@@ -568,7 +568,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
 
             // The as cast gives null both for missing data and for data of another type. In both
             // cases, and for a result other than Ok, nothing is reloaded.
-            if (reNewData == null || reNewData.Parameter != ResultType.Ok)
+            if (reNewData == null || reNewData.Parameter != ResultParamType.Success)
             {
                 return ;
             }

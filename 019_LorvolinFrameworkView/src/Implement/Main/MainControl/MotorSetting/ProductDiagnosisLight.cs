@@ -304,7 +304,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
             try
             {
                 // ランプの表示に使用する値を取得
-                string param = Manager.ApplicationMode;
+                var param = Manager.ApplicationMode;
                 MotorControl motor = Manager.MotorControl;
 
                 // 前回ランプ表示をつける
