@@ -19,7 +19,8 @@ for d in 019_LorvolinFrameworkView/bin/Debug/net48 tests/bin/Debug/net48; do
   gcc -shared -fPIC -O2 -o "$d/libwin32stub.so" stubs/win32/win32.c || { echo "0 passed, 1 failed"; exit 1; }
 done
 # ---
-runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
+runner=tests/bin/Debug/net48/xunit.console.exe
+cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/*.* tests/bin/Debug/net48/ || { echo "0 passed, 1 failed"; exit 1; }
 export MONO_IOMAP=all
 # Bike stand-in (stubs/bike/run-bike.sh): serial port COM3 in run/bike for the device tests
 bike=$PWD/run/bike
