@@ -1,3 +1,4 @@
+// Stand-in (stubs/part009): the native module functions of part 009 that are not to be had.
 using System;
 using System.Runtime.InteropServices;
 
