@@ -1,0 +1,127 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Lorvolin.Framework.View.Implement.Main;
+using Lorvolin.Framework.View.Implement.Main.MainControl;
+using Lorvolin.Framework.View.Implement.Parts.Lamp;
+using Lorvolin.Framework.View.Interface;
+using Xunit;
+
+namespace Lorvolin.Tests.Jobs
+{
+    /// <summary>
+    /// Job 2: the device panels. The machine panel's ChangeDevice request (as ConnectManager and MotorPanel raise it
+    /// through MediaBrowserMain.OnLoadingAction) switches the main panel and its tab; the panel shows what the
+    /// diagnosis check read from the stand-in.
+    /// </summary>
+    public class DevicePanelTests
+    {
+        /// <summary>Connects and runs the diagnosis check (DiagnosisStart, as the diagnosis panel's start raises it).</summary>
+        private static MainWindow Checked(MaintenanceMakerType makerType = MaintenanceMakerType.Company)
+        {
+            var w = new MainWindow(makerType);
+            Assert.True(w.Connect());
+            var e = w.Act(RequestEventType.DiagnosisStart, new ResultParameter(ResultParamType.Success, DateTime.Now));
+            Assert.Equal(ResultParamType.Success, ((ResultParameter)e.Data).Parameter);
+            return w;
+        }
+
+        private static Control Show(MainWindow w, RequestEventType type)
+        {
+            w.Form.OnLoadingAction(new RequestEventArgs(RequestEventType.ChangeDevice, new MachineChangeParameter(type, false)));
+            Application.DoEvents();
+            return (Control)w.Manager.MainPanel;
+        }
+
+        private static Control Find(Control root, string name)
+        {
+            return root.Controls.Find(name, true).FirstOrDefault();
+        }
+
+        private static string Shown(Control panel, string name)
+        {
+            // the label on the panel's selected tab
+            TabControl tabs = panel.Controls.Find("_tabControl", false).OfType<TabControl>().Single();
+            Control label = Find(tabs.SelectedTab, name);
+            return label == null ? null : label.Text;
+        }
+
+        [Fact]
+        public void ControlPanelShowsTheControlUnitOnEachTabOnceTheCheckHasRead()
+        {
+            using (var w = new MainWindow())
+            {
+                Assert.True(w.Connect());
+                // before the diagnosis check the status tab shows nothing read
+                Assert.NotEqual("74565", Shown(Show(w, RequestEventType.ControlDevice), "labelValueSerialNo"));
+                // the check runs from the diagnosis panel
+                Show(w, RequestEventType.ComputerDevice);
+                w.Act(RequestEventType.DiagnosisStart, new ResultParameter(ResultParamType.Success, DateTime.Now));
+                Assert.Equal(ApplicationMode.DignosisComplete, w.Manager.ApplicationMode);
+
+                foreach (var c in new[] { Tuple.Create(RequestEventType.ControlDeviceCommon, CtrlPartsTabTypeIndex.Common, "labelValueSerialNo"),
+                                          Tuple.Create(RequestEventType.ControlDeviceSetting, CtrlPartsTabTypeIndex.Setting, "_labelValueSerialNo"),
+                                          Tuple.Create(RequestEventType.ControlDeviceParameter, CtrlPartsTabTypeIndex.Parameter, (string)null) })
+                {
+                    var panel = Assert.IsType<ControlPartsPanel>(Show(w, c.Item1));
+                    Assert.Equal(MachineType.Control, w.Manager.MachineType);
+                    Assert.Equal(c.Item2, panel.TabType);
+                    if (c.Item3 != null)
+                    {
+                        // the stand-in's serial bytes 01 23 45
+                        Assert.Equal("74565", Shown(panel, c.Item3));
+                    }
+                }
+                Show(w, RequestEventType.ComputerDevice);
+                Assert.Equal(MachineType.Computer, w.Manager.MachineType);
+                Assert.IsType<DiagnosisPanel>(Find(w.Form, "_mainPanel").Controls[0]);
+            }
+        }
+
+        [Fact]
+        public void MotorPanelShowsTheMotorAndItsPastErrorOnTheDetailTab()
+        {
+            using (var w = Checked())
+            {
+                var panel = Assert.IsType<MotorPanel>(Show(w, RequestEventType.MotorDevice));
+                Assert.Equal(MotorTabTypeIndex.Common, panel.TabType);
+                // the stand-in's version data (03.02)
+                Assert.Equal("01-02-03-0010-2016-040F-00FF", Shown(panel, "_labelValueSoftVersion"));
+
+                // issue 6: the detail tab's lamps follow the real error codes read (03.17: torque sensor
+                // initialisation error in the first older entry only)
+                Assert.Same(panel, Show(w, RequestEventType.MotorDeviceDetail));
+                Assert.Equal(MotorTabTypeIndex.Detail, panel.TabType);
+                Func<string, bool> lit = name => ((Lamp)Find(panel, name)).Light;
+                Assert.True(lit("_lampTorqueSensorInitErrorOld1"));
+                Assert.False(lit("_lampTorqueSensorInitErrorNow"));
+                Assert.False(lit("_lampParameterErrorOld1"));
+
+                Show(w, RequestEventType.MotorDeviceSetting);
+                Assert.Equal(MotorTabTypeIndex.Setting, panel.TabType);
+            }
+        }
+
+        [Fact]
+        public void BatteryPanelShowsTheBatteryOnEachTab()
+        {
+            using (var w = Checked(MaintenanceMakerType.Maintenance))
+            {
+                var panel = Assert.IsType<BatteryPanel>(Show(w, RequestEventType.BatteryDevice));
+                Assert.Equal(MachineType.Battery, w.Manager.MachineType);
+                // the stand-in's pack number 12 34
+                Assert.Equal("4660", Shown(panel, "_labelValuePackNo"));
+                foreach (var c in new[] { Tuple.Create(RequestEventType.BatteryDeviceDetailMain, BatteryTabTypeIndex.DetailMain),
+                                          Tuple.Create(RequestEventType.BatteryDeviceDetailSub, BatteryTabTypeIndex.DetailSub),
+                                          Tuple.Create(RequestEventType.BatteryDeviceGraph, BatteryTabTypeIndex.Graph),
+                                          Tuple.Create(RequestEventType.BatteryDeviceCommon, BatteryTabTypeIndex.Common) })
+                {
+                    Assert.Same(panel, Show(w, c.Item1));
+                    Assert.Equal(c.Item2, panel.TabType);
+                    TabControl tabs = (TabControl)Find(panel, "_tabControl");
+                    Assert.True(tabs.SelectedTab.Controls.Count > 0, c.Item2 + " " + tabs.SelectedTab.Name);
+                }
+            }
+        }
+    }
+}
