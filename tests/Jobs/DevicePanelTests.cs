@@ -2,7 +2,9 @@ using System;
 using System.Linq;
 using System.Windows.Forms;
 using Lorvolin.Framework.View.Implement.Main;
+using Lorvolin.Framework.View.Implement.Main.Action;
 using Lorvolin.Framework.View.Implement.Main.MainControl;
+using Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting;
 using Lorvolin.Framework.View.Implement.Parts.Lamp;
 using Lorvolin.Framework.View.Interface;
 using Xunit;
@@ -33,6 +35,11 @@ namespace Lorvolin.Tests.Jobs
             return (Control)w.Manager.MainPanel;
         }
 
+        private static ActionPanel Action(MainWindow w)
+        {
+            return (ActionPanel)w.Manager.ActionPanel;
+        }
+
         private static Control Find(Control root, string name)
         {
             return root.Controls.Find(name, true).FirstOrDefault();
@@ -59,13 +66,14 @@ namespace Lorvolin.Tests.Jobs
                 w.Act(RequestEventType.DiagnosisStart, new ResultParameter(ResultParamType.Success, DateTime.Now));
                 Assert.Equal(ApplicationMode.DignosisComplete, w.Manager.ApplicationMode);
 
-                foreach (var c in new[] { Tuple.Create(RequestEventType.ControlDeviceCommon, CtrlPartsTabTypeIndex.Common, "labelValueSerialNo"),
-                                          Tuple.Create(RequestEventType.ControlDeviceSetting, CtrlPartsTabTypeIndex.Setting, "_labelValueSerialNo"),
-                                          Tuple.Create(RequestEventType.ControlDeviceParameter, CtrlPartsTabTypeIndex.Parameter, (string)null) })
+                foreach (var c in new[] { Tuple.Create(RequestEventType.ControlDeviceCommon, CtrlPartsTabTypeIndex.Common, "labelValueSerialNo", MachineType.Control),
+                                          Tuple.Create(RequestEventType.ControlDeviceSetting, CtrlPartsTabTypeIndex.Setting, "_labelValueSerialNo", MachineType.ControlSetting),
+                                          Tuple.Create(RequestEventType.ControlDeviceParameter, CtrlPartsTabTypeIndex.Parameter, (string)null, MachineType.ControlParameter) })
                 {
                     var panel = Assert.IsType<ControlPartsPanel>(Show(w, c.Item1));
                     Assert.Equal(MachineType.Control, w.Manager.MachineType);
                     Assert.Equal(c.Item2, panel.TabType);
+                    Assert.Equal(c.Item4, Action(w).Type);
                     if (c.Item3 != null)
                     {
                         // the stand-in's serial bytes 01 23 45
@@ -74,31 +82,47 @@ namespace Lorvolin.Tests.Jobs
                 }
                 Show(w, RequestEventType.ComputerDevice);
                 Assert.Equal(MachineType.Computer, w.Manager.MachineType);
+                Assert.Equal(MachineType.Computer, Action(w).Type);
                 Assert.IsType<DiagnosisPanel>(Find(w.Form, "_mainPanel").Controls[0]);
             }
         }
 
         [Fact]
-        public void MotorPanelShowsTheMotorAndItsPastErrorOnTheDetailTab()
+        public void MotorPanelShowsTheMotorAndItsPastErrorOnEachPage()
         {
             using (var w = Checked())
             {
                 var panel = Assert.IsType<MotorPanel>(Show(w, RequestEventType.MotorDevice));
                 Assert.Equal(MotorTabTypeIndex.Common, panel.TabType);
-                // the stand-in's version data (03.02)
+                Assert.Equal(MachineType.Motor, Action(w).Type);
+                // the stand-in's version data (03.02), on the common page and on its PCT page
+                Assert.Equal("01-02-03-0010-2016-040F-00FF", Shown(panel, "_labelValueSoftVersion"));
+                ((MotorCenterParameterSwitch)Find(panel, "MotorCenterParameterSwitch")).TabType = MotorTabTypeIndex.PctCommon;
+                Assert.Equal(MachineType.MotorPCT, Action(w).Type);
                 Assert.Equal("01-02-03-0010-2016-040F-00FF", Shown(panel, "_labelValueSoftVersion"));
 
-                // issue 6: the detail tab's lamps follow the real error codes read (03.17: torque sensor
+                // issue 6: the detail pages' lamps follow the real error codes read (03.17: torque sensor
                 // initialisation error in the first older entry only)
                 Assert.Same(panel, Show(w, RequestEventType.MotorDeviceDetail));
                 Assert.Equal(MotorTabTypeIndex.Detail, panel.TabType);
+                Assert.Equal(MachineType.MotorDetail, Action(w).Type);
                 Func<string, bool> lit = name => ((Lamp)Find(panel, name)).Light;
                 Assert.True(lit("_lampTorqueSensorInitErrorOld1"));
                 Assert.False(lit("_lampTorqueSensorInitErrorNow"));
                 Assert.False(lit("_lampParameterErrorOld1"));
+                var detail = (MotorDetailParameterSwitch)Find(panel, "MotorDetailParameterSwitch");
+                detail.TabType = MotorTabTypeIndex.PctDetail;
+                Assert.Equal(MachineType.MotorDetailPCT, Action(w).Type);
+                Assert.IsType<MotorDetailRealParameter>(Find(detail, "_functionPanel").Controls[0]);
+                Assert.True(lit("_lampTorqueSensorInitErrorOld1"));
+                detail.TabType = MotorTabTypeIndex.PctDetail2;
+                Assert.Equal(MachineType.MotorDetailPCT_Page2, Action(w).Type);
 
                 Show(w, RequestEventType.MotorDeviceSetting);
                 Assert.Equal(MotorTabTypeIndex.Setting, panel.TabType);
+                Assert.Equal(MachineType.MotorSetting, Action(w).Type);
+                panel.TabType = MotorTabTypeIndex.TorqueDiagnosis;
+                Assert.Equal(MachineType.MotorTorqueSettingTest, Action(w).Type);
             }
         }
 
