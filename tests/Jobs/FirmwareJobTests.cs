@@ -1,0 +1,136 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.IO.Compression;
+using Lorvolin.ApplicationFramework;
+using Lorvolin.Framework.View.Implement.Main;
+using Lorvolin.Framework.View.Implement.Main.MainControl;
+using Lorvolin.Framework.View.Interface;
+using Lorvolin.MaintenanceSystem.View.Utility;
+using Xunit;
+
+namespace Lorvolin.Tests.Jobs
+{
+    /// <summary>
+    /// Job 12: firmware update from a .frm package (bike, control unit, motor) against the bike stand-in,
+    /// which keeps the chunks and acknowledges the end only when the image it received has the right crc.
+    /// </summary>
+    public class FirmwareJobTests : IDisposable
+    {
+        private readonly string _dir = Path.Combine(Path.GetTempPath(), "frm-" + Guid.NewGuid().ToString("N"));
+        private readonly MainWindow _window = new MainWindow();
+
+        public FirmwareJobTests()
+        {
+            Directory.CreateDirectory(_dir);
+            Assert.True(_window.Connect());
+            // The stand-in's port never goes away: no unplug/replug wait ([FirmUpdate] timeout).
+            _window.IniUtil.AddData("FirmUpdate", "timeout", "0");
+        }
+
+        public void Dispose()
+        {
+            _window.Dispose();
+            Directory.Delete(_dir, true);
+        }
+
+        /// <summary>
+        /// A package as the program reads it (update.dat through FrmFileXMLUtil, data encrypted by
+        /// AesCryptWrapper, zipped), named for the connected motor unit; spoil/damage change the switch data before/after update.dat.
+        /// </summary>
+        private string Package(bool motorCrc = true, Action<string> spoil = null, Action<string> damage = null)
+        {
+            string name = _window.Manager.MotorControl.UnitNoForUpdate;
+            name = name + new string('0', 8 - name.Length) + "001.frm";
+            string work = Path.Combine(_dir, "work");
+            Directory.CreateDirectory(work);
+            byte[] motor = Pattern(0x30, 1024);
+            byte[] crc = new Lorvolin.Framework.View.Implement.Main.Manager.SerialManagement(_window.IniUtil).CreateCrc(motor, motor.Length - 4);
+            if (motorCrc)
+            {
+                motor[1020] = motor[1022] = crc[1];
+                motor[1021] = motor[1023] = crc[0];
+            }
+            byte[] param = Pattern(0, 129);
+            param[0] = 0x1F;
+            var info = new FrmFileInfo { IsAutoCheck = true, FileName = name, FormatVer = "1", MotorInfo = new List<MotorInfo>(), ControlInfo = new List<ControlInfo>() };
+            info.MotorInfo.Add(new MotorInfo { ModelName = _window.Manager.MotorControl.ModelName, FirmRangeMin = "0000", FirmRangeMax = "FFFF", FirmVer = "0200", DATE = "20160415",
+                                               DATA = Encrypt(work, "motor.dat", motor), RelationDATA = "motor.dat", Parameter = Encrypt(work, "param.dat", param), RelationParameter = "param.dat" });
+            info.ControlInfo.Add(new ControlInfo { HardVer = _window.Manager.ConnectionControl.SwitchNo.ToString("X2"), FirmVer = "0200", DATA = Encrypt(work, "switch.dat", Pattern(0x50, 1000)), RelationDATA = "switch.dat" });
+            spoil?.Invoke(Path.Combine(work, "switch.dat"));
+            Assert.True(new FrmFileXMLUtil().CreateUpdateXML(Path.Combine(work, "update.dat"), info, true));
+            damage?.Invoke(Path.Combine(work, "switch.dat"));
+            string frm = Path.Combine(_dir, name);
+            ZipFile.CreateFromDirectory(work, frm);
+            Directory.Delete(work, true);
+            return frm;
+        }
+
+        private static byte[] Pattern(int seed, int length)
+        {
+            var data = new byte[length];
+            for (int i = 0; i < data.Length; i++) data[i] = (byte)(seed + i);
+            return data;
+        }
+
+        private static string Encrypt(string dir, string name, byte[] data)
+        {
+            string path = Path.Combine(dir, name);
+            using (var aes = new AesCryptWrapper())
+            {
+                aes.Encrypt(path, data, data.Length);
+            }
+            return path;
+        }
+
+        private ResultParameter Write(RequestEventType type, object data)
+        {
+            return (ResultParameter)_window.Act(type, new ResultParameter(ResultParamType.Success, data)).Data;
+        }
+
+        [Fact]
+        public void BikeFirmUpdateWritesMotorAndControlFirmwareFromTheUpdateFolder()
+        {
+            Package();
+            string saved = _window.Manager.UpdateFirmPath;
+            _window.Manager.UpdateFirmPath = _dir;
+            try
+            {
+                var start = new RequestEventArgs(RequestEventType.BikeFirmUpdateStart);
+                new BikeUpdateFunction { Manager = _window.Manager }.UpdateFunction(_window.Form, ref start);
+                var result = (ResultParameter)_window.Act(RequestEventType.BikeFirmUpdateWrite, start.Data).Data;
+                Assert.Equal(ResultParamType.BikeFirmUpdateSuccess, result.Parameter);
+                var done = (AutoUpdateResultParameter)result.Value;
+                Assert.True(done.IsMotorFirmUpdate && done.IsControlFirmUpdate);
+            }
+            finally
+            {
+                _window.Manager.UpdateFirmPath = saved;
+            }
+        }
+
+        [Fact]
+        public void ControlAndMotorFirmUpdateWriteTheChosenPackage()
+        {
+            string frm = Package();
+            Assert.Equal(ResultParamType.Success, Write(RequestEventType.ControlFirmUpdateWrite, new SwFirmUpdateParameter(true, frm)).Parameter);
+            Assert.Equal(ResultParamType.Success, Write(RequestEventType.MotorFirmUpdateWrite, new MtFirmUpdateParameter(true, frm)).Parameter);
+        }
+
+        [Fact]
+        public void DamagedPackageIsRefused()
+        {
+            // data that no longer matches its MD5 in update.dat: the package is not taken
+            string frm = Package(damage: path => File.AppendAllText(path, "x"));
+            Assert.Equal(ResultParamType.NoFile, Write(RequestEventType.ControlFirmUpdateWrite, new SwFirmUpdateParameter(true, frm)).Parameter);
+            // data that does not decrypt (its MD5 written for what is there)
+            File.Delete(frm);
+            frm = Package(spoil: path => File.WriteAllBytes(path, Pattern(1, 100)));
+            Assert.Equal(ResultParamType.FileError, Write(RequestEventType.ControlFirmUpdateWrite, new SwFirmUpdateParameter(true, frm)).Parameter);
+            // a motor image whose own crc is wrong: the stand-in refuses the end
+            File.Delete(frm);
+            frm = Package(motorCrc: false);
+            Assert.Equal(ResultParamType.WriteError, Write(RequestEventType.MotorFirmUpdateWrite, new MtFirmUpdateParameter(true, frm)).Parameter);
+        }
+    }
+}
