@@ -132,5 +132,23 @@ namespace Lorvolin.Tests.Jobs
             frm = Package(motorCrc: false);
             Assert.Equal(ResultParamType.WriteError, Write(RequestEventType.MotorFirmUpdateWrite, new MtFirmUpdateParameter(true, frm)).Parameter);
         }
+    
+        [Fact]
+        public void UpdateFrmFileLoadTakesThePickedPackageAndRefusesARescueOne()
+        {
+            string frm = Package();
+            _window.Files.Enqueue(frm);
+            var loaded = (ResultParameter)_window.Act(RequestEventType.UpdateFrmFileLoad).Data;
+            Assert.Equal(ResultParamType.Success, loaded.Parameter);
+            Assert.Equal(frm, loaded.Value);
+            Assert.Equal(_dir, _window.Manager.LoadFolderPath);
+
+            string rescue = Path.Combine(_dir, "RES01S001.frm");
+            File.Copy(frm, rescue);
+            _window.Files.Enqueue(rescue);
+            Assert.Equal(ResultParamType.Cancel, ((ResultParameter)_window.Act(RequestEventType.UpdateFrmFileLoad).Data).Parameter);
+            // refused with a message box after the file dialog (SelectFileFormatError)
+            Assert.StartsWith("MessageBoxForm", _window.Dialogs[_window.Dialogs.Count - 1]);
+        }
     }
 }
