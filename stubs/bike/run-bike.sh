@@ -4,7 +4,8 @@
 #                                 pseudo-terminal <run dir>/COM3 and runs the stand-in on it; writes
 #                                 <run dir>/registry (the SERIALCOMM port list for MONO_REGISTRY_PATH)
 #                                 <run dir>/bike.pid (socat's process id)
-#                                 and <run dir>/hold.pid (a process that keeps the port open).
+#                                 and <run dir>/hold.pid (a process that keeps the port open);
+#                                 the stand-in runs in <run dir> (it writes the firmware it takes there).
 #   run-bike.sh stop <run dir>    stops that socat (and with it the stand-in) and the holder by their ids.
 # The program then needs: LD_PRELOAD=<run dir>/ptyshim.so, MONO_REGISTRY_PATH=<run dir>/registry and
 # <run dir> as its working directory (Mono opens port COM3 as the path COM3 there).
@@ -20,7 +21,7 @@ start)
   mkdir -p "$reg"
   echo '<values><value name="\Device\Serial3" type="string">COM3</value></values>' > "$reg/values.xml"
   rm -f "$run/COM3"
-  socat pty,link="$run/COM3",raw,echo=0 EXEC:"mono $exe $here/bike.txt" &
+  (cd "$run" && exec socat pty,link="$run/COM3",raw,echo=0 EXEC:"mono $exe $here/bike.txt") &
   echo $! > "$run/bike.pid"
   for _ in $(seq 50); do [ -e "$run/COM3" ] && break; sleep 0.1; done
   [ -e "$run/COM3" ] || { echo "bike stand-in did not start" >&2; exit 1; }

@@ -20,12 +20,21 @@ namespace Lorvolin.Tests.Jobs
         private readonly string _dir = Path.Combine(Path.GetTempPath(), "frm-" + Guid.NewGuid().ToString("N"));
         private readonly MainWindow _window = new MainWindow();
 
+        /// <summary>The firmware the packages carry, as the bike receives it (decrypted).</summary>
+        private readonly byte[] _motor = Pattern(0x30, 1024), _switch = Pattern(0x50, 1000);
+
         public FirmwareJobTests()
         {
             Directory.CreateDirectory(_dir);
             Assert.True(_window.Connect());
+            // a motor image ends in the crc of what is before it (low, high; twice), which the motor checks
+            byte[] crc = new Lorvolin.Framework.View.Implement.Main.Manager.SerialManagement(_window.IniUtil).CreateCrc(_motor, _motor.Length - 4);
+            _motor[1020] = _motor[1022] = crc[1];
+            _motor[1021] = _motor[1023] = crc[0];
             // The stand-in's port never goes away: no unplug/replug wait ([FirmUpdate] timeout).
             _window.IniUtil.AddData("FirmUpdate", "timeout", "0");
+            File.Delete(Taken(0x03));
+            File.Delete(Taken(0x05));
         }
 
         public void Dispose()
@@ -44,19 +53,14 @@ namespace Lorvolin.Tests.Jobs
             name = name + new string('0', 8 - name.Length) + "001.frm";
             string work = Path.Combine(_dir, "work");
             Directory.CreateDirectory(work);
-            byte[] motor = Pattern(0x30, 1024);
-            byte[] crc = new Lorvolin.Framework.View.Implement.Main.Manager.SerialManagement(_window.IniUtil).CreateCrc(motor, motor.Length - 4);
-            if (motorCrc)
-            {
-                motor[1020] = motor[1022] = crc[1];
-                motor[1021] = motor[1023] = crc[0];
-            }
+            byte[] motor = (byte[])_motor.Clone();
+            if (!motorCrc) motor[0] ^= 0xFF;
             byte[] param = Pattern(0, 129);
             param[0] = 0x1F;
             var info = new FrmFileInfo { IsAutoCheck = true, FileName = name, FormatVer = "1", MotorInfo = new List<MotorInfo>(), ControlInfo = new List<ControlInfo>() };
             info.MotorInfo.Add(new MotorInfo { ModelName = _window.Manager.MotorControl.ModelName, FirmRangeMin = "0000", FirmRangeMax = "FFFF", FirmVer = "0200", DATE = "20160415",
                                                DATA = Encrypt(work, "motor.dat", motor), RelationDATA = "motor.dat", Parameter = Encrypt(work, "param.dat", param), RelationParameter = "param.dat" });
-            info.ControlInfo.Add(new ControlInfo { HardVer = _window.Manager.ConnectionControl.SwitchNo.ToString("X2"), FirmVer = "0200", DATA = Encrypt(work, "switch.dat", Pattern(0x50, 1000)), RelationDATA = "switch.dat" });
+            info.ControlInfo.Add(new ControlInfo { HardVer = _window.Manager.ConnectionControl.SwitchNo.ToString("X2"), FirmVer = "0200", DATA = Encrypt(work, "switch.dat", _switch), RelationDATA = "switch.dat" });
             spoil?.Invoke(Path.Combine(work, "switch.dat"));
             Assert.True(new FrmFileXMLUtil().CreateUpdateXML(Path.Combine(work, "update.dat"), info, true));
             damage?.Invoke(Path.Combine(work, "switch.dat"));
@@ -64,6 +68,12 @@ namespace Lorvolin.Tests.Jobs
             ZipFile.CreateFromDirectory(work, frm);
             Directory.Delete(work, true);
             return frm;
+        }
+
+        /// <summary>Where the stand-in writes the firmware image it took (control 05, motor 03).</summary>
+        private static string Taken(int mode)
+        {
+            return Path.Combine(MainWindow.RunDir, "firmware-" + mode.ToString("X2") + ".bin");
         }
 
         private static byte[] Pattern(int seed, int length)
@@ -102,6 +112,8 @@ namespace Lorvolin.Tests.Jobs
                 Assert.Equal(ResultParamType.BikeFirmUpdateSuccess, result.Parameter);
                 var done = (AutoUpdateResultParameter)result.Value;
                 Assert.True(done.IsMotorFirmUpdate && done.IsControlFirmUpdate);
+                Assert.Equal(_motor, File.ReadAllBytes(Taken(0x03)));
+                Assert.Equal(_switch, File.ReadAllBytes(Taken(0x05)));
             }
             finally
             {
@@ -114,7 +126,9 @@ namespace Lorvolin.Tests.Jobs
         {
             string frm = Package();
             Assert.Equal(ResultParamType.Success, Write(RequestEventType.ControlFirmUpdateWrite, new SwFirmUpdateParameter(true, frm)).Parameter);
+            Assert.Equal(_switch, File.ReadAllBytes(Taken(0x05)));
             Assert.Equal(ResultParamType.Success, Write(RequestEventType.MotorFirmUpdateWrite, new MtFirmUpdateParameter(true, frm)).Parameter);
+            Assert.Equal(_motor, File.ReadAllBytes(Taken(0x03)));
         }
 
         [Fact]
@@ -131,6 +145,7 @@ namespace Lorvolin.Tests.Jobs
             File.Delete(frm);
             frm = Package(motorCrc: false);
             Assert.Equal(ResultParamType.WriteError, Write(RequestEventType.MotorFirmUpdateWrite, new MtFirmUpdateParameter(true, frm)).Parameter);
+            Assert.False(File.Exists(Taken(0x03)) || File.Exists(Taken(0x05)));
         }
     
         [Fact]
