@@ -55,8 +55,10 @@ namespace Lorvolin.Tests.Jobs
             Directory.CreateDirectory(work);
             byte[] motor = (byte[])_motor.Clone();
             if (!motorCrc) motor[0] ^= 0xFF;
-            byte[] param = Pattern(0, 129);
+            // motor parameters: block 1F as the stand-in holds it (zero, its sum FFFFFFFF), so nothing changes there
+            byte[] param = new byte[129];
             param[0] = 0x1F;
+            param[125] = param[126] = param[127] = param[128] = 0xFF;
             var info = new FrmFileInfo { IsAutoCheck = true, FileName = name, FormatVer = "1", MotorInfo = new List<MotorInfo>(), ControlInfo = new List<ControlInfo>() };
             info.MotorInfo.Add(new MotorInfo { ModelName = _window.Manager.MotorControl.ModelName, FirmRangeMin = "0000", FirmRangeMax = "FFFF", FirmVer = "0200", DATE = "20160415",
                                                DATA = Encrypt(work, "motor.dat", motor), RelationDATA = "motor.dat", Parameter = Encrypt(work, "param.dat", param), RelationParameter = "param.dat" });
