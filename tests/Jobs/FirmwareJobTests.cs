@@ -35,10 +35,16 @@ namespace Lorvolin.Tests.Jobs
             _window.IniUtil.AddData("FirmUpdate", "timeout", "0");
             File.Delete(Taken(0x03));
             File.Delete(Taken(0x05));
+            _folders = new[] { _window.Manager.UpdateFirmPath, _window.Manager.LoadFolderPath };
         }
+
+        /// <summary>The update and load folders of the settings before the test.</summary>
+        private readonly string[] _folders;
 
         public void Dispose()
         {
+            _window.Manager.UpdateFirmPath = _folders[0];
+            _window.Manager.LoadFolderPath = _folders[1];
             _window.Dispose();
             Directory.Delete(_dir, true);
         }
@@ -104,23 +110,20 @@ namespace Lorvolin.Tests.Jobs
         public void BikeFirmUpdateWritesMotorAndControlFirmwareFromTheUpdateFolder()
         {
             Package();
-            string saved = _window.Manager.UpdateFirmPath;
             _window.Manager.UpdateFirmPath = _dir;
-            try
-            {
-                var start = new RequestEventArgs(RequestEventType.BikeFirmUpdateStart);
-                new BikeUpdateFunction { Manager = _window.Manager }.UpdateFunction(_window.Form, ref start);
-                var result = (ResultParameter)_window.Act(RequestEventType.BikeFirmUpdateWrite, start.Data).Data;
-                Assert.Equal(ResultParamType.BikeFirmUpdateSuccess, result.Parameter);
-                var done = (AutoUpdateResultParameter)result.Value;
-                Assert.True(done.IsMotorFirmUpdate && done.IsControlFirmUpdate);
-                Assert.Equal(_motor, File.ReadAllBytes(Taken(0x03)));
-                Assert.Equal(_switch, File.ReadAllBytes(Taken(0x05)));
-            }
-            finally
-            {
-                _window.Manager.UpdateFirmPath = saved;
-            }
+            var bike = new BikeUpdateFunction { Manager = _window.Manager };
+            var e = new RequestEventArgs(RequestEventType.BikeFirmUpdateStart);
+            bike.UpdateFunction(_window.Form, ref e);
+            var result = (ResultParameter)_window.Act(RequestEventType.BikeFirmUpdateWrite, e.Data).Data;
+            e = new RequestEventArgs(RequestEventType.BikeFirmUpdateEnd, result);
+            bike.UpdateFunction(_window.Form, ref e);
+            string success = Lorvolin.Framework.View.Resource.Factory.ResourceFactory.GetNoticeStringManager().CreateMain().BikeFirmUpdateSuccess;
+            Assert.Contains(_window.Dialogs, d => d.Contains(success));
+            Assert.Equal(ResultParamType.BikeFirmUpdateSuccess, result.Parameter);
+            var done = (AutoUpdateResultParameter)result.Value;
+            Assert.True(done.IsMotorFirmUpdate && done.IsControlFirmUpdate);
+            Assert.Equal(_motor, File.ReadAllBytes(Taken(0x03)));
+            Assert.Equal(_switch, File.ReadAllBytes(Taken(0x05)));
         }
 
         [Fact]
@@ -149,7 +152,7 @@ namespace Lorvolin.Tests.Jobs
             Assert.Equal(ResultParamType.WriteError, Write(RequestEventType.MotorFirmUpdateWrite, new MtFirmUpdateParameter(true, frm)).Parameter);
             Assert.False(File.Exists(Taken(0x03)) || File.Exists(Taken(0x05)));
         }
-    
+
         [Fact]
         public void UpdateFrmFileLoadTakesThePickedPackageAndRefusesARescueOne()
         {
