@@ -20,6 +20,7 @@ for d in 019_LorvolinFrameworkView/bin/Debug/net48 tests/bin/Debug/net48; do
 done
 # ---
 runner=tests/bin/Debug/net48/xunit.console.exe
+log=$(mktemp)
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net472/*.* tests/bin/Debug/net48/ || { echo "0 passed, 1 failed"; exit 1; }
 export MONO_IOMAP=all
 # Bike stand-in (stubs/bike/run-bike.sh): serial port COM3 in run/bike for the device tests
@@ -27,9 +28,9 @@ bike=$PWD/run/bike
 stubs/bike/run-bike.sh start "$bike" || { echo "0 passed, 1 failed"; exit 1; }
 trap 'stubs/bike/run-bike.sh stop "$bike"' EXIT
 export BIKE_RUN_DIR=$bike MONO_REGISTRY_PATH=$bike/registry LD_PRELOAD=$bike/ptyshim.so
-HOME=$(mktemp -d) xvfb-run -a mono "$runner" tests/bin/Debug/net48/Lorvolin.Tests.dll -noshadow -noappdomain -parallel none | tee /tmp/lorvolin-tests.log
+HOME=$(mktemp -d) xvfb-run -a mono "$runner" tests/bin/Debug/net48/Lorvolin.Tests.dll -noshadow -noappdomain -parallel none | tee "$log"
 rc=${PIPESTATUS[0]}
-line=$(grep -E "=== TEST EXECUTION SUMMARY ===" -A3 /tmp/lorvolin-tests.log | grep -E "Total:" | tail -1)
+line=$(grep -E "=== TEST EXECUTION SUMMARY ===" -A3 "$log" | grep -E "Total:" | tail -1)
 total=$(echo "$line" | sed -E 's/.*Total: ([0-9]+).*/\1/')
 failed=$(echo "$line" | sed -E 's/.*Failed: ([0-9]+).*/\1/')
 if [ -z "$line" ]; then echo "0 passed, 1 failed"; exit 1; fi
