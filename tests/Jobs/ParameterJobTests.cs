@@ -1,0 +1,213 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Reflection;
+using Lorvolin.Framework.View.Implement.Main;
+using Lorvolin.Framework.View.Implement.Main.Manager;
+using Lorvolin.Framework.View.Interface;
+using Lorvolin.ApplicationFramework;
+using Lorvolin.MaintenanceSystem.View.Utility;
+using Xunit;
+
+namespace Lorvolin.Tests.Jobs
+{
+    /// <summary>
+    /// Jobs 13, 14, 17: motor parameter write, log clear and attestation cancel; display parameter
+    /// write, reset, clear, initialise and user data; actuator and torque sensor settings. Each is
+    /// read back from the bike stand-in through the program's own ConnectManager.
+    /// </summary>
+    public class ParameterJobTests
+    {
+        /// <summary>Sends one command through the window's ConnectManager and returns the answer.</summary>
+        private static byte[] Read(MainWindow w, CommunicationTypeMode mode, byte cmd, params byte[] data)
+        {
+            var cm = (ConnectManager)typeof(FunctionManager).GetField("_connectManager", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(w.Manager);
+            Assert.True(cm.ReConnect());
+            try
+            {
+                Assert.True(cm.WriteCommand(mode, cmd, data.Length > 0 ? data : null));
+                return mode == CommunicationTypeMode.MaintenanceToMotor && cmd == 0x0A ? cm.GetResultBlkData() : cm.GetResultData(true);
+            }
+            finally
+            {
+                cm.Close();
+            }
+        }
+
+        private static ResultParamType Result(RequestEventArgs e)
+        {
+            return ((ResultParameter)e.Data).Parameter;
+        }
+
+        private static RequestEventArgs Control(MainWindow w, RequestEventType type, ControlPartsWriteParameterInfo info)
+        {
+            return w.Act(type, new ResultParameter(ResultParamType.Success, info));
+        }
+
+        [Fact]
+        public void DisplayUserDataWriteIsStoredInTheDisplay()
+        {
+            using (var w = new MainWindow())
+            {
+                Assert.True(w.Connect());
+                var info = new ControlPartsWriteParameterInfo { Contrast = 3, BackLightOn = 4, BackLightOff = 1, TirePeripheralLength = 2100, Time = new DateTime(2026, 1, 1, 8, 45, 0) };
+                Assert.Equal(ResultParamType.Success, Result(Control(w, RequestEventType.ControlParameterWriteUserData, info)));
+                byte[] user = Read(w, CommunicationTypeMode.MaintenanceToControl, 0x05);
+                Assert.Equal(new byte[] { 8, 45 }, user.Skip(15).Take(2));
+            }
+        }
+
+        [Fact]
+        public void DisplaySettingWriteIsStoredInTheDisplay()
+        {
+            using (var w = new MainWindow())
+            {
+                Assert.True(w.Connect());
+                var info = new ControlPartsWriteParameterInfo { LightAvailable = 1, ShowCalorie = 1, BackLightLightingTime = 300, BackLightLightingDelayTime = 5 };
+                Assert.Equal(ResultParamType.Success, Result(Control(w, RequestEventType.ControlParameterWrite, info)));
+                byte[] create = Read(w, CommunicationTypeMode.MaintenanceToControl, 0x04);
+                Assert.Equal(new byte[] { 0x05, 0x01, 0x2C, 0x00, 0x05 }, create.Skip(10).Take(5));
+                Assert.Equal(1, w.Manager.ConnectionControl.IsLight);
+            }
+        }
+
+        /// <summary>Reset and initialise bring the user data back to the display's own; clear zeroes the ODO shown.</summary>
+        [Fact]
+        public void DisplayResetClearAndInitialize()
+        {
+            using (var w = new MainWindow())
+            {
+                Assert.True(w.Connect());
+                byte[] initial = Read(w, CommunicationTypeMode.MaintenanceToControl, 0x05);
+                var info = new ControlPartsWriteParameterInfo { Contrast = 2, Time = new DateTime(2026, 1, 1, 21, 5, 0) };
+                foreach (var type in new[] { RequestEventType.ControlParameterReset, RequestEventType.ControlParameterInitialize })
+                {
+                    Assert.Equal(ResultParamType.Success, Result(Control(w, RequestEventType.ControlParameterWriteUserData, info)));
+                    Assert.NotEqual(initial, Read(w, CommunicationTypeMode.MaintenanceToControl, 0x05));
+                    Assert.Equal(ResultParamType.Success, Result(Control(w, type, info)));
+                    Assert.Equal(initial, Read(w, CommunicationTypeMode.MaintenanceToControl, 0x05));
+                }
+                w.Manager.ConnectionControl.UserDataODO = 5;
+                Assert.Equal(ResultParamType.Success, Result(Control(w, RequestEventType.ControlParameterClear, info)));
+                Assert.Equal(0, w.Manager.ConnectionControl.UserDataODO);
+            }
+        }
+
+        /// <summary>Barcode bytes as the barcode utilities pack them: pairs of hex digits, X/Y/Z for A/B/C in one-digit fields.</summary>
+        [Fact]
+        public void ActuatorAndTorqueSensorSettingsAreWrittenToTheMotor()
+        {
+            using (var w = new MainWindow())
+            {
+                Assert.True(w.Connect());
+                Assert.Equal(ResultParamType.Success, Result(w.Act(RequestEventType.MotorActuatorSettingWrite, new ResultParameter(ResultParamType.Success, "13Y261142000000"))));
+                Assert.Equal(new byte[] { 0x13, 0x0B, 0x26, 0x11, 0x42, 0x00, 0x00, 0x00 }, Read(w, CommunicationTypeMode.MaintenanceToMotor, 0x1B));
+                Assert.Equal(ResultParamType.Success, Result(w.Act(RequestEventType.MotorTorqueSensorWrite, new ResultParameter(ResultParamType.Success, "1412021302850789654DA5"))));
+                Assert.Equal(new byte[] { 0x14, 0x01, 0x20, 0x21, 0x30, 0x28, 0x50, 0x78, 0x96, 0x05, 0x4D, 0xA5 }, Read(w, CommunicationTypeMode.MaintenanceToMotor, 0x18));
+            }
+        }
+
+        [Fact]
+        public void MotorLogClearLeavesBlocks14And15ClearedWithTheirSum()
+        {
+            using (var w = new MainWindow())
+            {
+                Assert.True(w.Connect());
+                Assert.Equal(ResultParamType.Success, Result(w.Act(RequestEventType.LogInitialize, new ResultParameter(ResultParamType.Success))));
+                // Block 14 takes the log with its sum; block 15's log fields (38: total, 109-117: maxima) go back to zero.
+                byte[] block14 = Read(w, CommunicationTypeMode.MaintenanceToMotor, 0x0A, 14);
+                Assert.Equal(BlockBase.CreateBlockDataCheckSum(block14, 0, 123), (ulong)(uint)((block14[124] << 24) | (block14[125] << 16) | (block14[126] << 8) | block14[127]));
+                byte[] block15 = Read(w, CommunicationTypeMode.MaintenanceToMotor, 0x0A, 15);
+                Assert.All(block15.Skip(38).Take(4).Concat(block15.Skip(109).Take(9)), b => Assert.Equal(0, b));
+            }
+        }
+
+        [Fact]
+        public void MotorAttestationCancel()
+        {
+            using (var w = new MainWindow())
+            {
+                Assert.True(w.Connect());
+                Assert.Equal(ResultParamType.Success, Result(w.Act(RequestEventType.MotorAttestationCancel)));
+            }
+        }
+
+        /// <summary>A motor package (.frm: update.dat and the AES parameter file of [block number][128 bytes] records) for the stand-in's model.</summary>
+        private static string Package(byte[] parameter)
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "param-" + Guid.NewGuid().ToString("N"));
+            string pkg = Path.Combine(dir, "pkg");
+            Directory.CreateDirectory(pkg);
+            using (var aes = new AesCryptWrapper())
+            {
+                Assert.True(aes.Encrypt(Path.Combine(pkg, "param.dat"), parameter, parameter.Length));
+                Assert.True(aes.Encrypt(Path.Combine(pkg, "data.dat"), new byte[16], 16));
+            }
+            var motor = new MotorInfo { ModelName = "PCT16S36", FirmRangeMin = "00", FirmRangeMax = "FF", FirmVer = "01-02-03", DATE = "20260101",
+                Parameter = Path.Combine(pkg, "param.dat"), RelationParameter = "param.dat", DATA = Path.Combine(pkg, "data.dat"), RelationDATA = "data.dat" };
+            var info = new FrmFileInfo { FormatVer = "1", FileName = "NUA16S36001.frm", IsAutoCheck = false, MotorInfo = new List<MotorInfo> { motor }, ControlInfo = new List<ControlInfo> { new ControlInfo { HardVer = "FF", FirmVer = "001", DATA = motor.DATA, RelationDATA = "data.dat" } } };
+            Assert.True(new FrmFileXMLUtil().CreateUpdateXML(Path.Combine(pkg, "update.dat"), info));
+            string frm = Path.Combine(dir, "NUA16S36001.frm");
+            ZipFile.CreateFromDirectory(pkg, frm);
+            return frm;
+        }
+
+        private static RequestEventArgs WriteParameter(MainWindow w, byte[] parameter)
+        {
+            return w.Act(RequestEventType.MotorParameterWrite, new ResultParameter(ResultParamType.Success, new ParamWriteParameter(Package(parameter))));
+        }
+
+        /// <summary>Block 10 differs and is written and read back; block 0F is the motor's own and stays; a file that is no whole number of records is refused.</summary>
+        [Fact]
+        public void MotorParameterWriteWritesTheDifferingBlocks()
+        {
+            using (var w = new MainWindow())
+            {
+                Assert.True(w.Connect());
+                byte[] block10 = Enumerable.Range(0, 128).Select(i => (byte)(i + 7)).ToArray();
+                byte[] block0F = Read(w, CommunicationTypeMode.MaintenanceToMotor, 0x0A, 0x0F);
+                byte[] file = new byte[] { 0x0F }.Concat(block0F).Concat(new byte[] { 0x10 }).Concat(block10).ToArray();
+                Assert.Equal(ResultParamType.Success, Result(WriteParameter(w, file)));
+                Assert.Equal(block10, Read(w, CommunicationTypeMode.MaintenanceToMotor, 0x0A, 0x10));
+                Assert.Equal(block0F, Read(w, CommunicationTypeMode.MaintenanceToMotor, 0x0A, 0x0F));
+
+                Assert.Equal(ResultParamType.FileError, Result(WriteParameter(w, file.Take(200).ToArray())));
+            }
+        }
+
+        /// <summary>With the bike gone the jobs end in Failed and say so, they write nothing.</summary>
+        [Fact]
+        public void JobsFailWhenTheBikeDoesNotAnswer()
+        {
+            using (var w = new MainWindow())
+            {
+                Assert.True(w.Connect());
+                Bike("stop");
+                try
+                {
+                    Assert.Equal(ResultParamType.Failed, Result(Control(w, RequestEventType.ControlParameterReset, new ControlPartsWriteParameterInfo())));
+                    Assert.Equal(ResultParamType.Failed, Result(w.Act(RequestEventType.MotorTorqueSensorWrite, new ResultParameter(ResultParamType.Success, "1412021302850789654DA5"))));
+                    Assert.Equal(ResultParamType.Failed, Result(w.Act(RequestEventType.LogInitialize, new ResultParameter(ResultParamType.Success))));
+                    Assert.Equal(ResultParamType.Failed, Result(w.Act(RequestEventType.MotorAttestationCancel)));
+                }
+                finally
+                {
+                    Bike("start");
+                }
+            }
+        }
+
+        private static void Bike(string command)
+        {
+            string script = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(ParameterJobTests).Assembly.Location), "../../../../stubs/bike/run-bike.sh"));
+            using (Process p = Process.Start(new ProcessStartInfo("bash", "-c '\"" + script + "\" " + command + " \"" + MainWindow.RunDir + "\" >/dev/null 2>&1 </dev/null'") { UseShellExecute = false }))
+            {
+                Assert.True(p.WaitForExit(60000));
+                Assert.Equal(0, p.ExitCode);
+            }
+        }
+    }
+}
