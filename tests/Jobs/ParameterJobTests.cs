@@ -21,20 +21,29 @@ namespace Lorvolin.Tests.Jobs
     /// </summary>
     public class ParameterJobTests
     {
-        /// <summary>Sends one command through the window's ConnectManager and returns the answer.</summary>
-        private static byte[] Read(MainWindow w, CommunicationTypeMode mode, byte cmd, params byte[] data)
+        /// <summary>Runs f on the window's ConnectManager, connected.</summary>
+        private static T Connected<T>(MainWindow w, Func<ConnectManager, T> f)
         {
             var cm = (ConnectManager)typeof(FunctionManager).GetField("_connectManager", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(w.Manager);
             Assert.True(cm.ReConnect());
             try
             {
-                Assert.True(cm.WriteCommand(mode, cmd, data.Length > 0 ? data : null));
-                return mode == CommunicationTypeMode.MaintenanceToMotor && cmd == 0x0A ? cm.GetResultBlkData() : cm.GetResultData(true);
+                return f(cm);
             }
             finally
             {
                 cm.Close();
             }
+        }
+
+        /// <summary>Sends one command through the window's ConnectManager and returns the answer.</summary>
+        private static byte[] Read(MainWindow w, CommunicationTypeMode mode, byte cmd, params byte[] data)
+        {
+            return Connected(w, cm =>
+            {
+                Assert.True(cm.WriteCommand(mode, cmd, data.Length > 0 ? data : null));
+                return mode == CommunicationTypeMode.MaintenanceToMotor && cmd == 0x0A ? cm.GetResultBlkData() : cm.GetResultData(true);
+            });
         }
 
         private static ResultParamType Result(RequestEventArgs e)
@@ -57,6 +66,7 @@ namespace Lorvolin.Tests.Jobs
                 Assert.Equal(ResultParamType.Success, Result(Control(w, RequestEventType.ControlParameterWriteUserData, info)));
                 byte[] user = Read(w, CommunicationTypeMode.MaintenanceToControl, 0x05);
                 Assert.Equal(new byte[] { 8, 45 }, user.Skip(15).Take(2));
+                Assert.Equal(ResultParamType.Success, Result(Control(w, RequestEventType.ControlParameterReset, info)));
             }
         }
 
@@ -71,6 +81,7 @@ namespace Lorvolin.Tests.Jobs
                 byte[] create = Read(w, CommunicationTypeMode.MaintenanceToControl, 0x04);
                 Assert.Equal(new byte[] { 0x05, 0x01, 0x2C, 0x00, 0x05 }, create.Skip(10).Take(5));
                 Assert.Equal(1, w.Manager.ConnectionControl.IsLight);
+                Assert.Equal(ResultParamType.Success, Result(Control(w, RequestEventType.ControlParameterReset, info)));
             }
         }
 
@@ -107,6 +118,9 @@ namespace Lorvolin.Tests.Jobs
                 Assert.Equal(new byte[] { 0x13, 0x0B, 0x26, 0x11, 0x42, 0x00, 0x00, 0x00 }, Read(w, CommunicationTypeMode.MaintenanceToMotor, 0x1B));
                 Assert.Equal(ResultParamType.Success, Result(w.Act(RequestEventType.MotorTorqueSensorWrite, new ResultParameter(ResultParamType.Success, "1412021302850789654DA5"))));
                 Assert.Equal(new byte[] { 0x14, 0x01, 0x20, 0x21, 0x30, 0x28, 0x50, 0x78, 0x96, 0x05, 0x4D, 0xA5 }, Read(w, CommunicationTypeMode.MaintenanceToMotor, 0x18));
+                // the stand-in's own values back for the other tests
+                Assert.Equal(ResultParamType.Success, Result(w.Act(RequestEventType.MotorActuatorSettingWrite, new ResultParameter(ResultParamType.Success, "000000000000000"))));
+                Assert.Equal(ResultParamType.Success, Result(w.Act(RequestEventType.MotorTorqueSensorWrite, new ResultParameter(ResultParamType.Success, "1212021302850789654DA5"))));
             }
         }
 
@@ -116,12 +130,14 @@ namespace Lorvolin.Tests.Jobs
             using (var w = new MainWindow())
             {
                 Assert.True(w.Connect());
+                byte[][] before = { Read(w, CommunicationTypeMode.MaintenanceToMotor, 0x0A, 14), Read(w, CommunicationTypeMode.MaintenanceToMotor, 0x0A, 15) };
                 Assert.Equal(ResultParamType.Success, Result(w.Act(RequestEventType.LogInitialize, new ResultParameter(ResultParamType.Success))));
                 // Block 14 takes the log with its sum; block 15's log fields (38: total, 109-117: maxima) go back to zero.
                 byte[] block14 = Read(w, CommunicationTypeMode.MaintenanceToMotor, 0x0A, 14);
                 Assert.Equal(BlockBase.CreateBlockDataCheckSum(block14, 0, 123), (ulong)(uint)((block14[124] << 24) | (block14[125] << 16) | (block14[126] << 8) | block14[127]));
                 byte[] block15 = Read(w, CommunicationTypeMode.MaintenanceToMotor, 0x0A, 15);
                 Assert.All(block15.Skip(38).Take(4).Concat(block15.Skip(109).Take(9)), b => Assert.Equal(0, b));
+                Assert.True(Connected(w, cm => cm.MotorParameterUpdateWriteData(14, before[0]) && cm.MotorParameterUpdateWriteData(15, before[1])));
             }
         }
 
@@ -169,12 +185,14 @@ namespace Lorvolin.Tests.Jobs
                 Assert.True(w.Connect());
                 byte[] block10 = Enumerable.Range(0, 128).Select(i => (byte)(i + 7)).ToArray();
                 byte[] block0F = Read(w, CommunicationTypeMode.MaintenanceToMotor, 0x0A, 0x0F);
+                byte[] before10 = Read(w, CommunicationTypeMode.MaintenanceToMotor, 0x0A, 0x10);
                 byte[] file = new byte[] { 0x0F }.Concat(block0F).Concat(new byte[] { 0x10 }).Concat(block10).ToArray();
                 Assert.Equal(ResultParamType.Success, Result(WriteParameter(w, file)));
                 Assert.Equal(block10, Read(w, CommunicationTypeMode.MaintenanceToMotor, 0x0A, 0x10));
                 Assert.Equal(block0F, Read(w, CommunicationTypeMode.MaintenanceToMotor, 0x0A, 0x0F));
 
                 Assert.Equal(ResultParamType.FileError, Result(WriteParameter(w, file.Take(200).ToArray())));
+                Assert.Equal(ResultParamType.Success, Result(WriteParameter(w, new byte[] { 0x10 }.Concat(before10).ToArray())));
             }
         }
 
