@@ -131,10 +131,18 @@ namespace Lorvolin.Tests.Jobs
             {
                 Assert.True(w.Connect());
                 byte[][] before = { Read(w, CommunicationTypeMode.MaintenanceToMotor, 0x0A, 14), Read(w, CommunicationTypeMode.MaintenanceToMotor, 0x0A, 15) };
+                // A log in block 15: total 5 (38-41), a maximum 9 (109), with its sum.
+                byte[] logged = (byte[])before[1].Clone();
+                logged[41] = 5;
+                logged[109] = 9;
+                Array.Copy(ParameterWrite.ConvertToMotorData((uint)BlockBase.CreateBlockDataCheckSum(logged, 0, 123), 4), 0, logged, 124, 4);
+                Assert.True(Connected(w, cm => cm.MotorParameterUpdateWriteData(15, logged)));
                 Assert.Equal(ResultParamType.Success, Result(w.Act(RequestEventType.LogInitialize, new ResultParameter(ResultParamType.Success))));
-                // Block 14 takes the log with its sum; block 15's log fields (38: total, 109-117: maxima) go back to zero.
+                // Block 14 takes the log with its sum; block 15's log fields go back to zero.
                 byte[] block14 = Read(w, CommunicationTypeMode.MaintenanceToMotor, 0x0A, 14);
                 Assert.Equal(BlockBase.CreateBlockDataCheckSum(block14, 0, 123), (ulong)(uint)((block14[124] << 24) | (block14[125] << 16) | (block14[126] << 8) | block14[127]));
+                Assert.Equal(before[0][41] + 5, block14[41]);
+                Assert.Equal(9, block14[109]);
                 byte[] block15 = Read(w, CommunicationTypeMode.MaintenanceToMotor, 0x0A, 15);
                 Assert.All(block15.Skip(38).Take(4).Concat(block15.Skip(109).Take(9)), b => Assert.Equal(0, b));
                 Assert.True(Connected(w, cm => cm.MotorParameterUpdateWriteData(14, before[0]) && cm.MotorParameterUpdateWriteData(15, before[1])));
