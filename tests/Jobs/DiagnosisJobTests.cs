@@ -4,6 +4,8 @@ using System.Windows.Forms;
 using Lorvolin.Framework.View.Implement.Main;
 using Lorvolin.Framework.View.Implement.Main.MainControl;
 using Lorvolin.Framework.View.Implement.Main.Manager;
+using Lorvolin.Framework.View.Implement.Window;
+using Lorvolin.Framework.View.Implement.Window.MachineCheck;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.Framework.View.Resource.Factory;
 using Lorvolin.Framework.View.Resource.Interface.ErrorSet;
@@ -75,6 +77,38 @@ namespace Lorvolin.Tests.Jobs
                 {
                     Send(window, CommunicationTypeMode.MaintenanceToControl, (byte)BoardCommandType.VER_CHK, 0x00);
                 }
+            }
+        }
+
+        [Fact]
+        public void CheckListOpensAfterTheDiagnosisWithTheBatteryPageForTheConnectedBattery()
+        {
+            // Step 2, the checklist, is offered to the key types the Company key is not (here Option).
+            using (var window = new MainWindow(MaintenanceMakerType.Option))
+            using (var timer = new Timer { Interval = 10 })
+            {
+                Assert.True(window.Connect());
+                Diagnose(window);
+                string[] pages = null;
+                bool batteryEnabled = false;
+                // the window is kept open (the fixture's answer None) until its pages are read
+                timer.Tick += (sender, e) =>
+                {
+                    var list = Application.OpenForms.OfType<MachineCheckList>().FirstOrDefault(f => f.Visible);
+                    if (list == null) return;
+                    var grid = Field<Panel>(list, "_gridPanel");
+                    pages = grid.Controls.Cast<Control>().Where(c => c.Visible).Select(c => c.GetType().Name).OrderBy(n => n).ToArray();
+                    batteryEnabled = Field<BatteryCheck>(list, "_batteryPanel").IsEnableCheckList();
+                    window.Answers.Clear();
+                    list.DialogResult = DialogResult.Cancel;
+                };
+                for (int i = 0; i < 100; i++) window.Answers.Enqueue(DialogResult.None);
+                timer.Start();
+                var request = new RequestEventArgs(RequestEventType.UserDiagnosisCheckList);
+                Field<DiagnosisPanel>(window.Form, "_diagnosisPanel").UpdateFunction(window.Form, ref request);
+                // the centre motor gets the one motor page; motor parts and torque pages are the front motor's
+                Assert.Equal(new[] { "BatteryCheck", "ControlPartsCheck", "MotorCheck" }, pages);
+                Assert.True(batteryEnabled);
             }
         }
     }
