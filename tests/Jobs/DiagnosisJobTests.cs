@@ -50,7 +50,7 @@ namespace Lorvolin.Tests.Jobs
         }
 
         [Fact]
-        public void DiagnosisShowsNoErrorThenTheControlErrorTheStandInHolds()
+        public void DiagnosisShowsNoErrorThenTheControlErrorTheStandInHoldsAndFailsWhenTheBikeIsSilent()
         {
             string complete = ResourceFactory.GetMainFormStringManager().CreateMainArea().DiagnosisSystemCheckLabelComplete;
             using (var window = new MainWindow())
@@ -77,6 +77,9 @@ namespace Lorvolin.Tests.Jobs
                 {
                     Send(window, CommunicationTypeMode.MaintenanceToControl, (byte)BoardCommandType.VER_CHK, 0x00);
                 }
+
+                // a bike that stops answering: the check ends in the error line
+                DeviceTestJobTests.Silent(() => Assert.Equal(ResourceFactory.GetMainFormStringManager().CreateMainArea().DiagnosisSystemCheckLabelError, Diagnose(window)));
             }
         }
 
