@@ -86,7 +86,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             //-----
             foreach (string name in _dicUpdateTo.Keys)
             {
-                ((FuncSectionDelegate)_dicUpdateTo[name])(name);
+                ((Delegate)_dicUpdateTo[name]).DynamicInvoke(name);
             }
         }
         #endregion
@@ -104,7 +104,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             //-----
             foreach (string name in _dicUpdateFrom.Keys)
             {
-                ((FuncSectionDelegate)_dicUpdateFrom[name])(name);
+                ((Delegate)_dicUpdateFrom[name]).DynamicInvoke(name);
             }
         }
 
