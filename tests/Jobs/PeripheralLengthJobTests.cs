@@ -1,0 +1,48 @@
+using System;
+using System.IO;
+using Lorvolin.Framework.View.Implement.Main;
+using Lorvolin.Framework.View.Interface;
+using Xunit;
+
+namespace Lorvolin.Tests.Jobs
+{
+    /// <summary>
+    /// Job 16: peripheral-length (wheel circumference) file save and load, write and store write.
+    /// </summary>
+    public class PeripheralLengthJobTests
+    {
+        [Fact]
+        public void ParameterFileSavedLoadsBackWithTheSameValues()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), "prm-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            try
+            {
+                using (var window = new MainWindow())
+                {
+                    Assert.True(window.Connect());
+                    window.Manager.SaveFolderPath = dir;
+                    var param = new PeripheralLengthParameter(window.Manager) { WheelPerimeter = 2.105, RearGear = 8, InnerGear = 1.8, MotorGear = 18 };
+                    var e = window.Act(RequestEventType.PeripheralLengthFileSave, new ResultParameter(ResultParamType.Success, param));
+                    Assert.Equal(ResultParamType.Success, ((ResultParameter)e.Data).Parameter);
+                    string path = Assert.Single(Directory.GetFiles(dir, "*.prm"));
+
+                    e = window.Act(RequestEventType.PeripheralLengthFileLoad, path);
+                    Assert.Equal(ResultParamType.Success, ((ResultParameter)e.Data).Parameter);
+                    var loaded = Assert.IsType<PeripheralLengthParameter>(((ResultParameter)e.Data).Value);
+                    Assert.Equal(new[] { 2.105, 8, 1.8, 18 }, new[] { loaded.WheelPerimeter, loaded.RearGear, loaded.InnerGear, loaded.MotorGear });
+
+                    // A file of a newer format than the program reads, and an empty one, are refused.
+                    File.WriteAllText(path, "VERSION=99\r\n2.105\r\n");
+                    Assert.Equal(ResultParamType.ReadError, ((ResultParameter)window.Act(RequestEventType.PeripheralLengthFileLoad, path).Data).Parameter);
+                    File.WriteAllText(path, string.Empty);
+                    Assert.Equal(ResultParamType.ReadError, ((ResultParameter)window.Act(RequestEventType.PeripheralLengthFileLoad, path).Data).Parameter);
+                }
+            }
+            finally
+            {
+                Directory.Delete(dir, true);
+            }
+        }
+    }
+}
