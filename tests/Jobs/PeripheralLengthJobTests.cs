@@ -7,7 +7,7 @@ using Xunit;
 namespace Lorvolin.Tests.Jobs
 {
     /// <summary>
-    /// Job 16: peripheral-length (wheel circumference) file save and load, write and store write.
+    /// Job 16: peripheral-length (wheel circumference) file save and load, and the write (G_Write, read back by a connect).
     /// </summary>
     public class PeripheralLengthJobTests
     {
@@ -42,6 +42,26 @@ namespace Lorvolin.Tests.Jobs
             finally
             {
                 Directory.Delete(dir, true);
+            }
+        }
+
+        [Fact]
+        public void WriteStoresTheWheelValuesInTheMotorAndAWriteWithoutValuesIsRefused()
+        {
+            using (var window = new MainWindow())
+            {
+                Assert.True(window.Connect());
+                // A value this run has not written before: the stand-in keeps what earlier runs wrote.
+                int tire = 2000 + DateTime.Now.Millisecond % 200;
+                var param = new PeripheralLengthParameter(window.Manager) { WheelPerimeter = tire / 1000.0, RearGear = 8, InnerGear = 1.8, MotorGear = 18 };
+                var e = window.Act(RequestEventType.PeripheralLengthWrite, new ResultParameter(ResultParamType.Success, param));
+                Assert.Equal(ResultParamType.Success, ((ResultParameter)e.Data).Parameter);
+                Assert.True(window.Connect());
+                Assert.Equal(tire, window.Manager.MotorControl.Tire);
+
+                e = window.Act(RequestEventType.PeripheralLengthWrite, null);
+                Assert.Equal(ResultParamType.ParameterError, ((ResultParameter)e.Data).Parameter);
+                Assert.Equal(ApplicationMode.MismatchApplication, window.Manager.ApplicationMode);
             }
         }
     }
