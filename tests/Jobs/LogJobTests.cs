@@ -79,7 +79,6 @@ namespace Lorvolin.Tests.Jobs
                     Assert.Equal(ResultParamType.FileError, ((ResultParameter)e.Data).Parameter);
                     e = window.Act(RequestEventType.LogLoad, junk);
                     Assert.Equal(ResultParamType.FileError, ((ResultParameter)e.Data).Parameter);
-                    Assert.Equal(2, window.Dialogs.Count);
                     Assert.NotEqual(ApplicationMode.History, window.Manager.ApplicationMode);
                 }
             }

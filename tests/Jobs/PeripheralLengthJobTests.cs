@@ -7,7 +7,8 @@ using Xunit;
 namespace Lorvolin.Tests.Jobs
 {
     /// <summary>
-    /// Job 16: peripheral-length (wheel circumference) file save and load, and the write (G_Write, read back by a connect).
+    /// Job 16: peripheral-length (wheel circumference) file save and load, the write (G_Write, read back by a connect)
+    /// and the store write (flag change bits, read back by the job's own verify).
     /// </summary>
     public class PeripheralLengthJobTests
     {
@@ -62,6 +63,23 @@ namespace Lorvolin.Tests.Jobs
                 e = window.Act(RequestEventType.PeripheralLengthWrite, null);
                 Assert.Equal(ResultParamType.ParameterError, ((ResultParameter)e.Data).Parameter);
                 Assert.Equal(ApplicationMode.MismatchApplication, window.Manager.ApplicationMode);
+            }
+        }
+
+        [Fact]
+        public void StoreWriteChangesTheMotorFlagsAndReadsThemBack()
+        {
+            using (var window = new MainWindow())
+            {
+                Assert.True(window.Connect());
+                // The DD flag set, then cleared: each write is verified against the flags read back after it.
+                foreach (bool dd in new[] { true, false })
+                {
+                    var param = new PeripheralLengthParameter(window.Manager) { IsMotorDD = dd };
+                    var result = (ResultParameter)window.Act(RequestEventType.PeripheralLengthStoreWrite, new ResultParameter(ResultParamType.Success, param)).Data;
+                    Assert.Equal(ResultParamType.Success, result.Parameter);
+                    Assert.Equal(dd, (((PeripheralLengthResultParameter)result.Value).WriteAfterFlag1 & 0x02) != 0);
+                }
             }
         }
     }
