@@ -15,13 +15,12 @@ namespace Lorvolin.Tests.Jobs
     public class LogJobTests
     {
         /// <summary>Saves a log after a connect and returns its path.</summary>
-        private static string SaveAfterConnect(out long serial)
+        private static string SaveAfterConnect(out string serials)
         {
             using (var window = new MainWindow())
             {
                 Assert.True(window.Connect());
-                serial = window.Manager.ConnectionControl.SerialNo;
-                Assert.NotEqual(0, serial);
+                serials = window.Manager.ConnectionControl.SerialNo + "/" + window.Manager.MotorControl.GetSerialNo();
                 var e = window.Act(RequestEventType.LogSaveStart);
                 var result = Assert.IsType<ResultParameter>(e.Data);
                 Assert.Equal(ResultParamType.Success, result.Parameter);
@@ -32,8 +31,8 @@ namespace Lorvolin.Tests.Jobs
         [Fact]
         public void SavedLogLoadsBackInAFreshWindowWithTheSameValues()
         {
-            long serial;
-            string path = SaveAfterConnect(out serial);
+            string serials;
+            string path = SaveAfterConnect(out serials);
             try
             {
                 Assert.Equal(".pctd", Path.GetExtension(path));
@@ -44,7 +43,8 @@ namespace Lorvolin.Tests.Jobs
                     Assert.Equal(ResultParamType.Success, ((ResultParameter)e.Data).Parameter);
                     Assert.Equal(ApplicationMode.History, window.Manager.ApplicationMode);
                     Assert.Equal("PCT16S36", window.Manager.MotorControl.ModelName);
-                    Assert.Equal(serial, window.Manager.ConnectionControl.SerialNo);
+                    Assert.Equal(serials, window.Manager.ConnectionControl.SerialNo + "/" + window.Manager.MotorControl.GetSerialNo());
+                    Assert.Equal("74565/012345", serials);
                 }
             }
             finally
@@ -56,8 +56,8 @@ namespace Lorvolin.Tests.Jobs
         [Fact]
         public void LogOfANewerProgramVersionOrNotALogIsRefused()
         {
-            long serial;
-            string path = SaveAfterConnect(out serial);
+            string serials;
+            string path = SaveAfterConnect(out serials);
             string junk = path + ".junk";
             try
             {
