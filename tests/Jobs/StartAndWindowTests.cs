@@ -1,0 +1,188 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Lorvolin.Framework.View.Factory;
+using Lorvolin.Framework.View.Implement.Main;
+using Lorvolin.Framework.View.Implement.Main.Action;
+using Lorvolin.Framework.View.Implement.Main.Common;
+using Lorvolin.Framework.View.Implement.Main.Machine;
+using Lorvolin.Framework.View.Implement.Main.Manager;
+using Lorvolin.Framework.View.Interface;
+using Lorvolin.Framework.View.Resource.Factory;
+using Xunit;
+
+namespace Lorvolin.Tests.Jobs
+{
+    /// <summary>
+    /// The start (issue 11) and the window's own jobs: initialize, version info, exit, the block
+    /// compare tool, and connect when the bike stops answering.
+    /// </summary>
+    public class StartAndWindowTests
+    {
+        private static T Field<T>(object target, string name)
+        {
+            return (T)target.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(target);
+        }
+
+        [Fact]
+        public void StartWithoutKeyEndsAtTheKeyMessage()
+        {
+            // Program.Main as the program runs it; each message box is read and answered OK.
+            var messages = new List<string>();
+            bool mainOpened = false;
+            using (var user = new Timer { Interval = 100 })
+            {
+                user.Tick += (sender, e) =>
+                {
+                    foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                    {
+                        if (form is MediaBrowserMain)
+                        {
+                            mainOpened = true;
+                            form.Close();
+                        }
+                        else if (form.Modal)
+                        {
+                            messages.Add(Field<string>(form, "msgbox_text"));
+                            form.DialogResult = DialogResult.OK;
+                        }
+                    }
+                };
+                user.Start();
+                Stopwatch watch = Stopwatch.StartNew();
+                typeof(FormFactory).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
+                Assert.True(watch.Elapsed < TimeSpan.FromSeconds(60));
+            }
+            Assert.False(mainOpened);
+            Assert.Equal(new[] { ResourceFactory.GetNoticeStringManager().CreateMain().UsbConnectCheck }, messages);
+        }
+
+        [Fact]
+        public void MainWindowHasItsPanelsAndRefusesKeyBoundJobsWithoutTheKey()
+        {
+            using (var window = new MainWindow())
+            {
+                MediaBrowserMain form = window.Form;
+                Assert.True(form.Visible);
+                Assert.Same(Field<MenuPanel>(form, "_menuPanel"), window.Manager.MenuPanel);
+                Assert.Same(Field<MachinePanel>(form, "_machinePanel"), window.Manager.MachinePanel);
+                Assert.Same(Field<CommonPanel>(form, "_commonPanel"), window.Manager.CommonPanel);
+                ActionPanel actionPanel = Field<ActionPanel>(form, "_actionPanel");
+                Assert.Same(actionPanel, window.Manager.ActionPanel);
+                foreach (Control panel in new Control[] { window.Manager.MenuPanel as Control, window.Manager.MachinePanel as Control, window.Manager.CommonPanel as Control, actionPanel })
+                {
+                    Assert.Same(form, panel.FindForm());
+                }
+                Assert.True(window.Connect());
+
+                // The torque sensor button of the motor action area: its write request is bound to
+                // the key, which refuses here, so the Manager never writes and the request ends Cancel.
+                var seen = new List<KeyValuePair<RequestEventType, object>>();
+                actionPanel.ActionEvent += (object sender, ref RequestEventArgs e) => seen.Add(new KeyValuePair<RequestEventType, object>(e.EventType, e.Data));
+                Button write = (Button)actionPanel.MotorControlTorqueSetting.Controls["_write"];
+                int refused = window.KeyDialogsRefused;
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(write, new object[] { EventArgs.Empty });
+
+                Assert.Equal(refused + 1, window.KeyDialogsRefused);
+                var job = Assert.Single(seen, s => s.Key == RequestEventType.MotorTorqueSensorWrite);
+                Assert.Equal(ResultParamType.Cancel, Assert.IsType<ResultParameter>(job.Value).Parameter);
+                Assert.Empty(window.Dialogs);
+            }
+        }
+
+        [Fact]
+        public void ConnectToABikeThatStopsAnsweringEndsAsTimeOutWithOnlyTheComputer()
+        {
+            string socat = File.ReadAllText(Path.Combine(MainWindow.RunDir, "bike.pid")).Trim();
+            Process find = Process.Start(new ProcessStartInfo("pgrep", "-P " + socat) { UseShellExecute = false, RedirectStandardOutput = true });
+            string bike = find.StandardOutput.ReadToEnd().Trim();
+            find.WaitForExit();
+
+            using (var window = new MainWindow())
+            {
+                Process.Start("kill", "-STOP " + bike).WaitForExit();
+                try
+                {
+                    Stopwatch watch = Stopwatch.StartNew();
+                    window.Act(RequestEventType.ConnectReloadPrepare);
+                    window.Act(RequestEventType.ConnectReload);
+                    Assert.True(window.WaitFor(() => window.Manager.IsConnectReload, 5000));
+                    Assert.True(window.WaitFor(() => !window.Manager.IsConnectReload, 60000));
+                    Console.WriteLine("silent connect " + watch.Elapsed);
+                    Assert.Equal(MachineType.Computer, window.Manager.ConnectMachine);
+                    Assert.Equal(ResultParamType.TimeOut, Field<ConnectManager>(window.Form, "_connectManager").LastResult.Parameter);
+                }
+                finally
+                {
+                    Process.Start("kill", "-CONT " + bike).WaitForExit();
+                }
+            }
+        }
+
+        [Fact]
+        public void InitializeClearsWhatTheConnectShowed()
+        {
+            using (var window = new MainWindow())
+            {
+                Assert.True(window.Connect());
+                Assert.Equal("PCT16S36", window.Manager.MotorControl.ModelName);
+
+                // The menu's initialize item (File).
+                Field<ToolStripMenuItem>(window.Manager.MenuPanel, "_logInitMenuItem").PerformClick();
+
+                Assert.Equal(MachineType.Unknown, window.Manager.ConnectMachine);
+                Assert.NotEqual("PCT16S36", window.Manager.MotorControl.ModelName);
+            }
+        }
+
+        [Fact]
+        public void VersionInfoShowsTheProgramsVersion()
+        {
+            using (var window = new MainWindow())
+            {
+                window.Act(RequestEventType.VersionInfo);
+
+                string dialog = Assert.Single(window.Dialogs);
+                Assert.StartsWith("VersionInfoDialog:", dialog);
+                Assert.Contains(window.Manager.ApplicationShortTitle, dialog);
+                Assert.Contains(FileVersionInfo.GetVersionInfo(Application.ExecutablePath).FileVersion, dialog);
+            }
+        }
+
+        [Fact]
+        public void ExitClosesTheMainWindow()
+        {
+            using (var window = new MainWindow())
+            {
+                window.Act(RequestEventType.CloseWindow);
+                Assert.True(window.WaitFor(() => !window.Form.Visible, 5000));
+            }
+        }
+
+        [Fact]
+        public void BlockCompareToolShowsTheDifferingValue()
+        {
+            using (Form tool = FormFactory.CreateToolMainForm(0))
+            {
+                tool.Show();
+                ComboBox type = (ComboBox)tool.Controls.Find("_blockTypeComboBox", true)[0];
+                type.SelectedItem = "Block0";
+                byte[] block = new byte[128];
+                byte[] other = (byte[])block.Clone();
+                other[5] = 0x21;
+                tool.Controls.Find("_leftTextBox", true)[0].Text = BitConverter.ToString(block).Replace('-', ' ');
+                tool.Controls.Find("_rightTextBox", true)[0].Text = BitConverter.ToString(other).Replace('-', ' ');
+                ((Button)tool.Controls.Find("_compareButton", true)[0]).PerformClick();
+
+                ListView result = (ListView)tool.Controls.Find("_resultListView", true)[0];
+                Assert.NotEmpty(result.Items);
+                ListViewItem differing = Assert.Single(result.Items.Cast<ListViewItem>(), i => i.ForeColor == System.Drawing.Color.Red);
+                Assert.NotEqual(differing.SubItems[1].Text, differing.SubItems[2].Text);
+            }
+        }
+    }
+}
