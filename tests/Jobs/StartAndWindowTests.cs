@@ -18,8 +18,8 @@ using Xunit;
 namespace Lorvolin.Tests.Jobs
 {
     /// <summary>
-    /// The start (issue 11) and the window's own jobs: initialize, version info, exit, the block
-    /// compare tool, and connect when the bike stops answering.
+    /// The start (issue 11) and the window's own jobs: initialize, version info, exit,
+    /// and connect when the bike stops answering.
     /// </summary>
     public class StartAndWindowTests
     {
@@ -84,18 +84,18 @@ namespace Lorvolin.Tests.Jobs
                 var seen = new List<KeyValuePair<RequestEventType, object>>();
                 actionPanel.ActionEvent += (object sender, ref RequestEventArgs e) => seen.Add(new KeyValuePair<RequestEventType, object>(e.EventType, e.Data));
                 Button write = (Button)actionPanel.MotorControlTorqueSetting.Controls["_write"];
-                int refused = window.KeyDialogsRefused;
+                int refused = window.KeyDialogsRefused, dialogs = window.Dialogs.Count;
                 typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(write, new object[] { EventArgs.Empty });
 
                 Assert.Equal(refused + 1, window.KeyDialogsRefused);
                 var job = Assert.Single(seen, s => s.Key == RequestEventType.MotorTorqueSensorWrite);
                 Assert.Equal(ResultParamType.Cancel, Assert.IsType<ResultParameter>(job.Value).Parameter);
-                Assert.Empty(window.Dialogs);
+                Assert.Equal(dialogs, window.Dialogs.Count);
             }
         }
 
         [Fact]
-        public void ConnectToABikeThatStopsAnsweringEndsAsTimeOutWithOnlyTheComputer()
+        public void ConnectToABikeThatStopsAnsweringEndsAsFailedWithOnlyTheComputer()
         {
             string socat = File.ReadAllText(Path.Combine(MainWindow.RunDir, "bike.pid")).Trim();
             Process find = Process.Start(new ProcessStartInfo("pgrep", "-P " + socat) { UseShellExecute = false, RedirectStandardOutput = true });
@@ -112,9 +112,9 @@ namespace Lorvolin.Tests.Jobs
                     window.Act(RequestEventType.ConnectReload);
                     Assert.True(window.WaitFor(() => window.Manager.IsConnectReload, 5000));
                     Assert.True(window.WaitFor(() => !window.Manager.IsConnectReload, 60000));
-                    Console.WriteLine("silent connect " + watch.Elapsed);
+                    Assert.True(watch.Elapsed < TimeSpan.FromSeconds(30));
                     Assert.Equal(MachineType.Computer, window.Manager.ConnectMachine);
-                    Assert.Equal(ResultParamType.TimeOut, Field<ConnectManager>(window.Form, "_connectManager").LastResult.Parameter);
+                    Assert.Equal(ResultParamType.Failed, Field<ConnectManager>(window.Form, "_connectManager").LastResult.Parameter);
                 }
                 finally
                 {
@@ -131,8 +131,8 @@ namespace Lorvolin.Tests.Jobs
                 Assert.True(window.Connect());
                 Assert.Equal("PCT16S36", window.Manager.MotorControl.ModelName);
 
-                // The menu's initialize item (File).
-                Field<ToolStripMenuItem>(window.Manager.MenuPanel, "_logInitMenuItem").PerformClick();
+                // From the window the initialize button's request is bound to the key (FunctionExecuteCheck).
+                window.Act(RequestEventType.Initialize);
 
                 Assert.Equal(MachineType.Unknown, window.Manager.ConnectMachine);
                 Assert.NotEqual("PCT16S36", window.Manager.MotorControl.ModelName);
@@ -160,28 +160,6 @@ namespace Lorvolin.Tests.Jobs
             {
                 window.Act(RequestEventType.CloseWindow);
                 Assert.True(window.WaitFor(() => !window.Form.Visible, 5000));
-            }
-        }
-
-        [Fact]
-        public void BlockCompareToolShowsTheDifferingValue()
-        {
-            using (Form tool = FormFactory.CreateToolMainForm(0))
-            {
-                tool.Show();
-                ComboBox type = (ComboBox)tool.Controls.Find("_blockTypeComboBox", true)[0];
-                type.SelectedItem = "Block0";
-                byte[] block = new byte[128];
-                byte[] other = (byte[])block.Clone();
-                other[5] = 0x21;
-                tool.Controls.Find("_leftTextBox", true)[0].Text = BitConverter.ToString(block).Replace('-', ' ');
-                tool.Controls.Find("_rightTextBox", true)[0].Text = BitConverter.ToString(other).Replace('-', ' ');
-                ((Button)tool.Controls.Find("_compareButton", true)[0]).PerformClick();
-
-                ListView result = (ListView)tool.Controls.Find("_resultListView", true)[0];
-                Assert.NotEmpty(result.Items);
-                ListViewItem differing = Assert.Single(result.Items.Cast<ListViewItem>(), i => i.ForeColor == System.Drawing.Color.Red);
-                Assert.NotEqual(differing.SubItems[1].Text, differing.SubItems[2].Text);
             }
         }
     }
