@@ -24,14 +24,6 @@ namespace Lorvolin.Framework.View.Interface
         /// 診断失敗
         /// </summary>
         DignosisFailed = 0x00010004,
-        /// <summary>
-        /// 診断チェック完了
-        /// </summary>
-        DignosisCheckComplete = 0x00010008,
-        /// <summary>
-        /// 診断チェックNG
-        /// </summary>
-        DignosisCheckNg = 0x00010010,
 
         /// <summary>
         /// 履歴参照
