@@ -1,7 +1,8 @@
 // Builds the site of the web update stand-in (issue 13) with the program's own writers:
 // the update-info files through UpdateToolEditor.UpdateXMLUtil (plain, as FrmUpdateXMLUtil and
-// AppUpdateManager read them), one firmware package (.frm: update.dat through FrmFileXMLUtil, firmware data
-// encrypted by AesCryptWrapper) and one application package (.zip holding UpdatePatch.exe).
+// AppUpdateManager read them), one firmware package for the stand-in bike (.frm: update.dat through
+// FrmFileXMLUtil, firmware data encrypted by AesCryptWrapper) and one application package (.zip
+// holding UpdatePatch.exe).
 // serve.sh runs it, writes the .crc files and serves the folder.
 // Usage: MakeSite.exe <site folder> <base url ending in /> <UpdatePatch.exe> <app version>
 using System;
@@ -15,11 +16,12 @@ using UpdateToolEditor.UpdateXML;
 
 internal static class MakeSite
 {
-    // The connected bike of the bike stand-in (stubs/bike): switch hardware 0001, motor PCT16S36.
-    private const string HardVer = "0001";
+    // The connected bike of the bike stand-in (stubs/bike): switch no 00, motor PCT16S36, unit no NUA125RA.
+    private const string HardVer = "00";
     private const string MotorModel = "PCT16S36";
+    private const string UnitNo = "NUA125RA";
     private const string FirmVer = "0200";
-    private const string FrmName = "LVFW0200.frm";
+    private const string FrmName = UnitNo + "001.frm";
 
     private static int Main(string[] args)
     {
@@ -32,18 +34,18 @@ internal static class MakeSite
                                      MotorInfo = new List<MotorInfo>(), ControlInfo = new List<ControlInfo>() };
         info.MotorInfo.Add(new MotorInfo { ModelName = MotorModel, FirmRangeMin = "0000", FirmRangeMax = "FFFF",
                                            FirmVer = FirmVer, DATE = "20160415",
-                                           DATA = Firmware(work, "motor.dat", 0x30, 1024), RelationDATA = "motor.dat",
-                                           Parameter = Firmware(work, "param.dat", 0x10, 128), RelationParameter = "param.dat" });
+                                           DATA = Encrypt(work, "motor.dat", Motor()), RelationDATA = "motor.dat",
+                                           Parameter = Encrypt(work, "param.dat", Parameter()), RelationParameter = "param.dat" });
         info.ControlInfo.Add(new ControlInfo { HardVer = HardVer, FirmVer = FirmVer,
-                                               DATA = Firmware(work, "switch.dat", 0x50, 1024), RelationDATA = "switch.dat" });
+                                               DATA = Encrypt(work, "switch.dat", Pattern(0x50, 1024)), RelationDATA = "switch.dat" });
         if (!new FrmFileXMLUtil().CreateUpdateXML(Path.Combine(work, "update.dat"), info, true)) return 1;
         Directory.CreateDirectory(Path.Combine(site, "firmware"));
         ZipFile.CreateFromDirectory(work, Path.Combine(site, "firmware", FrmName));
         Directory.Delete(work, true);
 
-        // firmware update-info files: the package for the repair (REP) and rescue (RES) unit names
-        if (!FirmInfo(site, "FrmUpdateInfo.xml", "REP01S", url + "firmware/" + FrmName)) return 1;
-        if (!FirmInfo(site, "FrmResUpdateInfo.xml", "RES01S", url + "firmware/" + FrmName)) return 1;
+        // firmware update-info files: the package for the motor unit and for the rescue (RES) unit name
+        if (!FirmInfo(site, "FrmUpdateInfo.xml", UnitNo, url + "firmware/" + FrmName)) return 1;
+        if (!FirmInfo(site, "FrmResUpdateInfo.xml", "RES" + HardVer + "S", url + "firmware/" + FrmName)) return 1;
 
         // application package and its update-info file
         Directory.CreateDirectory(Path.Combine(site, "app"));
@@ -59,11 +61,36 @@ internal static class MakeSite
         return UpdateXMLUtil.CreateUpdateXML(false, Path.Combine(dir, "AppUpdateInfo.xml"), appInfo, false) ? 0 : 1;
     }
 
-    /// <summary>Firmware or parameter data as the bike receives it (a counting pattern), encrypted like a shipped .dat.</summary>
-    private static string Firmware(string dir, string name, int seed, int length)
+    /// <summary>Firmware as the bike receives it: a counting pattern.</summary>
+    private static byte[] Pattern(int seed, int length)
     {
         var data = new byte[length];
         for (int i = 0; i < data.Length; i++) data[i] = (byte)(seed + i);
+        return data;
+    }
+
+    /// <summary>A motor image ends in the crc of what is before it (low, high; twice), which the motor checks.</summary>
+    private static byte[] Motor()
+    {
+        byte[] data = Pattern(0x30, 1024);
+        byte[] crc = new Lorvolin.Framework.View.Implement.Main.Manager.SerialManagement(new IniStreamFileUtil()).CreateCrc(data, data.Length - 4);
+        data[1020] = data[1022] = crc[1];
+        data[1021] = data[1023] = crc[0];
+        return data;
+    }
+
+    /// <summary>Motor parameters as [block no][128 bytes] records: block 1F as the stand-in holds it (zero, its sum FFFFFFFF).</summary>
+    private static byte[] Parameter()
+    {
+        var data = new byte[129];
+        data[0] = 0x1F;
+        data[125] = data[126] = data[127] = data[128] = 0xFF;
+        return data;
+    }
+
+    /// <summary>The data encrypted like a shipped .dat.</summary>
+    private static string Encrypt(string dir, string name, byte[] data)
+    {
         string path = Path.Combine(dir, name);
         using (var aes = new AesCryptWrapper())
         {

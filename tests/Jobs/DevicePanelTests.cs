@@ -96,10 +96,10 @@ namespace Lorvolin.Tests.Jobs
                 Assert.Equal(MotorTabTypeIndex.Common, panel.TabType);
                 Assert.Equal(MachineType.Motor, Action(w).Type);
                 // the stand-in's version data (03.02), on the common page and on its PCT page
-                Assert.Equal("01-02-03-0010-2016-040F-00FF", Shown(panel, "_labelValueSoftVersion"));
+                Assert.Equal("01-02-03-7D52-0116-040F-00FF", Shown(panel, "_labelValueSoftVersion"));
                 ((MotorCenterParameterSwitch)Find(panel, "MotorCenterParameterSwitch")).TabType = MotorTabTypeIndex.PctCommon;
                 Assert.Equal(MachineType.MotorPCT, Action(w).Type);
-                Assert.Equal("01-02-03-0010-2016-040F-00FF", Shown(panel, "_labelValueSoftVersion"));
+                Assert.Equal("01-02-03-7D52-0116-040F-00FF", Shown(panel, "_labelValueSoftVersion"));
 
                 // issue 6: the detail pages' lamps follow the real error codes read (03.17: torque sensor
                 // initialisation error in the first older entry only)

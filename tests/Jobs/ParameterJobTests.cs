@@ -25,6 +25,8 @@ namespace Lorvolin.Tests.Jobs
         private static T Connected<T>(MainWindow w, Func<ConnectManager, T> f)
         {
             var cm = (ConnectManager)typeof(FunctionManager).GetField("_connectManager", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(w.Manager);
+            // a job's worker closes the port after its progress window has closed: let it end first
+            w.WaitFor(() => !cm.IsConnectPort, 5000);
             Assert.True(cm.ReConnect());
             try
             {

@@ -4,7 +4,9 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Threading;
 using System.Windows.Forms;
+using Lorvolin.Framework.View.Implement.Main;
 using Lorvolin.Framework.View.Implement.Main.Manager;
 using Lorvolin.Framework.View.Interface;
 using Lorvolin.MaintenanceSystem.View.Utility;
@@ -13,17 +15,15 @@ using Xunit;
 namespace Lorvolin.Tests.Jobs
 {
     /// <summary>
-    /// The web update job's firmware step against the web update stand-in (stubs/webupdate/serve.sh),
-    /// started here on a free port of 127.0.0.1 with its own site folder.
+    /// Job 11: the web update (WebUpdaeExecute) against the web update stand-in (stubs/webupdate/serve.sh),
+    /// started here on a free port of 127.0.0.1 with its own site folder and the application version it offers.
     /// </summary>
     public class WebUpdateJobTests : IDisposable
     {
         private static readonly string Serve = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(WebUpdateJobTests).Assembly.Location), "../../../../stubs/webupdate/serve.sh"));
         private readonly string _dir = Path.Combine(Path.GetTempPath(), "webupdate-" + Guid.NewGuid().ToString("N"));
         private readonly string _site;
-        private readonly Form _form = new Form();
-        private readonly IniStreamFileUtil _iniUtil = new IniStreamFileUtil();
-        private readonly Job _job;
+        private readonly string _url;
 
         /// <summary>AllWebUpdate with the download its firmware search uses (DownLoadExecute).</summary>
         private sealed class Job : AllWebUpdate
@@ -44,19 +44,15 @@ namespace Lorvolin.Tests.Jobs
             listener.Start();
             int port = ((IPEndPoint)listener.LocalEndpoint).Port;
             listener.Stop();
-            Run("start " + port);
-
-            // The [WebUpdate] settings as webUpdate.dat ships them, pointing at this stand-in.
-            string ini = Path.Combine(_dir, "webUpdate.ini");
-            File.WriteAllText(ini, string.Format("[BASE]\ncheck=1\n[WebUpdate]\nUrl=http://127.0.0.1:{0}/\nCertificateCheck=0\nTimeOut=10\n", port));
-            Assert.True(_iniUtil.Load(ini, false));
-            _job = new Job(_form, _iniUtil);
+            _url = string.Format("http://127.0.0.1:{0}/", port);
+            Run("start " + port, "0.0.0.1");
         }
 
-        private void Run(string args)
+        private void Run(string args, string appVersion)
         {
             var start = new ProcessStartInfo("bash", "\"" + Serve + "\" " + args) { UseShellExecute = false };
             start.EnvironmentVariables["WEBUPDATE_SITE"] = _site;
+            start.EnvironmentVariables["WEBUPDATE_APP_VERSION"] = appVersion;
             using (Process p = Process.Start(start))
             {
                 p.WaitForExit();
@@ -66,44 +62,84 @@ namespace Lorvolin.Tests.Jobs
 
         public void Dispose()
         {
-            Run("stop");
-            _form.Dispose();
+            Run("stop", "");
             Directory.Delete(_dir, true);
         }
 
-        [Fact]
-        public void FirmwareInfoOnTheServerLeadsToTheNewerPackage()
+        /// <summary>The main window, connected, with [WebUpdate] Url pointing at this stand-in and its update folder in the test's folder.</summary>
+        private MainWindow Window()
         {
-            // The update-info file is fetched as CheckFirmUpdateFunction fetches it.
-            var ctrl = new AppWebUpdateCtrl(_iniUtil);
-            string url = ctrl.GetPctWebPath() + "MaintenanceFirmInfo/UpdateInfo/FrmUpdateInfo.xml";
-            string info = Path.Combine(_dir, "FrmUpdateInfo.xml");
-            WebExceptionStatus status;
-            Assert.True(ctrl.Download(ctrl.CreateHttpObject(ctrl.GetCurrentLoginID(), ctrl.GetCurrentPassword(), url), info, out status));
+            var window = new MainWindow();
+            Assert.True(window.Connect());
+            window.IniUtil.AddData("WebUpdate", "Url", _url);
+            // The stand-in's port never goes away: no unplug/replug wait ([FirmUpdate] timeout).
+            window.IniUtil.AddData("FirmUpdate", "timeout", "0");
+            window.Manager.UpdateFirmPath = _dir;
+            return window;
+        }
 
-            var infos = new Dictionary<string, List<FrmUpdateInfo>>();
-            Assert.True(FrmUpdateXMLUtil.ParseUpdateXML(info, ref infos));
-            // The repair unit name of a bike whose control unit answers with a version error.
-            FrmUpdateInfo firmware = Assert.Single(infos["REP01S"]);
-            Assert.Equal("0200", firmware.FrmVersion);
+        [Fact]
+        public void WebUpdateWritesTheNewerFirmwareOfTheServerToTheBike()
+        {
+            string taken = Path.Combine(MainWindow.RunDir, "firmware-03.bin");
+            File.Delete(taken);
+            string folder;
+            using (MainWindow window = Window())
+            {
+                folder = window.Manager.UpdateFirmPath;
+                try
+                {
+                    var result = (ResultParameter)window.Act(RequestEventType.WebUpdaeExecute, new AppUpdateParameter(false)).Data;
+                    Assert.Equal(ResultParamType.Success, result.Parameter);
+                    var check = (AppWebUpdateResultParameter)result.Value;
+                    Assert.False(check.IsAppUpdate);
+                    Assert.True(check.IsMotorUpdate && check.IsControlUpdate);
+                    Assert.Equal(ResultParamType.BikeFirmUpdateSuccess, check.BikeUpdateResult.Parameter);
+                }
+                finally
+                {
+                    window.Manager.UpdateFirmPath = folder;
+                }
+            }
+            // downloaded beside the other packages, and the motor image (first byte 30) is in the bike
+            Assert.True(File.Exists(Path.Combine(_dir, "NUA125RA001.frm")));
+            Assert.Equal(0x30, File.ReadAllBytes(taken)[0]);
+        }
 
-            // The package and its .crc, as SearchUpdateFrmFileFunction downloads it.
-            string frm;
-            Assert.True(_job.Fetch(firmware.UpdateFileURL, _dir, out frm));
-            Assert.Equal(Path.Combine(_dir, "LVFW0200.frm"), frm);
-            Assert.True(File.Exists(frm));
+        [Fact]
+        public void WebUpdateStartsTheUpdaterOfANewerApplication()
+        {
+            Run("start " + new Uri(_url).Port, "99.0.0.0");
+            string log = Path.Combine(Path.GetTempPath(), "UpdatePatch.log");
+            File.Delete(log);
+            using (MainWindow window = Window())
+            {
+                window.Answers.Enqueue(DialogResult.Yes);
+                var result = (ResultParameter)window.Act(RequestEventType.WebUpdaeExecute, new AppUpdateParameter(false)).Data;
+                Assert.Equal(ResultParamType.Success, result.Parameter);
+                Assert.True(((AppWebUpdateResultParameter)result.Value).IsAppUpdate);
+            }
+            // UpdatePatch.exe from the package ran from the extract folder with the restart argument
+            Assert.True(SpinWait.SpinUntil(() => File.Exists(log), 10000));
+            Assert.Contains("extract", File.ReadAllText(log));
         }
 
         [Fact]
         public void PackageWhoseCrcDoesNotMatchIsRefused()
         {
-            File.WriteAllText(Path.Combine(_site, "firmware", "LVFW0200.crc"), new string('0', 32) + "\n");
-            string url = new AppWebUpdateCtrl(_iniUtil).GetPctWebPath() + "firmware/LVFW0200.frm";
-
-            string frm;
-            Assert.False(_job.Fetch(url, _dir, out frm));
-            Assert.Equal(ResultParamType.UpdateConfirmError, _job.LastResultParam);
-            Assert.Empty(Directory.GetFiles(_dir, "LVFW0200.*"));
+            File.WriteAllText(Path.Combine(_site, "firmware", "NUA125RA001.crc"), new string('0', 32) + "\n");
+            var iniUtil = new IniStreamFileUtil();
+            string ini = Path.Combine(_dir, "webUpdate.ini");
+            File.WriteAllText(ini, "[BASE]\ncheck=1\n[WebUpdate]\nUrl=" + _url + "\nCertificateCheck=0\nTimeOut=10\n");
+            Assert.True(iniUtil.Load(ini, false));
+            using (var form = new Form())
+            {
+                var job = new Job(form, iniUtil);
+                string frm;
+                Assert.False(job.Fetch(_url + "firmware/NUA125RA001.frm", _dir, out frm));
+                Assert.Equal(ResultParamType.UpdateConfirmError, job.LastResultParam);
+            }
+            Assert.Empty(Directory.GetFiles(_dir, "NUA125RA001.*"));
         }
     }
 }
