@@ -22,6 +22,8 @@ namespace Lorvolin.Tests.Jobs
                 using (var window = new MainWindow())
                 {
                     Assert.True(window.Connect());
+                    // the folders of the settings, kept for the other tests (dir is deleted at the end)
+                    string[] folders = { window.Manager.SaveFolderPath, window.Manager.LoadFolderPath };
                     window.Manager.SaveFolderPath = dir;
                     var param = new PeripheralLengthParameter(window.Manager) { WheelPerimeter = 2.105, RearGear = 8, InnerGear = 1.8, MotorGear = 18 };
                     var e = window.Act(RequestEventType.PeripheralLengthFileSave, new ResultParameter(ResultParamType.Success, param));
@@ -38,6 +40,8 @@ namespace Lorvolin.Tests.Jobs
                     Assert.Equal(ResultParamType.ReadError, ((ResultParameter)window.Act(RequestEventType.PeripheralLengthFileLoad, path).Data).Parameter);
                     File.WriteAllText(path, string.Empty);
                     Assert.Equal(ResultParamType.ReadError, ((ResultParameter)window.Act(RequestEventType.PeripheralLengthFileLoad, path).Data).Parameter);
+                    window.Manager.SaveFolderPath = folders[0];
+                    window.Manager.LoadFolderPath = folders[1];
                 }
             }
             finally

@@ -66,7 +66,7 @@ namespace Lorvolin.Tests.Jobs
             Directory.Delete(_dir, true);
         }
 
-        /// <summary>The main window, connected, with [WebUpdate] Url pointing at this stand-in and its update folder in the test's folder.</summary>
+        /// <summary>The main window, connected, with [WebUpdate] Url pointing at this stand-in.</summary>
         private MainWindow Window()
         {
             var window = new MainWindow();
@@ -74,7 +74,6 @@ namespace Lorvolin.Tests.Jobs
             window.IniUtil.AddData("WebUpdate", "Url", _url);
             // The stand-in's port never goes away: no unplug/replug wait ([FirmUpdate] timeout).
             window.IniUtil.AddData("FirmUpdate", "timeout", "0");
-            window.Manager.UpdateFirmPath = _dir;
             return window;
         }
 
@@ -83,10 +82,10 @@ namespace Lorvolin.Tests.Jobs
         {
             string taken = Path.Combine(MainWindow.RunDir, "firmware-03.bin");
             File.Delete(taken);
-            string folder;
             using (MainWindow window = Window())
             {
-                folder = window.Manager.UpdateFirmPath;
+                string folder = window.Manager.UpdateFirmPath;
+                window.Manager.UpdateFirmPath = _dir;
                 try
                 {
                     var result = (ResultParameter)window.Act(RequestEventType.WebUpdaeExecute, new AppUpdateParameter(false)).Data;
