@@ -283,6 +283,8 @@ namespace Lorvolin.Framework.View.Interface
         Success = 0x00,
         /// <summary>故障なし（開始確認の成功。メニューはこの値で処理に進む）</summary>
         NoBreakdown = Success,
+        /// <summary>なし（成功）</summary>
+        NONE = Success,
         /// <summary>ブートローダ更新（2013）</summary>
         UpdateBootLoaderError = 0x06,
         /// <summary>モータ動作中（2013）</summary>
@@ -389,8 +391,6 @@ namespace Lorvolin.Framework.View.Interface
         Normal,
         /// <summary>警告</summary>
         Warning,
-        /// <summary>なし</summary>
-        NONE,
         /// <summary>不明なエラー</summary>
         UnknownError,
         /// <summary>不明</summary>
