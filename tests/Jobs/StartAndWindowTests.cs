@@ -130,12 +130,25 @@ namespace Lorvolin.Tests.Jobs
             {
                 Assert.True(window.Connect());
                 Assert.Equal("PCT16S36", window.Manager.MotorControl.ModelName);
+                // the top information strip (ConnectControl): the motor's serial and the battery's pack
+                object strip = Field<object>(window.Manager.CommonPanel, "_connectControl");
+                Label serial = Field<Label>(Field<object>(strip, "_controllerParam"), "_serialTextBox");
+                Label pack = Field<Label>(Field<object>(strip, "_batteryParam"), "_packText");
+                Assert.True(window.WaitFor(() => serial.Text == window.Manager.MotorControl.GetSerialNo(), 5000));
 
-                // From the window the initialize button's request is bound to the key (FunctionExecuteCheck).
-                window.Act(RequestEventType.Initialize);
+                // From the window the initialize button's request is bound to the key (FunctionExecuteCheck):
+                // the Manager's part, then the window's hand-on to its panels (OnFunctionAction).
+                RequestEventArgs e = window.Act(RequestEventType.Initialize);
+                foreach (IBaseFunction panel in Field<List<IBaseFunction>>(window.Form, "_listObservarble"))
+                {
+                    panel.UpdateFunction(window.Form, ref e);
+                }
 
                 Assert.Equal(MachineType.Unknown, window.Manager.ConnectMachine);
                 Assert.NotEqual("PCT16S36", window.Manager.MotorControl.ModelName);
+                string none = ResourceFactory.GetMainFormStringManager().CreateCommon().None;
+                Assert.Equal(none, serial.Text);
+                Assert.Equal(none, pack.Text);
             }
         }
 

@@ -6,7 +6,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Common.Control
 {
     /// <summary>
     /// 接続済み画面。コントローラーとバッテリーの基本情報 (ControllerParamControl,
-    /// BatteryParamControl) を並べて表示し、接続時とログ読込時に値を更新する。
+    /// BatteryParamControl) を並べて表示し、接続時、ログ読込時と初期化時に値を更新する。
     /// </summary>
     public class ConnectControl : UserControl, IBaseFunction
     {
@@ -36,7 +36,8 @@ namespace Lorvolin.Framework.View.Implement.Main.Common.Control
         /// </summary>
         public void UpdateFunction(object sender, ref RequestEventArgs e)
         {
-            if (e.EventType == RequestEventType.Connected || e.EventType == RequestEventType.LogLoad)
+            if (e.EventType == RequestEventType.Connected || e.EventType == RequestEventType.LogLoad
+                || e.EventType == RequestEventType.Initialize)
             {
                 _controllerParam.UpdateVisible();
                 _controllerParam.UpdateValue();
