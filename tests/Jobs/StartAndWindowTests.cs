@@ -162,8 +162,14 @@ namespace Lorvolin.Tests.Jobs
                 string dialog = Assert.Single(window.Dialogs);
                 Assert.StartsWith("VersionInfoDialog:", dialog);
                 Assert.Contains(window.Manager.ApplicationShortTitle, dialog);
+                // the version of the running executable: the program's own when it runs, the test runner's here
                 Assert.Contains(FileVersionInfo.GetVersionInfo(Application.ExecutablePath).FileVersion, dialog);
             }
+            // the program's executable carries its assembly's version, and its name as product
+            Assembly program = typeof(FormFactory).Assembly;
+            FileVersionInfo exe = FileVersionInfo.GetVersionInfo(program.Location);
+            Assert.Equal(program.GetName().Version.ToString(), exe.FileVersion);
+            Assert.Equal(program.GetName().Name, exe.ProductName);
         }
 
         [Fact]
