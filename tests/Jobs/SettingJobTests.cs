@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
 using Lorvolin.Framework.View.Implement.Dialog;
@@ -19,6 +20,22 @@ namespace Lorvolin.Tests.Jobs
             return (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
         }
 
+        /// <summary>The check boxes and labels under the control that show no text.</summary>
+        private static IEnumerable<string> Untitled(Control control)
+        {
+            foreach (Control child in control.Controls)
+            {
+                if ((child is CheckBox || child is Label) && child.Text.Length == 0)
+                {
+                    yield return child.Name;
+                }
+                foreach (string name in Untitled(child))
+                {
+                    yield return name;
+                }
+            }
+        }
+
         [Fact]
         public void SettingDialogSavesTheChangedValueOfEachPageOnOk()
         {
@@ -29,6 +46,7 @@ namespace Lorvolin.Tests.Jobs
                 bool history = manager.IsDignoisAfterUpdateMachineCheck;
                 bool wheelLock = manager.IsWheelPerimeterLock;
                 string company = "Company " + System.DateTime.Now.Ticks;
+                var untitled = new List<string>();
                 Exception failure = null;
 
                 // The user at the dialog (in place of the fixture, which would answer it at once): opens
@@ -55,6 +73,7 @@ namespace Lorvolin.Tests.Jobs
                             for (int i = 0; i < list.Items.Count; i++)
                             {
                                 list.SelectedIndex = i;
+                                untitled.AddRange(Untitled(dialog));
                             }
                             Field<CheckBox>(Field<object>(dialog, "_historyPanel"), "_historyUpdateMachineCheckBox").Checked = !history;
                             Field<TextBox>(Field<object>(dialog, "_printPanel"), "_textBox").Text = company;
@@ -81,6 +100,8 @@ namespace Lorvolin.Tests.Jobs
                 Application.Idle -= user;
                 answering.Start();
                 Assert.Null(failure);
+                // every page's check boxes and labels have their text from the string tables
+                Assert.Empty(untitled);
                 Assert.Equal(ResultParamType.Success, result.Parameter);
 
                 Assert.Equal(!history, manager.IsDignoisAfterUpdateMachineCheck);
