@@ -97,6 +97,9 @@ namespace Lorvolin.Tests.Jobs
                 Assert.Equal(MachineType.Motor, Action(w).Type);
                 // the stand-in's version data (03.02), on the common page and on its PCT page
                 Assert.Equal("01-02-03-7D52-0116-040F-00FF", Shown(panel, "_labelValueSoftVersion"));
+                // its production date (block 0) and total distance (block 15: 3125.0 km, in the display's miles)
+                Assert.Equal(new DateTime(2016, 4, 15).ToString("d"), Shown(panel, "_labelValueProductionDate"));
+                Assert.Equal("1941.8", Shown(panel, "_labelValueTotalDistance"));
                 ((MotorCenterParameterSwitch)Find(panel, "MotorCenterParameterSwitch")).TabType = MotorTabTypeIndex.PctCommon;
                 Assert.Equal(MachineType.MotorPCT, Action(w).Type);
                 Assert.Equal("01-02-03-7D52-0116-040F-00FF", Shown(panel, "_labelValueSoftVersion"));
@@ -135,6 +138,9 @@ namespace Lorvolin.Tests.Jobs
                 Assert.Equal(MachineType.Battery, w.Manager.MachineType);
                 // the stand-in's pack number 12 34
                 Assert.Equal("4660", Shown(panel, "_labelValuePackNo"));
+                // the all-data record: cell temperature 1 (+128) and pack voltage
+                Assert.Equal("25", Shown(panel, "_labelValueCellTemperature1"));
+                Assert.Equal("39800", Shown(panel, "_labelValuePackVolt"));
                 foreach (var c in new[] { Tuple.Create(RequestEventType.BatteryDeviceDetailMain, BatteryTabTypeIndex.DetailMain),
                                           Tuple.Create(RequestEventType.BatteryDeviceDetailSub, BatteryTabTypeIndex.DetailSub),
                                           Tuple.Create(RequestEventType.BatteryDeviceGraph, BatteryTabTypeIndex.Graph),

@@ -36,6 +36,8 @@ namespace Lorvolin.Tests.Jobs
             try
             {
                 Assert.Equal(".pctd", Path.GetExtension(path));
+                // named by the display's and the motor's serials, the motor's unit and production date
+                Assert.StartsWith("00074565-012345-NUA125RA-20160415-", Path.GetFileName(path));
                 Assert.DoesNotContain("[File]", Encoding.UTF8.GetString(File.ReadAllBytes(path)));
                 using (var window = new MainWindow())
                 {

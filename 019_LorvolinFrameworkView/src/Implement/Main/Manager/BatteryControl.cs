@@ -1398,8 +1398,8 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 switch (btType)
                 {
                     case BatteryStatusType.BatteryWait:
-                        // The flag bits are active-low: a cleared bit means the condition is
-                        // present.
+                        // A cleared bit gives true, the condition absent: the detail panel lights
+                        // its lamp and the log records 1 when this is false, a set bit.
                         isOn = ((rst[0] & 0x80) == 0) ? true : false;
                         break;
 

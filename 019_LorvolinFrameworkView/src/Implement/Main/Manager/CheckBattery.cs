@@ -32,7 +32,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                     status = 25;
                     for (int type = (int)BatteryStatusType.DataRomErr; type <= (int)BatteryStatusType.OverDischarge; type++)
                     {
-                        if (battery.GetStatusFlag((BatteryStatusType)type, BatteryStatusData.Now))
+                        if (!battery.GetStatusFlag((BatteryStatusType)type, BatteryStatusData.Now))
                         {
                             status = type + 2;
                             break;
