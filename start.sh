@@ -2,6 +2,8 @@
 # Starts the program under mono: builds if needed, starts the stand-ins it talks to (the bike on
 # its serial port, the web update server, the PDF printer), then runs it in the current display
 # (or under xvfb-run when there is none). `./start.sh -HISTORY <log>` opens a saved log.
+# BIKE_STATE=<state file> (relative to this folder) starts the bike stand-in with another bike than
+# stubs/bike/bike.txt, e.g. stubs/bike/front2014.txt or stubs/bike/center2016x1.txt.
 set -u
 cd "$(dirname "$0")"
 out=019_LorvolinFrameworkView/bin/Debug/net48
@@ -14,7 +16,7 @@ stubs/webupdate/serve.sh start || echo "web update stand-in not started" >&2
 export MONO_IOMAP=all
 # Bike stand-in (stubs/bike/run-bike.sh): the program finds it as port COM3 in its working directory
 bike=$PWD/$out stand=$PWD/stubs/bike/run-bike.sh
-"$stand" start "$bike" || exit 1
+"$stand" start "$bike" ${BIKE_STATE:+"$BIKE_STATE"} || exit 1
 trap '"$stand" stop "$bike"; stubs/webupdate/serve.sh stop' EXIT
 export MONO_REGISTRY_PATH=$bike/registry LD_PRELOAD=$bike/ptyshim.so
 run=(mono LorvolinFrameworkView.exe "$@")
