@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -15,9 +14,9 @@ using Xunit;
 namespace Lorvolin.Tests.Jobs
 {
     /// <summary>
-    /// Jobs 13, 14, 17: motor parameter write, log clear and attestation cancel; display parameter
-    /// write, reset, clear, initialise and user data; actuator and torque sensor settings. Each is
-    /// read back from the bike stand-in through the program's own ConnectManager.
+    /// Jobs 13, 14: motor parameter write, log clear and attestation cancel; display parameter
+    /// write, reset, clear, initialise and user data (the actuator and torque sensor settings of job 17:
+    /// FrontMotorJobTests). Each is read back from the bike stand-in through the program's own ConnectManager.
     /// </summary>
     public class ParameterJobTests
     {
@@ -39,7 +38,7 @@ namespace Lorvolin.Tests.Jobs
         }
 
         /// <summary>Sends one command through the window's ConnectManager and returns the answer.</summary>
-        private static byte[] Read(MainWindow w, CommunicationTypeMode mode, byte cmd, params byte[] data)
+        internal static byte[] Read(MainWindow w, CommunicationTypeMode mode, byte cmd, params byte[] data)
         {
             return Connected(w, cm =>
             {
@@ -106,23 +105,6 @@ namespace Lorvolin.Tests.Jobs
                 w.Manager.ConnectionControl.UserDataODO = 5;
                 Assert.Equal(ResultParamType.Success, Result(Control(w, RequestEventType.ControlParameterClear, info)));
                 Assert.Equal(0, w.Manager.ConnectionControl.UserDataODO);
-            }
-        }
-
-        /// <summary>Barcode bytes as the barcode utilities pack them: pairs of hex digits, X/Y/Z for A/B/C in one-digit fields.</summary>
-        [Fact]
-        public void ActuatorAndTorqueSensorSettingsAreWrittenToTheMotor()
-        {
-            using (var w = new MainWindow())
-            {
-                Assert.True(w.Connect());
-                Assert.Equal(ResultParamType.Success, Result(w.Act(RequestEventType.MotorActuatorSettingWrite, new ResultParameter(ResultParamType.Success, "13Y261142000000"))));
-                Assert.Equal(new byte[] { 0x13, 0x0B, 0x26, 0x11, 0x42, 0x00, 0x00, 0x00 }, Read(w, CommunicationTypeMode.MaintenanceToMotor, 0x1B));
-                Assert.Equal(ResultParamType.Success, Result(w.Act(RequestEventType.MotorTorqueSensorWrite, new ResultParameter(ResultParamType.Success, "1412021302850789654DA5"))));
-                Assert.Equal(new byte[] { 0x14, 0x01, 0x20, 0x21, 0x30, 0x28, 0x50, 0x78, 0x96, 0x05, 0x4D, 0xA5 }, Read(w, CommunicationTypeMode.MaintenanceToMotor, 0x18));
-                // the stand-in's own values back for the other tests
-                Assert.Equal(ResultParamType.Success, Result(w.Act(RequestEventType.MotorActuatorSettingWrite, new ResultParameter(ResultParamType.Success, "000000000000000"))));
-                Assert.Equal(ResultParamType.Success, Result(w.Act(RequestEventType.MotorTorqueSensorWrite, new ResultParameter(ResultParamType.Success, "1212021302850789654DA5"))));
             }
         }
 
@@ -213,7 +195,7 @@ namespace Lorvolin.Tests.Jobs
             using (var w = new MainWindow())
             {
                 Assert.True(w.Connect());
-                Bike("stop");
+                BikeState.Run("stop");
                 try
                 {
                     Assert.Equal(ResultParamType.Failed, Result(Control(w, RequestEventType.ControlParameterReset, new ControlPartsWriteParameterInfo())));
@@ -223,18 +205,8 @@ namespace Lorvolin.Tests.Jobs
                 }
                 finally
                 {
-                    Bike("start");
+                    BikeState.Run("start");
                 }
-            }
-        }
-
-        private static void Bike(string command)
-        {
-            string script = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(ParameterJobTests).Assembly.Location), "../../../../stubs/bike/run-bike.sh"));
-            using (Process p = Process.Start(new ProcessStartInfo("bash", "-c '\"" + script + "\" " + command + " \"" + MainWindow.RunDir + "\" >/dev/null 2>&1 </dev/null'") { UseShellExecute = false }))
-            {
-                Assert.True(p.WaitForExit(60000));
-                Assert.Equal(0, p.ExitCode);
             }
         }
     }
