@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Windows.Forms;
 using Lorvolin.Framework.View.Implement.Dialog;
 using Lorvolin.Framework.View.Implement.Utility;
@@ -12,8 +13,10 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.ControlPartsSetting
     /// </summary>
     /// <remarks>
     /// Runs the switch test: ControlTestPrepare, then ControlTestStart (which reconnects the
-    /// control unit), then the user presses each switch and judges it in SwitchTestDialog, then
-    /// ControlTestEnd closes the link. The judgement is kept in ConnectionControl.AllResult.
+    /// control unit), then the display is lit (WriteControlState) and the user presses each switch
+    /// and judges it in SwitchTestDialog, which shows the switches the state read (ReadControlState)
+    /// saw pressed, then the display is cleared and ControlTestEnd closes the link. The judgement is
+    /// kept in ConnectionControl.AllResult.
     /// </remarks>
     public partial class HandSwitchDiagnosisPanel : UserControl, IMainPanel, IBaseFunction
     {
@@ -125,19 +128,44 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.ControlPartsSetting
             try
             {
                 param = args.Data as ResultParameter;
-                if (param == null || param.Parameter != ResultParamType.Success)
+                if (param == null || param.Parameter != ResultParamType.Success || !WriteDisplay(true))
                 {
                     MessageUtil.Show(ResourceFactory.GetNoticeStringManager().CreateMain().ControlSwitchTestFail, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
 
                 var mainArea = ResourceFactory.GetMainFormStringManager().CreateMainArea();
+                var connection = this.Manager.ConnectionControl;
+                string[] names = { mainArea.ControlSwitchReset, mainArea.ControlSwitchPowerButton, mainArea.ControlSwitchChangeDisplay, mainArea.ControlSwitchDDButton,
+                                   mainArea.ControlSwitchLightButton, mainArea.ControlSwitchLowerButton, mainArea.ControlSwitchUpperButton };
+                bool[] seen = new bool[names.Length];
+                bool read = true;
                 using (SwitchTestDialog dialog = new SwitchTestDialog())
+                using (Timer timer = new Timer { Interval = 200 })
                 {
+                    // ダイアログ表示中はスイッチ状態を読み出し、押されたスイッチを表示する
+                    timer.Tick += delegate
+                    {
+                        timer.Enabled = read = this.Manager.ReadControlState() == ResultParamType.Success;
+                        if (!read)
+                        {
+                            dialog.DialogResult = DialogResult.Abort;
+                            return;
+                        }
+                        bool[] pressed = { connection.SW_Rest, connection.SW_Power, connection.SW_Change, connection.SW_DD, connection.SW_Light, connection.SW_Down, connection.SW_Up };
+                        seen = seen.Select((was, i) => was || pressed[i]).ToArray();
+                        dialog.Message = mainArea.ControlSwitchTesting + Environment.NewLine + string.Join(" ", names.Where((name, i) => seen[i]));
+                    };
                     dialog.Message = mainArea.ControlSwitchTesting;
                     dialog.ShowButtons(true, true);
+                    timer.Start();
                     DialogResult answer = dialog.ShowDialog(this);
-                    var connection = this.Manager.ConnectionControl;
+                    timer.Stop();
+                    if (!read || !WriteDisplay(false))
+                    {
+                        MessageUtil.Show(ResourceFactory.GetNoticeStringManager().CreateMain().ControlSwitchTestFail, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        return;
+                    }
                     if (answer == DialogResult.Yes || answer == DialogResult.No)
                     {
                         connection.AllResult = answer == DialogResult.Yes ? ControlSwitchTestResult.OK : ControlSwitchTestResult.NG;
@@ -157,6 +185,15 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.ControlPartsSetting
                 args = new RequestEventArgs(RequestEventType.ControlTestEnd, args.Data);
                 this.ActionEvent(sender, ref args);
             }
+        }
+
+        /// <summary>
+        /// 表示部の全点灯・消灯（スイッチは押下なし）
+        /// </summary>
+        private bool WriteDisplay(bool lit)
+        {
+            return this.Manager.WriteControlState(false, false, false, false, false, false, false,
+                                                  lit, lit, lit, lit, lit, lit, lit, lit, lit, lit, lit, lit, lit, lit, lit, lit, lit, lit) == ResultParamType.Success;
         }
     }
 }
