@@ -45,10 +45,10 @@ namespace Lorvolin.Framework.View.Interface
     }
 
     /// <summary>
-    /// Motor screen, and the peripheral-length pages it hosts. TabType is the tab shown; Free
-    /// releases a page before it is replaced.
+    /// Motor screen, and the peripheral-length pages it hosts, which it keeps among its pages
+    /// (IMotorControl). TabType is the tab shown; Free releases a page before it is replaced.
     /// </summary>
-    public interface IMotorPanel : IMainPanel, IBaseFunction
+    public interface IMotorPanel : IMotorControl
     {
         MotorTabTypeIndex TabType { get; set; }
 
