@@ -162,6 +162,9 @@ namespace Lorvolin.Framework.View.Implement.Parts.Edit
         {
             this.ChangingText = true;
             this.Text = FormatValue(this.Value);
+            // Cleared here too: an unchanged text raises no TextChanged to clear it, and the user's
+            // next typing would then not count as an edit.
+            this.ChangingText = false;
         }
 
         private string FormatValue(decimal value)
