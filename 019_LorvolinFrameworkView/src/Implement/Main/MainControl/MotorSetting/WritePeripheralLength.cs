@@ -178,8 +178,8 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
                 }
                 #endregion
 
-                // Runs before UpdateCtrlDefaultValue. It clears unticked maker fields and, when
-                // the unit is connected, copies its values first.
+                // Runs before UpdateCtrlDefaultValue. It fills unticked maker fields from the unit
+                // and, when the unit is connected, copies its values first.
                 UpdateUserParameter();
 
                 CtrlManager.UpdateCtrlDefaultValue(Manager, true);
@@ -530,18 +530,19 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
         {
             try
             {
-                // メーカ情報チェックボックス無効時は入力情報を削除する
+                // Unticked maker fields show what the connected unit holds (empty when none is
+                // connected), so a write leaves the unit's maker information as it is.
                 if (!_userMotorMakerInfo1CheckBox.Checked)
                 {
-                    _userMotorMakerInfo1.Text = string.Empty;
+                    _userMotorMakerInfo1.Text = Manager.MotorControl.GetRudUserData1(false);
                 }
                 if (!_userMotorMakerInfo2CheckBox.Checked)
                 {
-                    _userMotorMakerInfo2.Text = string.Empty;
+                    _userMotorMakerInfo2.Text = Manager.MotorControl.GetRudUserData2(false);
                 }
                 if (!_userMotorMakerInfo3CheckBox.Checked)
                 {
-                    _userMotorMakerInfo3.Text = string.Empty;
+                    _userMotorMakerInfo3.Text = Manager.MotorControl.GetRudUserData3(false);
                 }
 
                 bool isConnect = Manager.IsConnectMotor;
