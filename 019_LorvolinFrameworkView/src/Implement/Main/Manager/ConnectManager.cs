@@ -622,7 +622,11 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 {
                     this.MotorControl.UpdatePeripheralLengthUsrData();
 
-                    _updatePeripheralLengthUsrData = this.ConnectionControl.UpdatePeripheralLengthUsrData();
+                    // Taken once, also when the display unit's values cannot be read: later
+                    // connects (the repeat write's reload among them) keep the values the user
+                    // or a loaded .prm file set, which the write reads.
+                    this.ConnectionControl.UpdatePeripheralLengthUsrData();
+                    _updatePeripheralLengthUsrData = true;
                 }
 
                 //接続時にアシスト情報変更チェック
