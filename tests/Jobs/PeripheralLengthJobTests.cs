@@ -1,19 +1,107 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Lorvolin.Framework.View.Implement.Main;
+using Lorvolin.Framework.View.Implement.Main.Action;
+using Lorvolin.Framework.View.Implement.Main.MainControl;
+using Lorvolin.Framework.View.Implement.Utility;
 using Lorvolin.Framework.View.Interface;
 using Xunit;
 
 namespace Lorvolin.Tests.Jobs
 {
     /// <summary>
-    /// Job 16: peripheral-length (wheel circumference) file save and load, the write (G_Write, read back by a connect)
-    /// and the store write (flag change bits, read back by the job's own verify).
+    /// Job 16: peripheral length (wheel circumference). The write, the .prm save and the .frm load from the
+    /// buttons of Motor → "Motor peripheral length" as the motor panel hosts the page; the repeat write from
+    /// scanned barcodes; the store write. Each is read back from the bike stand-in or the files written.
     /// </summary>
     public class PeripheralLengthJobTests
     {
+        /// <summary>The peripheral-length page of the window's motor panel, after the diagnosis check.</summary>
+        private static Control Page(MainWindow w)
+        {
+            Assert.True(w.Connect());
+            w.Act(RequestEventType.DiagnosisStart, new ResultParameter(ResultParamType.Success, DateTime.Now));
+            w.Form.OnLoadingAction(new RequestEventArgs(RequestEventType.ChangeDevice, new MachineChangeParameter(RequestEventType.MotorDeviceSetting, false)));
+            Application.DoEvents();
+            return Find(Assert.IsType<MotorPanel>(w.Manager.MainPanel), "MotorCustomPeripheralLength");
+        }
+
+        private static Control Find(Control root, string name)
+        {
+            return root.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>The sub-page shown (write, entry or repeat).</summary>
+        private static Control Shown(Control page)
+        {
+            return Find(page, "_functionPanel").Controls[0];
+        }
+
+        private static void Click(Control button)
+        {
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>Types into a numeric box as a user does (its text box, not its Value).</summary>
+        private static void Type(Control numeric, string text)
+        {
+            numeric.Controls.OfType<TextBox>().Single().Text = text;
+        }
+
+        /// <summary>A barcode scanned into a box: its text, then the box's end-of-scan event.</summary>
+        private static void Scan(Control box, string text)
+        {
+            box.Text = text;
+            box.GetType().GetMethod("OnLengthEvent", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, null);
+        }
+
+        private static ActionPanel Action(MainWindow w)
+        {
+            return (ActionPanel)w.Manager.ActionPanel;
+        }
+
         [Fact]
-        public void ParameterFileSavedLoadsBackWithTheSameValues()
+        public void WriteFromThePageStoresTwoValuesKeepsTheMakerInformationAndWarnsOutOfRange()
+        {
+            using (var window = new MainWindow())
+            {
+                Control write = Shown(Page(window));
+                var motor = window.Manager.MotorControl;
+                Func<string, string> text = s => s.Trim('\0', ' ');
+                Func<string[]> maker = () => new[] { motor.GetRudUserData1(false), motor.GetRudUserData2(false), motor.GetRudUserData3(false) }.Select(text).ToArray();
+                string[] held = maker();
+                Assert.DoesNotContain(string.Empty, held);
+                // the maker boxes show what the bike holds
+                Assert.Equal(held, new[] { "_userMotorMakerInfo1", "_userMotorMakerInfo2", "_userMotorMakerInfo3" }.Select(n => text(Find(write, n).Text)));
+
+                // a wheel outside 1.000-2.500 typed into its box: leaving it for the next box warns
+                Control wheel = Find(write, "_userWheelNumeric");
+                wheel.Focus();
+                Type(wheel, "2.600");
+                ((ContainerControl)write).SelectNextControl(wheel, true, true, true, true);
+                Assert.Contains(window.Dialogs, d => d.StartsWith("InvalidValueDialog"));
+
+                // a value this run has not written before: the stand-in keeps what earlier tests wrote
+                int tire = 2000 + DateTime.Now.Millisecond % 200;
+                ((NumericUpDown)wheel).Value = tire / 1000m;
+                ((NumericUpDown)Find(write, "_userRearGearNumeric")).Value = 17;
+                window.Answers.Enqueue(DialogResult.Yes);
+                Click(Action(window).MotorControlSetting.Controls["_write"]);
+                Assert.True(window.Connect());
+                Assert.Equal(new[] { tire, 17 }, new[] { motor.Tire, motor.Rsp });
+                Assert.Equal(held, maker());
+
+                var e = window.Act(RequestEventType.PeripheralLengthWrite, null);
+                Assert.Equal(ResultParamType.ParameterError, ((ResultParameter)e.Data).Parameter);
+                Assert.Equal(ApplicationMode.MismatchApplication, window.Manager.ApplicationMode);
+            }
+        }
+
+        [Fact]
+        public void ParameterFileSavedFromThePageLoadsBackWithItsValuesAndFrmFile()
         {
             string dir = Path.Combine(Path.GetTempPath(), "prm-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
@@ -21,19 +109,34 @@ namespace Lorvolin.Tests.Jobs
             {
                 using (var window = new MainWindow())
                 {
-                    Assert.True(window.Connect());
                     // the folders of the settings, kept for the other tests (dir is deleted at the end)
                     string[] folders = { window.Manager.SaveFolderPath, window.Manager.LoadFolderPath };
-                    window.Manager.SaveFolderPath = dir;
-                    var param = new PeripheralLengthParameter(window.Manager) { WheelPerimeter = 2.105, RearGear = 8, InnerGear = 1.8, MotorGear = 18 };
-                    var e = window.Act(RequestEventType.PeripheralLengthFileSave, new ResultParameter(ResultParamType.Success, param));
-                    Assert.Equal(ResultParamType.Success, ((ResultParameter)e.Data).Parameter);
-                    string path = Assert.Single(Directory.GetFiles(dir, "*.prm"));
+                    Control write = Shown(Page(window));
+                    var buttons = Action(window).MotorControlSetting.Controls;
+                    string frm = Path.Combine(dir, "unit.frm"), path = Path.Combine(dir, "bike.prm");
+                    File.WriteAllText(frm, string.Empty);
+                    window.Files.Enqueue(frm);
+                    Click(buttons["_upgradeFileOpen"]);
+                    Assert.Equal("unit.frm", Find(write, "_frmFileNameLabel").Text);
 
-                    e = window.Act(RequestEventType.PeripheralLengthFileLoad, path);
-                    Assert.Equal(ResultParamType.Success, ((ResultParameter)e.Data).Parameter);
-                    var loaded = Assert.IsType<PeripheralLengthParameter>(((ResultParameter)e.Data).Value);
-                    Assert.Equal(new[] { 2.105, 8, 1.8, 18 }, new[] { loaded.WheelPerimeter, loaded.RearGear, loaded.InnerGear, loaded.MotorGear });
+                    var wheel = (NumericUpDown)Find(write, "_userWheelNumeric");
+                    wheel.Value = 2.105m;
+                    window.Files.Enqueue(path);
+                    Click(buttons["_save"]);
+                    string[] lines = File.ReadAllLines(path);
+                    Assert.Equal(new[] { "2.105", frm }, new[] { lines[1], lines.Last() });
+
+                    // the load button asks for the key, which refuses: nothing is loaded
+                    wheel.Value = 2.2m;
+                    int refused = window.KeyDialogsRefused;
+                    Click(buttons["_load"]);
+                    Assert.True(window.KeyDialogsRefused > refused);
+                    Assert.Equal(2.2m, wheel.Value);
+                    // the load as a key lets it through: the Manager reads the file, the page takes it
+                    var e = window.Act(RequestEventType.PeripheralLengthFileLoad, path);
+                    window.Form.OnLoadingAction(e);
+                    Assert.Equal(2.105m, wheel.Value);
+                    Assert.Equal("bike.prm", Find(write, "_fileNameLabel").Text);
 
                     // A file of a newer format than the program reads, and an empty one, are refused.
                     File.WriteAllText(path, "VERSION=99\r\n2.105\r\n");
@@ -51,22 +154,60 @@ namespace Lorvolin.Tests.Jobs
         }
 
         [Fact]
-        public void WriteStoresTheWheelValuesInTheMotorAndAWriteWithoutValuesIsRefused()
+        public void RepeatWriteSendsTheValuesOfTheFileLinkedToTheScannedBarcode()
         {
+            string dir = Path.Combine(Path.GetTempPath(), "prm-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
             using (var window = new MainWindow())
             {
-                Assert.True(window.Connect());
-                // A value this run has not written before: the stand-in keeps what earlier runs wrote.
-                int tire = 2000 + DateTime.Now.Millisecond % 200;
-                var param = new PeripheralLengthParameter(window.Manager) { WheelPerimeter = tire / 1000.0, RearGear = 8, InnerGear = 1.8, MotorGear = 18 };
-                var e = window.Act(RequestEventType.PeripheralLengthWrite, new ResultParameter(ResultParamType.Success, param));
-                Assert.Equal(ResultParamType.Success, ((ResultParameter)e.Data).Parameter);
-                Assert.True(window.Connect());
-                Assert.Equal(tire, window.Manager.MotorControl.Tire);
+                string[] folders = { window.Manager.SaveFolderPath, window.Manager.LoadFolderPath };
+                try
+                {
+                    Control page = Page(window);
+                    string path = Path.Combine(dir, "line.prm");
+                    int tire = 2000 + DateTime.Now.Millisecond % 200;
+                    ((NumericUpDown)Find(Shown(page), "_userWheelNumeric")).Value = tire / 1000m;
+                    ((NumericUpDown)Find(Shown(page), "_userRearGearNumeric")).Value = 18;
+                    window.Files.Enqueue(path);
+                    Click(Action(window).MotorControlSetting.Controls["_save"]);
+                    Assert.True(File.Exists(path));
 
-                e = window.Act(RequestEventType.PeripheralLengthWrite, null);
-                Assert.Equal(ResultParamType.ParameterError, ((ResultParameter)e.Data).Parameter);
-                Assert.Equal(ApplicationMode.MismatchApplication, window.Manager.ApplicationMode);
+                    // entry sub-tab: the file read, linked to maker information whose characters 1 to 5 are "LINKA"
+                    ((RadioButton)Find(page, "_radioButtonEntry")).Checked = true;
+                    Control entry = Shown(page);
+                    window.Files.Enqueue(path);
+                    Click(Action(window).MotorControlSettingEntry.Controls["_load"]);
+                    Find(entry, "_userMotorMakerInfo1").Text = "LINKA0001";
+                    Type(Find(entry, "_barcodeNoStartNumeric"), "1");
+                    Type(Find(entry, "_barcodeNoEndNumeric"), "5");
+                    Click(Action(window).MotorControlSettingEntry.Controls["_save"]);
+                    var links = new BarcodeSettingFileInfo();
+                    Assert.True(new BarcodeSettingFileUtil().ParseUpdateXML(window.Manager.SettingBarcodePath, ref links, true));
+                    var link = Assert.Single(links.BarcodeInfo[BarcodeSettingFileInfo.BarcodeType.Rear]);
+                    Assert.Equal(new object[] { "LINKA0001", 1, 5, path }, new object[] { link.MakerInfo1, link.LinkStart, link.LinkEnd, link.PrmFilePath });
+
+                    // repeat sub-tab: a bike's maker information scanned, then the trigger barcode
+                    ((RadioButton)Find(page, "_radioButtonRepeat")).Checked = true;
+                    Control repeat = Shown(page);
+                    Scan(Find(repeat, "_userMotorMakerInfo1"), "LINKA0002");
+                    bool written = false;
+                    ((MotorPanel)window.Manager.MainPanel).ActionEvent += (object sender, ref RequestEventArgs e) => written |= e.EventType == RequestEventType.PeripheralLengthWriteEnd;
+                    Scan(Find(repeat, "_userTriggerBarcode"), "PCTSYSTEMV3");
+                    // the write waits for a reload of the bike, whose request the key refuses here: reload as a key lets it
+                    Assert.True(window.Connect());
+                    Assert.True(window.WaitFor(() => written, 10000));
+                    Assert.True(window.Connect());
+                    var motor = window.Manager.MotorControl;
+                    Assert.Equal(new[] { tire, 18 }, new[] { motor.Tire, motor.Rsp });
+                    Assert.Equal("LINKA0002", motor.GetRudUserData1(false).Trim('\0', ' '));
+                }
+                finally
+                {
+                    File.Delete(window.Manager.SettingBarcodePath);
+                    window.Manager.SaveFolderPath = folders[0];
+                    window.Manager.LoadFolderPath = folders[1];
+                    Directory.Delete(dir, true);
+                }
             }
         }
 
