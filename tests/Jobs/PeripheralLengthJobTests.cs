@@ -161,6 +161,8 @@ namespace Lorvolin.Tests.Jobs
             using (var window = new MainWindow())
             {
                 string[] folders = { window.Manager.SaveFolderPath, window.Manager.LoadFolderPath };
+                // the screen a reload returns to, which the repeat write sets in the user settings
+                MachineType reloadTo = window.Manager.ReloadMachinePanelType;
                 try
                 {
                     Control page = Page(window);
@@ -204,6 +206,7 @@ namespace Lorvolin.Tests.Jobs
                 finally
                 {
                     File.Delete(window.Manager.SettingBarcodePath);
+                    window.Manager.ReloadMachinePanelType = reloadTo;
                     window.Manager.SaveFolderPath = folders[0];
                     window.Manager.LoadFolderPath = folders[1];
                     Directory.Delete(dir, true);
