@@ -40,11 +40,6 @@ namespace Lorvolin.Tests.Jobs
             return Find(page, "_functionPanel").Controls[0];
         }
 
-        private static void Click(Control button)
-        {
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(button, new object[] { EventArgs.Empty });
-        }
-
         /// <summary>Types into a numeric box as a user does (its text box, not its Value).</summary>
         private static void Type(Control numeric, string text)
         {
@@ -89,7 +84,7 @@ namespace Lorvolin.Tests.Jobs
                 ((NumericUpDown)wheel).Value = tire / 1000m;
                 ((NumericUpDown)Find(write, "_userRearGearNumeric")).Value = 17;
                 window.Answers.Enqueue(DialogResult.Yes);
-                Click(Action(window).MotorControlSetting.Controls["_write"]);
+                FrontMotorJobTests.Click(Action(window).MotorControlSetting.Controls["_write"]);
                 Assert.True(window.Connect());
                 Assert.Equal(new[] { tire, 17 }, new[] { motor.Tire, motor.Rsp });
                 Assert.Equal(held, maker());
@@ -116,20 +111,20 @@ namespace Lorvolin.Tests.Jobs
                     string frm = Path.Combine(dir, "unit.frm"), path = Path.Combine(dir, "bike.prm");
                     File.WriteAllText(frm, string.Empty);
                     window.Files.Enqueue(frm);
-                    Click(buttons["_upgradeFileOpen"]);
+                    FrontMotorJobTests.Click(buttons["_upgradeFileOpen"]);
                     Assert.Equal("unit.frm", Find(write, "_frmFileNameLabel").Text);
 
                     var wheel = (NumericUpDown)Find(write, "_userWheelNumeric");
                     wheel.Value = 2.105m;
                     window.Files.Enqueue(path);
-                    Click(buttons["_save"]);
+                    FrontMotorJobTests.Click(buttons["_save"]);
                     string[] lines = File.ReadAllLines(path);
                     Assert.Equal(new[] { "2.105", frm }, new[] { lines[1], lines.Last() });
 
                     // the load button asks for the key, which refuses: nothing is loaded
                     wheel.Value = 2.2m;
                     int refused = window.KeyDialogsRefused;
-                    Click(buttons["_load"]);
+                    FrontMotorJobTests.Click(buttons["_load"]);
                     Assert.True(window.KeyDialogsRefused > refused);
                     Assert.Equal(2.2m, wheel.Value);
                     // the load as a key lets it through: the Manager reads the file, the page takes it
@@ -171,18 +166,18 @@ namespace Lorvolin.Tests.Jobs
                     ((NumericUpDown)Find(Shown(page), "_userWheelNumeric")).Value = tire / 1000m;
                     ((NumericUpDown)Find(Shown(page), "_userRearGearNumeric")).Value = 18;
                     window.Files.Enqueue(path);
-                    Click(Action(window).MotorControlSetting.Controls["_save"]);
+                    FrontMotorJobTests.Click(Action(window).MotorControlSetting.Controls["_save"]);
                     Assert.True(File.Exists(path));
 
                     // entry sub-tab: the file read, linked to maker information whose characters 1 to 5 are "LINKA"
                     ((RadioButton)Find(page, "_radioButtonEntry")).Checked = true;
                     Control entry = Shown(page);
                     window.Files.Enqueue(path);
-                    Click(Action(window).MotorControlSettingEntry.Controls["_load"]);
+                    FrontMotorJobTests.Click(Action(window).MotorControlSettingEntry.Controls["_load"]);
                     Find(entry, "_userMotorMakerInfo1").Text = "LINKA0001";
                     Type(Find(entry, "_barcodeNoStartNumeric"), "1");
                     Type(Find(entry, "_barcodeNoEndNumeric"), "5");
-                    Click(Action(window).MotorControlSettingEntry.Controls["_save"]);
+                    FrontMotorJobTests.Click(Action(window).MotorControlSettingEntry.Controls["_save"]);
                     var links = new BarcodeSettingFileInfo();
                     Assert.True(new BarcodeSettingFileUtil().ParseUpdateXML(window.Manager.SettingBarcodePath, ref links, true));
                     var link = Assert.Single(links.BarcodeInfo[BarcodeSettingFileInfo.BarcodeType.Rear]);
