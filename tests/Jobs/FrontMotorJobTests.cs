@@ -77,19 +77,16 @@ namespace Lorvolin.Tests.Jobs
                 Control torque = Assert.IsType<MotorTorquePanel>(Machine(window, "_torqueRadioButton"));
                 Assert.Equal("0F40E012D2040608014377", Shown(torque, "_labelTorqueBarcode").Text);
 
-                // a new torque sensor barcode typed and written with the panel's write button: the write
-                // is bound to the key, which refuses here, so the motor keeps its own
-                Shown(torque, "_writeTextBox").Text = "1450E0191204060801A724";
-                int refused = window.KeyDialogsRefused;
-                Click(((ActionPanel)window.Manager.ActionPanel).MotorControlTorqueSetting.Controls["_write"]);
-                Assert.Equal(refused + 1, window.KeyDialogsRefused);
-                byte[] own = { 0x0F, 0x04, 0x0E, 0x01, 0x2D, 0x20, 0x40, 0x60, 0x80, 0x01, 0x43, 0x77 };
-                Assert.Equal(own, ParameterJobTests.Read(window, CommunicationTypeMode.MaintenanceToMotor, 0x18));
-
-                // the writes as they run behind the key
-                Assert.Equal(ResultParamType.Success, ((ResultParameter)window.Act(RequestEventType.MotorActuatorSettingWrite, new ResultParameter(ResultParamType.Success, "1450E0190012219")).Data).Parameter);
+                // behind the key, new barcodes typed and written with each panel's write button
+                // (without the key: StartAndWindowTests)
+                window.HoldKey();
+                Machine(window, "_motorRadioButton");
+                Shown(actuator, "_writeTextBox").Text = "1450E0190012219";
+                Click(((ActionPanel)window.Manager.ActionPanel).MotorControlActuatorSetting.Controls["_write"]);
                 Assert.Equal(new byte[] { 0x14, 0x05, 0x0E, 0x01, 0x90, 0x01, 0x22, 0x19 }, ParameterJobTests.Read(window, CommunicationTypeMode.MaintenanceToMotor, 0x1B));
-                Assert.Equal(ResultParamType.Success, ((ResultParameter)window.Act(RequestEventType.MotorTorqueSensorWrite, new ResultParameter(ResultParamType.Success, "1450E0191204060801A724")).Data).Parameter);
+                Machine(window, "_torqueRadioButton");
+                Shown(torque, "_writeTextBox").Text = "1450E0191204060801A724";
+                Click(((ActionPanel)window.Manager.ActionPanel).MotorControlTorqueSetting.Controls["_write"]);
                 Assert.Equal(new byte[] { 0x14, 0x05, 0x0E, 0x01, 0x91, 0x20, 0x40, 0x60, 0x80, 0x01, 0xA7, 0x24 }, ParameterJobTests.Read(window, CommunicationTypeMode.MaintenanceToMotor, 0x18));
             }
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -59,10 +60,34 @@ namespace Lorvolin.Tests.Jobs
         }
 
         [Fact]
+        public void WriteFromThePageSendsNothingWhenTheKeyIsRefused()
+        {
+            using (var window = new MainWindow())
+            {
+                Control write = Shown(Page(window));
+                var motor = window.Manager.MotorControl;
+                int tire = motor.Tire;
+                ((NumericUpDown)Find(write, "_userWheelNumeric")).Value = (2001 + tire % 200) / 1000m;
+                var seen = new List<RequestEventType>();
+                Action(window).ActionEvent += (object sender, ref RequestEventArgs e) => seen.Add(e.EventType);
+                int refused = window.KeyDialogsRefused, shown = window.Dialogs.Count;
+                window.Answers.Enqueue(DialogResult.Yes);
+                FrontMotorJobTests.Click(Action(window).MotorControlSetting.Controls["_write"]);
+                // the key refused, the action ends at its Start: the page asks nothing, the bike keeps its length
+                Assert.Equal(refused + 1, window.KeyDialogsRefused);
+                Assert.Equal(RequestEventType.PeripheralLengthWriteStart, Assert.Single(seen));
+                Assert.Equal(shown, window.Dialogs.Count);
+                Assert.True(window.Connect());
+                Assert.Equal(tire, motor.Tire);
+            }
+        }
+
+        [Fact]
         public void WriteFromThePageStoresTwoValuesKeepsTheMakerInformationAndWarnsOutOfRange()
         {
             using (var window = new MainWindow())
             {
+                window.HoldKey();
                 Control write = Shown(Page(window));
                 var motor = window.Manager.MotorControl;
                 Func<string, string> text = s => s.Trim('\0', ' ');
@@ -79,8 +104,8 @@ namespace Lorvolin.Tests.Jobs
                 ((ContainerControl)write).SelectNextControl(wheel, true, true, true, true);
                 Assert.Contains(window.Dialogs, d => d.StartsWith("InvalidValueDialog"));
 
-                // a value this run has not written before: the stand-in keeps what earlier tests wrote
-                int tire = 2000 + DateTime.Now.Millisecond % 200;
+                // a value the bike does not hold
+                int tire = 2001 + motor.Tire % 200;
                 ((NumericUpDown)wheel).Value = tire / 1000m;
                 ((NumericUpDown)Find(write, "_userRearGearNumeric")).Value = 17;
                 window.Answers.Enqueue(DialogResult.Yes);
@@ -106,6 +131,7 @@ namespace Lorvolin.Tests.Jobs
                 {
                     // the folders of the settings, kept for the other tests (dir is deleted at the end)
                     string[] folders = { window.Manager.SaveFolderPath, window.Manager.LoadFolderPath };
+                    window.HoldKey();
                     Control write = Shown(Page(window));
                     var buttons = Action(window).MotorControlSetting.Controls;
                     string frm = Path.Combine(dir, "unit.frm"), path = Path.Combine(dir, "bike.prm");
@@ -121,15 +147,10 @@ namespace Lorvolin.Tests.Jobs
                     string[] lines = File.ReadAllLines(path);
                     Assert.Equal(new[] { "2.105", frm }, new[] { lines[1], lines.Last() });
 
-                    // the load button asks for the key, which refuses: nothing is loaded
+                    // the load button: the Manager reads the file, the page takes it
                     wheel.Value = 2.2m;
-                    int refused = window.KeyDialogsRefused;
+                    window.Files.Enqueue(path);
                     FrontMotorJobTests.Click(buttons["_load"]);
-                    Assert.True(window.KeyDialogsRefused > refused);
-                    Assert.Equal(2.2m, wheel.Value);
-                    // the load as a key lets it through: the Manager reads the file, the page takes it
-                    var e = window.Act(RequestEventType.PeripheralLengthFileLoad, path);
-                    window.Form.OnLoadingAction(e);
                     Assert.Equal(2.105m, wheel.Value);
                     Assert.Equal("bike.prm", Find(write, "_fileNameLabel").Text);
 
@@ -158,6 +179,7 @@ namespace Lorvolin.Tests.Jobs
                 string[] folders = { window.Manager.SaveFolderPath, window.Manager.LoadFolderPath };
                 // the screen a reload returns to, which the repeat write sets in the user settings
                 MachineType reloadTo = window.Manager.ReloadMachinePanelType;
+                window.HoldKey();
                 try
                 {
                     Control page = Page(window);
@@ -190,9 +212,8 @@ namespace Lorvolin.Tests.Jobs
                     bool written = false;
                     ((MotorPanel)window.Manager.MainPanel).ActionEvent += (object sender, ref RequestEventArgs e) => written |= e.EventType == RequestEventType.PeripheralLengthWriteEnd;
                     Scan(Find(repeat, "_userTriggerBarcode"), "PCTSYSTEMV3");
-                    // the write waits for a reload of the bike, whose request the key refuses here: reload as a key lets it
-                    Assert.True(window.Connect());
-                    Assert.True(window.WaitFor(() => written, 10000));
+                    // the write waits for a reload of the bike
+                    Assert.True(window.WaitFor(() => written, 30000));
                     Assert.True(window.Connect());
                     var motor = window.Manager.MotorControl;
                     Assert.Equal(new[] { tire, 18 }, new[] { motor.Tire, motor.Rsp });

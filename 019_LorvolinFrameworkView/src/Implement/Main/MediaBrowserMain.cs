@@ -617,9 +617,13 @@ namespace Lorvolin.Framework.View.Implement.Main
         /// </summary>
         private void OnFunctionAction(Object sender, ref RequestEventArgs e)
         {
-            // ファンクション更新(実行チェックで拒否された場合はキャンセル)
-            if (Manager != null && FunctionExecuteCheck(ref e))
+            // ファンクション更新(実行チェックで拒否された場合はキャンセルで終了)
+            if (Manager != null)
             {
+                if (!FunctionExecuteCheck(ref e))
+                {
+                    return;
+                }
                 Manager.FunctionAction(sender, ref e);
             }
 
