@@ -93,8 +93,10 @@ namespace Lorvolin.Tests.Jobs
             using (var w = new MainWindow())
             {
                 Assert.True(w.Connect());
-                byte[] initial = Read(w, CommunicationTypeMode.MaintenanceToControl, 0x05);
                 var info = new ControlPartsWriteParameterInfo { Contrast = 2, Time = new DateTime(2026, 1, 1, 21, 5, 0) };
+                // the display's own user data, whatever an earlier test wrote (the peripheral-length write sets its clock to FF 00)
+                Assert.Equal(ResultParamType.Success, Result(Control(w, RequestEventType.ControlParameterReset, info)));
+                byte[] initial = Read(w, CommunicationTypeMode.MaintenanceToControl, 0x05);
                 foreach (var type in new[] { RequestEventType.ControlParameterReset, RequestEventType.ControlParameterInitialize })
                 {
                     Assert.Equal(ResultParamType.Success, Result(Control(w, RequestEventType.ControlParameterWriteUserData, info)));
