@@ -99,6 +99,10 @@ namespace Lorvolin.Framework.View.Resource.Implement
             }
             // The whole file is decoded as UTF-8, whether it came from disk or from decryption.
             string initFormat = System.Text.Encoding.UTF8.GetString(data);
+            if (initFormat.Length > 0 && initFormat[0] == '\uFEFF')
+            {
+                initFormat = initFormat.Substring(1);
+            }
 
             // 文字列をデータに再変換し、ストリーム作成
             StringReader stream = new StringReader(initFormat);
