@@ -102,7 +102,9 @@ namespace Lorvolin.Framework.View.Resource.Implement {
 
                         // A repeated id overwrites the earlier entry, so the last one in the file
                         // wins.
-                        _dictIdList[id] = ReplaceEscapeSequence(cStr);
+                        if (id != null) {
+                            _dictIdList[id] = ReplaceEscapeSequence(cStr);
+                        }
 
                         // The two attributes are joined with nothing between them. Group "Status"
                         // with element "Label" gives "StatusLabel", the same key as group "Stat"
