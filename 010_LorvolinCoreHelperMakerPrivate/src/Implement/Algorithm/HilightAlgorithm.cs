@@ -82,10 +82,12 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Algorithm
 
             for (int i = 0; i < mpdListSize; i++)
             {
+                _digestNum = 0;
                 if (scnMpdList[i].PrivateData != null && scnMpdList[i].PrivateData.Digest != null && scnMpdList[i].PrivateData.Digest.Data != null)
                     _digestNum = scnMpdList[i].PrivateData.Digest.Data.Count;
-                if (_digestNum > 0)
-                    digestY = CountGoodD2Num(scnMpdList[i].PrivateData.Digest.Data);
+                if (_digestNum == 0)
+                    continue;
+                digestY = CountGoodD2Num(scnMpdList[i].PrivateData.Digest.Data);
                 int max_scnMarkNum;
                 // The first mark's version sets the cap for the whole scene, so the scene must
                 // hold at least one mark here.
@@ -127,21 +129,27 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Algorithm
 
             foreach (MpdSceneInfo scene in scnMpdList)
             {
+                if (scene.PrivateData.Digest == null) continue;
                 foreach (Data.DigestMarkIIS mark in scene.PrivateData.Digest.Data)
                 {
                     foreach (PersonInfo person in mark.PersonList)
                     {
                         string personName = person.PersonName;
-                        foreach (AllPersonInScn personNameDnT in personPriority)
+                        int idx = personPriority.FindIndex(p => personName.CompareTo(p.PersonName) == 0);
+                        if (idx < 0)
                         {
-                            if (personName.CompareTo(personNameDnT.PersonName) != 0)
-                            {
-                                AllPersonInScn _temp = new AllPersonInScn();
-                                _temp.PersonName = personNameDnT.PersonName;
-                                _temp.count = ++(_temp.count);
-                                _temp.Priority = _temp.Priority + person.Priority;
-                                personPriority.Add(_temp);
-                            }
+                            AllPersonInScn _temp = new AllPersonInScn();
+                            _temp.PersonName = personName;
+                            _temp.count = 1;
+                            _temp.Priority = person.Priority;
+                            personPriority.Add(_temp);
+                        }
+                        else
+                        {
+                            AllPersonInScn _temp = personPriority[idx];
+                            _temp.count++;
+                            _temp.Priority = _temp.Priority + person.Priority;
+                            personPriority[idx] = _temp;
                         }
                     }
                 }
@@ -160,6 +168,7 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Algorithm
                                 if (personName.CompareTo(personPriority[i].PersonName) == 0)
                                 {
                                     mark.PersonList.Remove(person);
+                                    break;
                                 }
                             }
                         }
@@ -277,8 +286,8 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Algorithm
 					// scene's content path.
 					PLHandle.GetScenePlaybackSection(i, ref nScNo , ref StartTime45kHz, ref EndTime45kHz);
                     sp = new ScenePlaybackSection();
-					sp.StartTime100nsec = StartTime45kHz;
-					sp.EndTime100nsec = EndTime45kHz;
+					sp.StartTime100nsec = Lorvolin.Core.Spec.ContentInformation.TimeCode.Convert90kHzTo100nsec(StartTime45kHz * 2);
+					sp.EndTime100nsec = Lorvolin.Core.Spec.ContentInformation.TimeCode.Convert90kHzTo100nsec(EndTime45kHz * 2);
 					sp.ContentPath = null;
 					sp.ContentPath = scnMpdList[(int)nScNo].ContentPath;
 					scnPBSecList.Add(sp);
