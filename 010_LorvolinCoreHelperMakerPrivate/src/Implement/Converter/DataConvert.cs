@@ -406,10 +406,10 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Converter
                 break;
             }
 
-            if (scnMpd.CameraInfo != null)
+            if (scnMpdCLI.CameraInfo != null)
             {
-                // If Data is empty, CameraInfo is still null here and this line throws
-                // NullReferenceException. The same holds for Mode, Name and GPS info below.
+                // If Data is empty, CameraInfo is still null here and the version is not
+                // written. The same holds for Mode, Name and GPS info below.
                 scnMpdCLI.CameraInfo.majorVersion = scnMpd.CameraInfo.Version.MajorVersion;
                 scnMpdCLI.CameraInfo.minorVersion = scnMpd.CameraInfo.Version.MinorVersion;
             }
@@ -428,7 +428,7 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Converter
                 break;
             }
 
-            if (scnMpd.ModeInfo != null)
+            if (scnMpdCLI.ModeInfo != null)
             {
                 scnMpdCLI.ModeInfo.majorVersion = scnMpd.ModeInfo.Version.MajorVersion;
                 scnMpdCLI.ModeInfo.minorVersion = scnMpd.ModeInfo.Version.MinorVersion;
@@ -448,7 +448,7 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Converter
                 break;
             }
 
-            if (scnMpd.NameInfo != null)
+            if (scnMpdCLI.NameInfo != null)
             {
                 scnMpdCLI.NameInfo.majorVersion = scnMpd.NameInfo.Version.MajorVersion;
                 scnMpdCLI.NameInfo.minorVersion = scnMpd.NameInfo.Version.MinorVersion;
@@ -468,7 +468,7 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Converter
                 break;
             }
 
-            if (scnMpd.GpsInfo != null)
+            if (scnMpdCLI.GpsInfo != null)
             {
                 scnMpdCLI.GpsInfo.majorVersion = scnMpd.GpsInfo.Version.MajorVersion;
                 scnMpdCLI.GpsInfo.minorVersion = scnMpd.GpsInfo.Version.MinorVersion;
