@@ -105,8 +105,8 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Converter
                 try
                 {
                     int sceneIndex = playList.IndexOf(scene);
-                    // If conversion throws, the slot stays null and the next loop fails when it
-                    // sets RecTimeInfo on it, since that loop has no try.
+                    // If conversion throws, the slot stays null and the next loop gives it empty
+                    // data before setting RecTimeInfo on it.
                     privateDataList[sceneIndex] = converter.ConvertFromCLI(scenePrivateDataCLI[sceneIndex]);
                 }
                 catch { }
@@ -118,6 +118,7 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Converter
                 int sceneIndex = playList.IndexOf(scene);
                 // Recording time is always rebuilt from the scene itself, version 1.0, replacing
                 // anything the conversion produced.
+                if (privateDataList[sceneIndex] == null) { privateDataList[sceneIndex] = new ScenePrivateData(); }
                 privateDataList[sceneIndex].RecTimeInfo = new PrivateData();
                 privateDataList[sceneIndex].RecTimeInfo.Version = new MpdVersion(1, 0);
                 privateDataList[sceneIndex].RecTimeInfo.Data.Add(new RecTimeInfo(scene.RecordingTime, 0));
@@ -221,9 +222,8 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Converter
             mpd.ModelCode = _modelCode;
             foreach (MemoryStream ms in tableMlst)
             {
-                // GetBuffer returns the stream's whole internal buffer, which may be longer than
-                // the written length, unlike ToArray used for scene tables.
-                mpd.DataList.Add(ms.GetBuffer());
+                // ToArray copies only the written length, as for scene tables.
+                mpd.DataList.Add(ms.ToArray());
             }
             // A new block is appended; existing maker blocks on the playlist are not removed.
             playList.MakersPrivateDataList.Add(mpd);
@@ -329,7 +329,7 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Converter
             mpd.ModelCode = _modelCode;
             foreach (MemoryStream ms in tableMlst)
             {
-                mpd.DataList.Add(ms.GetBuffer());
+                mpd.DataList.Add(ms.ToArray());
             }
             playList.MakersPrivateDataList.Add(mpd);
             #endregion テーブル１、２を設定。
