@@ -248,7 +248,7 @@ public partial class MediaInfo
 
             if (isCommonDir)
             {
-                Uri uCurrentDir = new Uri(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location));
+                Uri uCurrentDir = new Uri(Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location) + Path.DirectorySeparatorChar);
                 Uri uCombine = new Uri(uCurrentDir, strSdDllPath);
                 strSdDllPath = uCombine.LocalPath;
             }
