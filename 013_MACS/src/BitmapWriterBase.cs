@@ -16,7 +16,7 @@ internal partial class BitmapWriterBase : IArchiveWriter
 
   public virtual void WriteStream(MemoryStream source)
   {
-    this.WriteData(source.GetBuffer());
+    this.WriteData(source.ToArray());
   }
 
   /// <summary>
