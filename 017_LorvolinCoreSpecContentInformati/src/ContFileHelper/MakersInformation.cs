@@ -175,7 +175,7 @@ namespace Lorvolin.Core.Spec.ContentInformation.ContFileHelper
             set
             {
                 // This mask keeps the tag, because the high nibble of byte 0 belongs to TagID.
-                this._info.wzMakerName[0] &= 0x0F;
+                this._info.wzMakerName[0] &= 0xF0;
                 this._info.wzMakerName[0] |= (byte)((byte)value & 0x0F);
             }
         }
@@ -429,8 +429,8 @@ namespace Lorvolin.Core.Spec.ContentInformation.ContFileHelper
                 }
                 set
                 {
-                    // The setter only ORs bits in and never clears them, so an existing nonzero
-                    // field keeps its old bits merged with the new value.
+                    // Bits 7..6 are cleared first, so the new value replaces the old one.
+                    this._info.wzMakerName[1] &= 0x3f;
                     this._info.wzMakerName[1] |= (byte)((value & 0x03) << 6);
                 }
             }
@@ -445,8 +445,8 @@ namespace Lorvolin.Core.Spec.ContentInformation.ContFileHelper
                 }
                 set
                 {
-                    // Bits are OR'd into 5..2 without clearing, so a lower value cannot replace a
-                    // higher one.
+                    // Bits 5..2 are cleared first, so a lower value can replace a higher one.
+                    this._info.wzMakerName[1] &= 0xc3;
                     this._info.wzMakerName[1] |= (byte)((value & 0x0f) << 2);
                 }
             }
@@ -461,7 +461,8 @@ namespace Lorvolin.Core.Spec.ContentInformation.ContFileHelper
                 }
                 set
                 {
-                    // Bits are OR'd without clearing, so writing 1 over 2 leaves 3.
+                    // Bits 1..0 are cleared first, so writing 1 over 2 leaves 1.
+                    this._info.wzMakerName[1] &= 0xfc;
                     this._info.wzMakerName[1] |= (byte)(value & 0x03);
                 }
             }
