@@ -246,9 +246,9 @@ namespace Lorvolin.Core.Spec.ContentInformation
 					retValue.Attributes = fileInfo.Attributes;
 					retValue.CreationTime = new DateAndTime( fileInfo.CreationTime );
 					retValue.LastAccessTime = new DateAndTime( fileInfo.LastAccessTime );
-					// The last write time is taken from the creation time, and the recording time
-					// copies it.
-					retValue.LastWriteTime = new DateAndTime( fileInfo.CreationTime );
+					// The last write time is taken from the file's last write time, and the recording
+					// time copies it.
+					retValue.LastWriteTime = new DateAndTime( fileInfo.LastWriteTime );
 
 					// レコーディング時間
 					retValue.RecordingTime= retValue.LastWriteTime;
