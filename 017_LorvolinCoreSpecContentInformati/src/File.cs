@@ -147,6 +147,10 @@ namespace Lorvolin.Core.Spec.ContentInformation
                     string pathName = value;
                     if (pathName != null && pathName.Length > 0)
                     {
+                        // A leading double separator (network share) is kept as is.
+                        bool isNetworkPath = pathName.Length >= 2
+                            && (pathName[0] == '\\' || pathName[0] == '/')
+                            && (pathName[1] == '\\' || pathName[1] == '/');
                         string[] elements = pathName.Split('\\', '/');
                         if (elements.Length >= 2)
                         {
@@ -164,6 +168,11 @@ namespace Lorvolin.Core.Spec.ContentInformation
                         for (int count = 1; count < elements.Length; count++)
                         {
                             pathName = Path.Combine(pathName, elements[count]);
+                        }
+
+                        if (isNetworkPath)
+                        {
+                            pathName = "\\" + pathName;
                         }
                     }
 
