@@ -349,6 +349,7 @@ namespace Lorvolin.Core.Spec.ContentInformation
 					
 				// サブタイプが、ElementalyStreamの場合
 				case SubType.ElementaryStream:
+					newFile = new File();
 					break;
 				
 				// サブタイプ不正のとき
