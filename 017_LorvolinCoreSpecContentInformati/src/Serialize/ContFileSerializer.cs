@@ -64,11 +64,10 @@ namespace Lorvolin.Core.Spec.ContentInformation.Serialize
 					Stream.IMultiplexStream strmFileObj = (Stream.IMultiplexStream)strmFile;
 				
 					contFile.StreamType = strmFileObj.Attribute.StreamType;
-					// Bitrate is bits per whole second: Duration is in 100 ns units, so dividing
-					// by 10,000,000 gives seconds, truncated by integer division. Example:
-					// 90,000,000 bytes over 600,000,000 units (60 s) gives 12,000,000. A scene
-					// shorter than one second makes the divisor zero and throws.
-					contFile.Bitrate = (int)((contFile.FileSize*8) / (contFile.Duration/10000000));
+					// Bitrate is bits per second: Duration is in 100 ns units, so dividing
+					// by 10,000,000 gives seconds, kept fractional. Example:
+					// 90,000,000 bytes over 600,000,000 units (60 s) gives 12,000,000.
+					contFile.Bitrate = (int)((contFile.FileSize * 8.0 * 10000000) / contFile.Duration);
 					contFile.ReferenceCount = 0;
 
 					foreach (Stream.IElementaryStream elementStrm in strmFileObj.ElementaryStreamList)
