@@ -330,6 +330,16 @@ namespace Lorvolin.Framework.View.Implement.Connection
                     return false;
                 }
 
+                if (_receiveThread != null && _receiveThread.IsAlive && _receiveThread != Thread.CurrentThread)
+                {
+                    IsRecevieStop = true;
+                    for (int cnt = 0; _receiveThread.IsAlive && cnt < 100; cnt++)
+                    {
+                        System.Windows.Forms.Application.DoEvents();
+                        Thread.Sleep(10);
+                    }
+                }
+
                 SerialBufferClear();
 
                 IsRecevieStop = false;
