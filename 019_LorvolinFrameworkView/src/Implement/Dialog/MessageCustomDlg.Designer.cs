@@ -87,7 +87,7 @@ namespace Lorvolin.Framework.View.Implement.Dialog
       // 
       // _singleOkButton
       // 
-      this._singleOkButton.Location = new System.Drawing.Point(239, 187);
+      this._singleOkButton.Location = new System.Drawing.Point(239, 130);
       this._singleOkButton.Name = "_singleOkButton";
       this._singleOkButton.Size = new System.Drawing.Size(126, 35);
       this._singleOkButton.TabIndex = 7;
