@@ -171,9 +171,9 @@ namespace Lorvolin.Framework.View.Implement.Dialog.Setting
             }
             catch
             {
-                
+                return false;
             }
-            // The result is true even when an exception stopped the comparisons part way; fields
+            // The result is false when an exception stopped the comparisons part way; fields
             // handled before it keep their new values in Manager.
             return true;
         }
