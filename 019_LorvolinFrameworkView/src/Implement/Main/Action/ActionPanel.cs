@@ -614,12 +614,10 @@ namespace Lorvolin.Framework.View.Implement.Main.Action
             try
             {
                 // The firmware-update flag of the system check panel is saved and cleared for the
-                // length of the update, then restored below. This reads the field rather than the
-                // SystemCheckControl property, so the panel must already have been created through
-                // that property. Otherwise the call throws, the catch swallows it, and the method
-                // returns false without raising any update event.
-                bool isTempFlag = this._sytemCheckControl.IsUpdateFirm();
-                this._sytemCheckControl.SetUpdateFirm(false);
+                // length of the update, then restored below. This reads through the
+                // SystemCheckControl property, which creates the panel if it does not exist yet.
+                bool isTempFlag = this.SystemCheckControl.IsUpdateFirm();
+                this.SystemCheckControl.SetUpdateFirm(false);
 
                 RequestEventArgs args = new RequestEventArgs(RequestEventType.WebUpdaeStart, new AppUpdateParameter(isAppRunCheck));
                 this.ActionEvent(this, ref args);
