@@ -170,10 +170,10 @@ namespace Lorvolin.Framework.View.Implement.Main.Common.Control
                 BackColor = Color.White;
             }
 
-            // The distance value is formatted with the connection's user unit type, while the unit
-            // label in UpdateUnit follows the application distance unit type.
+            // The distance value is formatted with the application distance unit type, the same
+            // one the unit label in UpdateUnit follows.
             ControlUnitType unitType =
-                this.Manager.ConnectionControl.UserUnitType;
+                this.Manager.AppDistanceUnitType;
 
             // Units are refreshed on every value update, so a change of distance unit shows up
             // before the mileage text is rebuilt.
