@@ -220,10 +220,10 @@ namespace Lorvolin.Framework.View.Implement.Main
                 return string.Empty;
             }
 
-            // Each nibble is turned into a char code from 0 to 15, not into a digit character.
-            // Example: 0x12 gives chars 1 and 2, not "12".
-            char code1 = (char)((data[0] & 0xF0) >> 4);
-            char code2 = (char)((data[0] & 0x0F));
+            // Each nibble is turned into its hex digit character.
+            // Example: 0x12 gives "12".
+            char code1 = "0123456789ABCDEF"[(data[0] & 0xF0) >> 4];
+            char code2 = "0123456789ABCDEF"[(data[0] & 0x0F)];
 
             return string.Format("{0}{1}", code1, code2);
         }
