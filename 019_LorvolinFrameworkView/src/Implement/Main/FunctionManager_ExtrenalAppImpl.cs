@@ -117,9 +117,10 @@ namespace Lorvolin.Framework.View.Implement.Main
         /// <param name="service">外部アプリケーションサービス</param>
         protected void OnProcessFinished(IExternalAppService service)
         {
-            if (service != null)
+            IMailService mailService = service as IMailService;
+            if (mailService != null)
             {
-                ((IMailService)service).Finish();
+                mailService.Finish();
             }
         }
 
