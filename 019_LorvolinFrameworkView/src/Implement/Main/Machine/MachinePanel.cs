@@ -452,8 +452,12 @@ namespace Lorvolin.Framework.View.Implement.Main.Machine
                         break;
                     case MachineType.Control:
                     case MachineType.ControlSetting:
-                        _oldSelectMachineType = MachineType.Control;
                         _controlRadioButton.Checked = true;
+                        if (!_controlRadioButton.Checked)
+                        {
+                            return;
+                        }
+                        _oldSelectMachineType = MachineType.Control;
                         _controlRadioButton.Invalidate();
                         _computerRadioButton.Checked = false;
                         _batteryRadioButton.Checked = false;
@@ -480,15 +484,20 @@ namespace Lorvolin.Framework.View.Implement.Main.Machine
                         break;
 
                     case MachineType.Battery:
-                        _oldSelectMachineType = MachineType.Battery;
                         _batteryRadioButton.Checked = true;
+                        if (!_batteryRadioButton.Checked)
+                        {
+                            return;
+                        }
+                        _oldSelectMachineType = MachineType.Battery;
                         _batteryRadioButton.Invalidate();
                         _computerRadioButton.Checked = false;
                         _controlRadioButton.Checked = false;
                         break;
                 }
-                // The motor sub-panel always receives the original value, including motor pages. A
-                // value no case above handles leaves the buttons and _oldSelectMachineType
+                // The motor sub-panel receives the original value, including motor pages, unless a
+                // refused device returned above (its handler has already restored the previous one).
+                // A value no case above handles leaves the buttons and _oldSelectMachineType
                 // unchanged but is still passed on here.
                 if (_ifMotorPanel != null)
                 {
@@ -1469,9 +1478,16 @@ namespace Lorvolin.Framework.View.Implement.Main.Machine
                     // Center-model events go through OnCallback, which first selects Motor.
                     motorCenter.ActionEvent += new RequestEventHandler(this.OnCallback);
 
+                    bool isLocked = false;
+                    if (this._ifMotorPanel != null)
+                    {
+                        isLocked = this._ifMotorPanel.LockClick;
+                    }
                     #region モータのパネルコントロールハンドル設定
                     this._ifMotorPanel = motorCenter;
                     #endregion  // モータのパネルコントロールハンドル設定
+
+                    this._ifMotorPanel.LockClick = isLocked;
 
                     // 真ん中寄せ処理
                     this._ifMotorPanel.UpdateConnectStatus(this._connectCtoM.ConnectStatus);
