@@ -94,7 +94,14 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl
                     value == CtrlPartsTabTypeIndex.Parameter || 
                     value == CtrlPartsTabTypeIndex.Setting)
                 {
-                    this._tabControl.SelectedIndex = (int)value;
+                    if(this.Manager.IsControlSettingPanel)
+                    {
+                        this._tabControl.SelectedIndex = (int)value;
+                    }
+                    else if(value != CtrlPartsTabTypeIndex.Parameter)
+                    {
+                        this._tabControl.SelectedIndex = (value == CtrlPartsTabTypeIndex.Setting) ? 1 : 0;
+                    }
                 }
             }
         }
