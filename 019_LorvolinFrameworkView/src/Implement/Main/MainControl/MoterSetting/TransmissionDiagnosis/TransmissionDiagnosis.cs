@@ -649,6 +649,11 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MoterSetting.Transm
                         motorControl.TdTotalDiagnosisResult = MotorTestResult.NG;
                     }
                 }
+                catch
+                {
+                    result = ResultParamType.Failed;
+                    this.Manager.MotorControl.TdTotalDiagnosisResult = MotorTestResult.NG;
+                }
                 finally
                 {
                     if (blinkTimer != null)
