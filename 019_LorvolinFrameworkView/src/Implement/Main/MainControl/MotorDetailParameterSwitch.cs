@@ -399,6 +399,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl
                     _parameter.Manager = Manager;
 
                     // ページ変更イベントを登録
+                    _parameter.ChangePage -= panel_ChangePage;
                     _parameter.ChangePage += panel_ChangePage;
                     ctrl.Dock = DockStyle.Fill;
                     ctrl.Size = _functionPanel.Size;
@@ -839,7 +840,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl
             User32ApiWrapper.SendMessage(_functionPanel.Handle, User32ApiWrapper.WM_SETREDRAW, 0, 0);
 
             // 前回表示していたパネルをクローズ
-            if (_lastTabIdx != null)
+            if (_lastTabIdx != null && _lastTabIdx != TabType)
             {
                 ClosePanel(_lastTabIdx.Value);
             }
