@@ -843,6 +843,11 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl
 							_commonFrontStoreParameter.Dock = DockStyle.Fill;
 							_commonFrontStoreParameter.Size = size;
 						}
+						_commonCenterStoreParameter = null;
+						_commonFrontMakerParameter = null;
+						_commonCenterMakerParameter = null;
+						_commonCompanyParameterSwitch = null;
+						_commonCenterCompanyParameterSwitch = null;
 						_commonFrontCompanyParameterSwitch = null;
 						_commonCenterGx0CompanyParameterSwitch = null;
 						tabPage.Controls.Add(_commonFrontStoreParameter);
@@ -879,6 +884,11 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl
 							_commonCenterStoreParameter = (IMotorControl)storeControl;
 							_commonCenterStoreParameter.Manager = Manager;
 						}
+						_commonFrontStoreParameter = null;
+						_commonFrontMakerParameter = null;
+						_commonCenterMakerParameter = null;
+						_commonCompanyParameterSwitch = null;
+						_commonCenterCompanyParameterSwitch = null;
 						_commonFrontCompanyParameterSwitch = null;
 						_commonCenterGx0CompanyParameterSwitch = null;
 						tabPage.Controls.Add((System.Windows.Forms.Control)_commonCenterStoreParameter);
