@@ -549,7 +549,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
                 User32ApiWrapper.WM_SETREDRAW, 0, 0);
 
             // The previously shown view gets ClosePanel before the newly selected one is opened.
-            if (this._lastTabIdx.HasValue)
+            if (this._lastTabIdx.HasValue && this._lastTabIdx != this.TabType)
             {
                 this.ClosePanel(this._lastTabIdx.Value);
             }
