@@ -506,7 +506,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
         private void TabChanged()
         {
             // While locked, the switch is ignored and _lastTabIdx keeps the earlier tab, so the
-            // next unlocked switch closes that earlier tab's view.
+            // next unlocked switch to another tab closes that earlier tab's view.
             if (this.isLockTabChange)
             {
                 return;
@@ -515,7 +515,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
             // 再描画拒否を通知
             //------------------------------------------
             User32ApiWrapper.SendMessage(this._functionPanel.Handle, User32ApiWrapper.WM_SETREDRAW, 0, 0);
-            if (_lastTabIdx != null)
+            if (_lastTabIdx != null && _lastTabIdx != this.TabType)
             {
                 ClosePanel((MotorTabTypeIndex)this._lastTabIdx);
             }
