@@ -1183,9 +1183,8 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
             }
             // Close the previous sub-panel before building the new one. Every
             // Initialize...TabSetting clears _functionPanel and hosts only its own sub-panel. The
-            // close runs even when the selected tab has not changed. The rebuild below runs only
-            // when it has.
-            if (this._lastTabIdx != null)
+            // close runs only when the selected tab has changed, as does the rebuild below.
+            if ((this._lastTabIdx != null) && (this._lastTabIdx != this.TabType))
             {
                 this.ClosePanel((MotorTabTypeIndex)this._lastTabIdx);
             }
