@@ -503,7 +503,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
 
             // _lastTabIdx still names the page shown before this switch, so that page is closed
             // before the new one is built. On the first switch it is null and nothing is closed.
-            if (_lastTabIdx != null)
+            if (_lastTabIdx != null && _lastTabIdx != this.TabType)
             {
                 // もともと初期化されているタブであれば、破棄
                 ClosePanel((MotorTabTypeIndex)_lastTabIdx);
