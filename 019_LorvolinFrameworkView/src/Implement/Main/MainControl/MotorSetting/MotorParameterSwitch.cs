@@ -527,7 +527,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
             User32ApiWrapper.SendMessage(this._functionPanel.Handle, User32ApiWrapper.WM_SETREDRAW, 0, 0);
 
             // 直前に選択されたタブタイプが無い、又は前回と異なるタブの場合には切り替え処理を行う。
-            if (this._lastTabIdx != null)
+            if (this._lastTabIdx != null && this._lastTabIdx != this.TabType)
             {
                 this.ClosePanel(this._lastTabIdx.Value);
             }
