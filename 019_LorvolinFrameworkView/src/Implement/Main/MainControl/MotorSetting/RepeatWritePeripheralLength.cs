@@ -781,7 +781,16 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
             }
             catch
             {
-                // エラー時は何もしない
+                // 書き込み時のエラーでは親画面を有効に戻し、入力値をクリアする
+                if (phase == WritePhase.Write)
+                {
+                    if (this._Parent != null)
+                    {
+                        this._Parent.Enabled = true;
+                    }
+                    this.ClearPanel();
+                    this.InitializeFocus();
+                }
             }
         }
 
