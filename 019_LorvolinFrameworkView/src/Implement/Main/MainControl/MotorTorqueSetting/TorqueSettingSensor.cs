@@ -1182,7 +1182,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorTorqueSetting
 				}
 
 				// 待機時間を超過した分は周期を進める
-				while (Environment.TickCount - startTicks >= _detectionInterval)
+				while (i < 32 && Environment.TickCount - startTicks >= _detectionInterval)
 				{
 					startTicks += _detectionInterval;
 					i++;
