@@ -720,8 +720,8 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 update.UpdateFunction(param);
 
                 var result = update.LastResultParam;
-                // Only write and receive errors become UpdateError, which is the only case where
-                // this method returns false.
+                // Write and receive errors become UpdateError, as does an exception below; that is
+                // the only case where this method returns false.
                 if (result == ResultParamType.ParamWriteError || result == ResultParamType.WriteError || result == ResultParamType.RecevieError)
                 {
                     LastResultParam = ResultParamType.UpdateError;
@@ -733,6 +733,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             }
             catch
             {
+                LastResultParam = ResultParamType.UpdateError;
             }
 
             TraceLogUtil.WriteTraceLog(TraceLogUtil.TraceType.Program, "[bike FirmUpdate] OnBikeFirmUpdate End");
@@ -875,17 +876,19 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 }
 
                 // 通常のFirmよりレスキューFirmを優先
-                if (_manager.IsRescueFirmFile(info1.DeviceName))
+                bool isRescue1 = _manager.IsRescueFirmFile(info1.DeviceName);
+                bool isRescue2 = _manager.IsRescueFirmFile(info2.DeviceName);
+                if (isRescue1 && !isRescue2)
                 {
                     // Versions are equal here; a rescue firmware in info1 is placed before info2.
                     return -1;
                 }
-                if (_manager.IsRescueFirmFile(info2.DeviceName))
+                if (isRescue2 && !isRescue1)
                 {
                     return 1;
                 }
 
-                // Neither entry is rescue, so device name order breaks the tie.
+                // Both or neither entry is rescue, so device name order breaks the tie.
                 return string.Compare(info1.DeviceName, info2.DeviceName);
             }
 
