@@ -334,6 +334,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
 			} while (t < _timeout);
 
 			TraceLogUtil.WriteTraceLog(TraceLogUtil.TraceType.Program, "[USB Hotplug] wait before waiting device change.");
+			t = 0;
 			do
 			{
 				//挿し込み完了確認処理
