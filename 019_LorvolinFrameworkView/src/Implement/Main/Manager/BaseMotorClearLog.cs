@@ -51,6 +51,8 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 }
                 catch
                 {
+                    e.Data = new ResultParameter(ResultParamType.Failed);
+                    return false;
                 }
             }
             finally
@@ -86,6 +88,8 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 }
                 catch
                 {
+                    e.Data = new ResultParameter(ResultParamType.Failed);
+                    return false;
                 }
             }
             finally
