@@ -109,6 +109,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 }
                 catch
                 {
+                    LastResultParam = ResultParamType.Failed;
                 }
             }
             finally
