@@ -91,7 +91,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
 			}
 			catch
 			{
-				/* No Operation */
+				LastResultParam = ResultParamType.Failed;
 			}
 			finally
 			{
