@@ -307,7 +307,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                     LastResultParam = ResultParamType.NoParamFile;
                 }
                 // If anything above throws, these flags keep their earlier values. Dispose is also
-                // skipped, and the result then depends on the prior LastResultParam.
+                // skipped, and the step then fails.
                 isParameterUpdate = update.IsParameterUpdate;
                 isFirmUpdate = update.IsFirmUpdate;
 
@@ -316,6 +316,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             }
             catch
             {
+                LastResultParam = ResultParamType.RecevieError;
             }
             TraceLogUtil.WriteTraceLog(TraceLogUtil.TraceType.Program, string.Format("[bike FirmUpdate] OnMotorFirmUpdate End {0} isUpdate={1}", LastResultParam, isFirmUpdate));
             if (LastResultParam == ResultParamType.RecevieError)
@@ -380,6 +381,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             }
             catch
             {
+                LastResultParam = ResultParamType.RecevieError;
             }
             TraceLogUtil.WriteTraceLog(TraceLogUtil.TraceType.Program, string.Format("[bike FirmUpdate] OnControlFirmUpdate {0} isUpdate={1}", LastResultParam, isFirmUpdate));
             if (LastResultParam == ResultParamType.RecevieError)
