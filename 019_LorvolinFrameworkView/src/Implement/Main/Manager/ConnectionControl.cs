@@ -2579,12 +2579,12 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                         // written only for Ergonomic units.
                         string target = (value ?? string.Empty).PadRight(16, '0');
 
-                        this._errorParam[3] = byte.Parse(target.Substring(0, 8));
+                        this._errorParam[3] = Convert.ToByte(target.Substring(0, 8), 2);
 
                         Interface.ControlApparatusType apparatus = this.Manager.ControlApparatus;
                         if (apparatus == Interface.ControlApparatusType.Ergonomic)
                         {
-                            this._errorParam[4] = byte.Parse(target.Substring(8, 8));
+                            this._errorParam[4] = Convert.ToByte(target.Substring(8, 8), 2);
                         }
                     }
                 }
