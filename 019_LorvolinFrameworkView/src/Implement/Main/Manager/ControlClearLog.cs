@@ -53,8 +53,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             // always reports success.
             ResultParamType result = ResultParamType.Success;
 
-            // Any exception is swallowed and the method still reports success after closing the
-            // connection.
+            // Any exception is reported as a failure after closing the connection.
             try
             {
                 //コントロールとの接続が確立されているか
@@ -75,6 +74,8 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             }
             catch
             {
+                e.Data = new ResultParameter(ResultParamType.Failed);
+                return false;
             }
             finally
             {
@@ -212,11 +213,12 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             }
             catch
             {
+                return false;
             }
 
-            // Also reached after swallowed exceptions, so true does not prove that the clear or
-            // the restore took place.
-            return true;
+            // Also reached after an exception while unpacking the user data, so true does not
+            // prove that the restore took place.
+            return result == ResultParamType.Success;
         }
 
         /// <summary>
