@@ -81,7 +81,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
         }
 
         /// <summary>
-        /// Worker thread body. Any exception is swallowed, the connection is always closed, and the
+        /// Worker thread body. Any exception is reported as Failed, the connection is always closed, and the
         /// dialog is always closed last so the blocked UI thread returns.
         /// </summary>
         private void DoUpdateWorkThread(object data)
@@ -146,7 +146,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             }
             catch
             {
-
+                LastResultParam = ResultParamType.Failed;
             }
             finally
             {
