@@ -46,6 +46,11 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
 
                 md5Guru = CrcFileCreator.CreateMD5Sum(filePath);
 
+                if(string.IsNullOrEmpty(md5Guru))
+                {
+                    return false;
+                }
+
                 // The comparison is case-sensitive. CreateMD5Sum always produces lowercase hex, so
                 // a checksum file edited to uppercase does not match.
                 if(string.Compare(md5csv,md5Guru) != 0)
@@ -91,6 +96,11 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             try
             {
                 md5Guru = CrcFileCreator.CreateMD5Sum(path);
+
+                if(string.IsNullOrEmpty(md5Guru))
+                {
+                    return false;
+                }
 
                 // Any existing checksum file at this path is overwritten.
                 using (StreamWriter inFile = new StreamWriter(createCrcPath))
