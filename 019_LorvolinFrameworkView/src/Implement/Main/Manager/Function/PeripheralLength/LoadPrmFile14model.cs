@@ -430,7 +430,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager.Function.PeripheralLeng
 
             // Completeness check. tagNo must reach at least Count - 1. With 27 tags, tagNo 26
             // passes, so a file that ends before the final firmware path line is still accepted.
-            if ((tagNo + 1 < tagRow.Count) || checkFlag)
+            if ((tagRow.Count == 0) || (tagNo + 1 < tagRow.Count) || checkFlag)
             {
                 e.Data = new ResultParameter(ResultParamType.FileError, cell);
                 return false;
