@@ -436,6 +436,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager.Function.PeripheralLeng
             }
             catch
             {
+                result = true;
             }
 
             //予想読み込み数と、実際の読み込み数が違っていたら失敗
