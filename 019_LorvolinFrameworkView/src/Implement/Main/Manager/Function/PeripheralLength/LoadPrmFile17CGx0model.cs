@@ -528,10 +528,12 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager.Function.PeripheralLeng
             }
             catch
             {
+                isError = true;
             }
 
-            // readCount ends one below the tag count after a full read, because the version line
-            // is index 0. Any smaller value means the file was cut short.
+            // The last line, the firmware path, is left out when no firmware is chosen (see
+            // SavePrmFile.AddFrmPath), so readCount may end one below the tag count. Any smaller
+            // value means the file was cut short.
             if (readCount + 1 < parameterTagList.Count)
             {
                 isError = true;
