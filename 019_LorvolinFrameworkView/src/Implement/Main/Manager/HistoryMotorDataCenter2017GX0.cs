@@ -196,11 +196,10 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             AddData(section, "Err4BtOverHeatLv1", ConvertDErr(objMotCon.Er4Real.IsBit4On(), objMotCon.Er4RealBit4Cnt));
             AddData(section, "Err5PowerMonitorCircuit", ConvertDErr(objMotCon.Er5Real.IsBit7On(), objMotCon.Er5RealBit7Cnt));
             AddData(section, "Err5WAB", ConvertDErr(objMotCon.Er5Real.IsBit6On(), objMotCon.Er5RealBit6Cnt));
-            // This entry and the next take their counts from the error-list counters rather than
-            // the current-state ones, so they can differ from the counters used by their
-            // neighbours.
-            AddData(section, "Err5WDT", ConvertDErr(objMotCon.Er5Real.IsBit5On(), objMotCon.Er5Bit5Cnt));
-            AddData(section, "Err5Seq", ConvertDErr(objMotCon.Er5Real.IsBit4On(), objMotCon.Er5Bit4Cnt));
+            // This entry and the next take their counts from the current-state counters, like
+            // their neighbours.
+            AddData(section, "Err5WDT", ConvertDErr(objMotCon.Er5Real.IsBit5On(), objMotCon.Er5RealBit5Cnt));
+            AddData(section, "Err5Seq", ConvertDErr(objMotCon.Er5Real.IsBit4On(), objMotCon.Er5RealBit4Cnt));
             AddData(section, "Err6SafetyMcStart", ConvertDErr(objMotCon.Er6Real.IsBit7On(), objMotCon.Er6RealBit7Cnt));
             AddData(section, "Err6SafetyMcSeq", ConvertDErr(objMotCon.Er6Real.IsBit6On(), objMotCon.Er6RealBit6Cnt));
             AddData(section, "Err6SafetyFuncCircuit", ConvertDErr(objMotCon.Er6Real.IsBit5On(), objMotCon.Er6RealBit5Cnt));
