@@ -136,8 +136,8 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 return;
             }
 
-            // An exception from SaveFileInfo is swallowed, and the End trace is written either
-            // way. Whatever SaveFileInfo left in e is the only sign of success.
+            // An exception from SaveFileInfo is reported as WriteError, and the End trace is written
+            // either way. Whatever SaveFileInfo left in e is the only sign of success.
             try
             {
                 SavePrmFile writePrmFile = new SavePrmFile();
@@ -145,6 +145,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             }
             catch
             {
+                e.Data = new ResultParameter(ResultParamType.WriteError, filePath);
             }
             TraceLogUtil.WriteTraceLog(TraceLogUtil.TraceType.Program, string.Format("[PeripheralLengthWrite] FileSave End Path={0}", filePath));
             return;
@@ -244,6 +245,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             }
             catch
             {
+                LastResultParam = ResultParamType.UpdateError;
             }
 
             TraceLogUtil.WriteTraceLog(TraceLogUtil.TraceType.Program, "[bike FirmUpdate] OnBikeFirmUpdate End");
@@ -313,27 +315,27 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             {
                 TraceLogUtil.WriteTraceLog(TraceLogUtil.TraceType.Program, "[Sequence 03] Center2017");
 
-                // The model's steps are laid out in tenths of the range, anchored at 50. With the
+                // The model's steps are laid out in tenths of the range, anchored at startPercent. With the
                 // range 50 to 100, i is 5, so the common write ends at 65, the model write at 90
                 // and the error clear at 100.
                 int i = (endPercent - startPercent) / 10;
 
                 // 共通処理
-                endPercent = 50 + (i * 3);
+                endPercent = startPercent + (i * 3);
                 if (!WriteCommonSequence(startPercent, endPercent))
                 {
                     return false;
                 }
 
                 startPercent = endPercent;
-                endPercent = 50 + (i * 8);
+                endPercent = startPercent + (i * 5);
                 if (!Write17CenterModelSequence(startPercent, endPercent))
                 {
                     return false;
                 }
 
                 startPercent = endPercent;
-                endPercent = 50 + (i * 10);
+                endPercent = startPercent + (i * 2);
                 if (!WriteDeleteErrorSequence(startPercent, endPercent))
                 {
                     return false;
@@ -347,21 +349,21 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 int i = (endPercent - startPercent) / 10;
 
                 // 共通処理
-                endPercent = 50 + (i * 3);
+                endPercent = startPercent + (i * 3);
                 if (!WriteCommonSequence(startPercent, endPercent))
                 {
                     return false;
                 }
 
                 startPercent = endPercent;
-                endPercent = 50 + (i * 8);
+                endPercent = startPercent + (i * 5);
                 if (!Write16CenterModelSequence(startPercent, endPercent))
                 {
                     return false;
                 }
 
                 startPercent = endPercent;
-                endPercent = 50 + (i * 10);
+                endPercent = startPercent + (i * 2);
                 if (!WriteDeleteErrorSequence(startPercent, endPercent))
                 {
                     return false;
@@ -376,7 +378,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 int i = (endPercent - startPercent) / 14;
 
                 // 共通処理
-                endPercent = 50 + (i * 3);
+                endPercent = startPercent + (i * 3);
                 if (!WriteCommonSequence(startPercent, endPercent))
                 {
                     return false;
@@ -384,7 +386,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
 
                 // フロント固有処理
                 startPercent = endPercent;
-                endPercent = 50 + (i * 12);
+                endPercent = startPercent + (i * 9);
                 if (!WriteFrontModelSequence(startPercent, endPercent))
                 {
                     return false;
@@ -392,7 +394,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
 
                 // エラーログ削除
                 startPercent = endPercent;
-                endPercent = 50 + (i * 14);
+                endPercent = startPercent + (i * 2);
                 if (!WriteDeleteErrorSequence(startPercent, endPercent))
                 {
                     return false;
@@ -407,21 +409,21 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 int i = (endPercent - startPercent) / 10;
 
                 // 共通処理
-                endPercent = 50 + (i * 3);
+                endPercent = startPercent + (i * 3);
                 if (!WriteCommonSequence(startPercent, endPercent))
                 {
                     return false;
                 }
 
                 startPercent = endPercent;
-                endPercent = 50 + (i * 8);
+                endPercent = startPercent + (i * 5);
                 if (!Write14CenterModelSequence(startPercent, endPercent))
                 {
                     return false;
                 }
 
                 startPercent = endPercent;
-                endPercent = 50 + (i * 10);
+                endPercent = startPercent + (i * 2);
                 if (!WriteDeleteErrorSequence(startPercent, endPercent))
                 {
                     return false;
@@ -570,6 +572,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             byte[] originalRnvdData = _connectManager.GetResultData(true);
             // 書き込み用パラメータ
             byte[] sendData = _parameter.GetSendSnvdParam(originalRnvdData);
+            isRet = false;
             // 他パラメータも下地としてパラメータに設定
             if (sendData != null)
             {
