@@ -100,8 +100,8 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
         /// <param name="data">スレッド引数（未使用）</param>
         private void DoUpdateWorkThread(object data)
         {
-            // Any exception thrown by the update is swallowed here, so LastResultParam keeps
-            // whatever value was last set, which may still be Success from OnUpdate.
+            // Any exception thrown by the update is caught here and reported as Failed through
+            // LastResultParam.
             try
             {
                 //コネクション構築
@@ -117,7 +117,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             }
             catch (Exception)
             {
-                //Nothing to do now.
+                LastResultParam = ResultParamType.Failed;
             }
             finally
             {
@@ -236,7 +236,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             //モデル名称はEEPROMの情報から取得する。
             MotorApparatusType motorApparatus = _funcManager.MotorApparatus;
             // The write sequence depends on the model read from the machine; any model not listed
-            // returns false without touching the connection and without changing LastResultParam.
+            // returns false without touching the connection and sets LastResultParam to Failed.
             if (motorApparatus == MotorApparatusType.Center2017_ENX0 || motorApparatus == MotorApparatusType.Center2017_GX0)
             {
                 TraceLogUtil.WriteTraceLog(TraceLogUtil.TraceType.Program, "[Sequence 04] Center2017 GX0/ENX0");
@@ -264,6 +264,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             else
             {
                 TraceLogUtil.WriteTraceLog(TraceLogUtil.TraceType.Program, "[Sequence 04] Not Unknown Type Error");
+                LastResultParam = ResultParamType.Failed;
                 return false;
             }
 
@@ -311,13 +312,17 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             //SNVD
             //書込みフラグか、本体から受信したRNVDで判断
             byte[] sendSnvdData = _parameter.GetSendSnvdParam(reciveRnvdData);
-            // If GetSendSnvdParam returns null no SNVD is sent, and readResult still holds the
-            // success of the first RNVD, so WriteReturnValueCheck sees a successful write even
-            // though nothing was written.
+            // If GetSendSnvdParam returns null no SNVD is sent and the sequence ends as Failed.
             if (sendSnvdData != null)
             {
                 //対象フレーム：35h
                 readResult = _connectManager.WriteCommand(CommunicationTypeMode.MaintenanceToMotor, (byte)CenterApRequestCommandType.Snvd, sendSnvdData);
+            }
+            else
+            {
+                LastResultParam = ResultParamType.Failed;
+                TraceLogUtil.WriteTraceLog(TraceLogUtil.TraceType.Program, "[Sequence 04] SNVD Data Error");
+                return false;
             }
             
             //Return value check
