@@ -68,13 +68,14 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
         /// </summary>
         public void OnPrint()
         {
-            // Resets to 1 before every preview or print; the preview and the print use this same
-            // counter. After the preview the counter may stand past page 1.
+            // The preview and the print use this same counter, so it is set to 1 before each.
             _curPageNumber = 1; //印刷ページカーソルを最初に
 
             //印刷プレビューのチェック
             if (!printPreview())
                 return;
+
+            _curPageNumber = 1; //印刷ページカーソルを最初に
 
             using (var pd = new PrintDocument())
             {
@@ -140,7 +141,15 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             var pd = target as PrintDocument;
             // Only a PrintDocument can be printed; any other argument does nothing.
             if (pd != null)
-                pd.Print(); //印刷処理を行ないます。
+            {
+                try
+                {
+                    pd.Print(); //印刷処理を行ないます。
+                }
+                catch
+                {
+                }
+            }
         }
 
         /// <summary>
