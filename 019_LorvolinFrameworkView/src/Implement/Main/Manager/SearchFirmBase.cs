@@ -249,7 +249,15 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 for (int i = 0; i < lstFile.Count; i++)
                 {
                     bool ret = false, isErr = false;
-                    ret = ParseFirmFile(lstFile[i], out info);
+                    try
+                    {
+                        ret = ParseFirmFile(lstFile[i], out info);
+                    }
+                    catch
+                    {
+                        info = null;
+                        ret = false;
+                    }
                     if (!ret) isErr = true;
                     // A package not marked for automatic checking is skipped silently and not
                     // recorded as broken.
