@@ -357,10 +357,11 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                                 }
 
                                 //受信しきれなかった場合
-                                if ((totalLength > 0) && (ProgressValueEvent != null))
+                                if (totalLength > 0)
                                 {
-                                    //進捗ステータス:100%
-                                    ProgressValueEvent(this, new ProgressEvent(100));
+                                    //ダウンロードNG
+                                    status = WebExceptionStatus.ConnectionClosed;
+                                    exceptionFlag = true;
                                 }
                             }
                             catch (WebException ex)
