@@ -1053,8 +1053,10 @@ namespace Lorvolin.Framework.View.Implement.Main
                     panel = _motorPanelActuatorPanel;
                     break;
                 // The default case covers Computer and any type not listed. It shows the diagnosis
-                // panel and leaves Manager.MainPanel as it was.
+                // panel and makes it Manager.MainPanel.
                 default:
+                    Manager.MainPanel = _diagnosisPanel;
+
                     _diagnosisPanel.Size = size;
                     panel = _diagnosisPanel;
                     break;
