@@ -342,7 +342,8 @@ namespace Lorvolin.Framework.View.Implement.Main {
             // モータパラメータ編集中の場合はポップアップ編集中判定ができない
             // ポップアップが表示できない、クリアボタンが動かないため、
             // クリアボタンを押下しても動かなかったように見える原因となる
-            if (this.Manager.MachineType == MachineType.Motor) {
+            if (this.Manager.MachineType == MachineType.Motor
+                || this.Manager.MachineType == MachineType.MotorSetting) {
                 IMotorPanel motorPanel = this.Manager.MainPanel as IMotorPanel;
                 // The validation workaround is needed only when the motor panel is showing its
                 // Setting tab. On any other tab, form stays null and nothing is changed.
@@ -833,7 +834,7 @@ namespace Lorvolin.Framework.View.Implement.Main {
                 this._motorParameterToolStripMenuItem.Enabled = motorParamPgUpdate;
                 this._updateMenuItem.Enabled = (controlPgUpdate || motorPgUpdate) ? true : false;
                 this._parameterToolStripMenuItem.Enabled = motorParamPgUpdate;
-                this._updateMenuItem.Enabled = mainPgUpdate;
+                this._appupdateMenuItem.Enabled = mainPgUpdate;
             }
             this._systemCheckToolStripMenuItem.Enabled = loadState;
             this._judgeToolStripMenuItem.Enabled = judgeState;
