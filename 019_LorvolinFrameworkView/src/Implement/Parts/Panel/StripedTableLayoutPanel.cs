@@ -70,7 +70,7 @@ namespace Lorvolin.Framework.View.Implement.Parts.Panel
 
             if (0 == e.Row && null != this.TopLineBrush)
             {
-                e.Graphics.FillRectangle(this.StripedBrush, e.CellBounds);
+                e.Graphics.FillRectangle(this.TopLineBrush, e.CellBounds);
                 return;
             }
 
