@@ -72,9 +72,16 @@ namespace Lorvolin.Framework.View.Implement.Utility
             }
             else
             {
-                // Outside any try: a missing-element or malformed plain file throws to the caller
-                // instead of returning false.
-                xmlDoc.Load(xmlFilePath);
+                // As on the encrypted path, a malformed plain file returns false instead of
+                // throwing to the caller.
+                try
+                {
+                    xmlDoc.Load(xmlFilePath);
+                }
+                catch
+                {
+                    return false;
+                }
             }
 
             try
@@ -234,8 +241,7 @@ namespace Lorvolin.Framework.View.Implement.Utility
             bool retResult = true;
 
             string outputXml = "";
-            // Built by hand with no escaping, so text containing '<' or '&' yields XML that
-            // ParseUpdateXML cannot read back.
+            // Built by hand; text values are escaped so that ParseUpdateXML can read them back.
             outputXml += "<?xml version=\"1.0\" encoding=\"UTF-8\"?>";
             outputXml += "\n";
             outputXml += "<root>";
@@ -339,7 +345,7 @@ namespace Lorvolin.Framework.View.Implement.Utility
                 xml += "\n";
 
                 xml += "<MakerInfo1>";
-                xml += item.MakerInfo1;
+                xml += System.Security.SecurityElement.Escape(item.MakerInfo1);
                 xml += "</MakerInfo1>";
                 xml += "\n";
 
@@ -352,7 +358,7 @@ namespace Lorvolin.Framework.View.Implement.Utility
                 xml += "</BarcodeLinkEnd>";
                 xml += "\n";
                 xml += "<Path>";
-                xml += item.PrmFilePath;
+                xml += System.Security.SecurityElement.Escape(item.PrmFilePath);
                 xml += "</Path>";
                 xml += "\n";
                 xml += "</BarcodeInfo>";
