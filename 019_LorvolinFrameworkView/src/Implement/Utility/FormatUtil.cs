@@ -281,6 +281,8 @@ namespace Lorvolin.Framework.View.Implement.Utility
 
 				// モータアクチュエータの文字数カウント
 				checkLen = GetMaximumMotorActuatorTabLength();
+				if (_maxTitleLength < checkLen)
+					_maxTitleLength = checkLen;
 
 				// バッテリの文字数カウント
 				string batteryStatus = diag.BatteryStatus;
