@@ -210,7 +210,8 @@ namespace Lorvolin.Framework.View.Implement.Window
 				if ((null != this._motorPanel && this._motorPanel.Visible) || (null != this._motorControlPanel && this._motorControlPanel.Visible)) {
 					// Both motor layouts bind MotorControllerData, so one check covers whichever
 					// motor panel is shown.
-					if (!this.IsCheckResult(this.Manager.DiagnosisManager.MotorControllerData.WrResult, this._motorControlPanel.IsEnableCheckList())) result = false;
+					bool motorEnable = (null != this._motorPanel && this._motorPanel.Visible) ? this._motorPanel.IsEnableCheckList() : this._motorControlPanel.IsEnableCheckList();
+					if (!this.IsCheckResult(this.Manager.DiagnosisManager.MotorControllerData.WrResult, motorEnable)) result = false;
 				}
 
 				// トルクセンサ
