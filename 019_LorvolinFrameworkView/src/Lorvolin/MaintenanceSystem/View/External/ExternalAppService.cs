@@ -82,7 +82,10 @@ namespace Lorvolin.MaintenanceSystem.View.External
 
             // Handlers run before this is cleared, so they can still read ExitCode. Afterwards
             // ExitCode reports -1.
-            _process = null;
+            if (ReferenceEquals(sender, _process))
+            {
+                _process = null;
+            }
         }
 
         /// <summary>
