@@ -156,6 +156,7 @@ namespace Lorvolin.MaintenanceSystem.View.Utility
 
             //スレッド起動
             _thread = new Thread(EventQueueWatchThread);
+            _thread.IsBackground = true;
             // Listeners are invoked on this worker thread, not the hooked thread, so handlers that
             // touch controls must marshal back to the UI thread themselves.
             _thread.Start();
