@@ -82,9 +82,17 @@ namespace Lorvolin.MaintenanceSystem.View.Utility
             }
             else
             {
-                // Unlike the encrypted path, this load is outside any try block, so a missing or
-                // malformed plain file throws to the caller instead of returning false.
-                doc.Load(xmlFilePath);
+                // As on the encrypted path, a missing or malformed plain file returns false
+                // instead of throwing to the caller.
+                try
+                {
+                    doc.Load(xmlFilePath);
+                }
+                catch
+                {
+                    //FRMファイルXML読込エラー
+                    return false;
+                }
             }
 
             try
@@ -219,9 +227,8 @@ namespace Lorvolin.MaintenanceSystem.View.Utility
                 // XMLパスエラー
             }
 
-            // The text below is built by plain concatenation with no escaping, so values
-            // containing markup characters such as < or & will produce a descriptor that does not
-            // parse.
+            // The text below is built by plain concatenation; text values are escaped so that
+            // ParseUpdateXML can read them back.
             bool ret = true;
 
             // 文字列作成
@@ -238,13 +245,13 @@ namespace Lorvolin.MaintenanceSystem.View.Utility
 
             //FRM更新ファイルフォーマット
             createXML += "<FormatVer>";
-            createXML += info.FormatVer;
+            createXML += System.Security.SecurityElement.Escape(info.FormatVer);
             createXML += "</FormatVer>";
             createXML += "\n";
 
             //パッケージファイル名
             createXML += "<FileName>";
-            createXML += info.FileName;
+            createXML += System.Security.SecurityElement.Escape(info.FileName);
             createXML += "</FileName>";
             createXML += "\n";
 
@@ -542,19 +549,19 @@ namespace Lorvolin.MaintenanceSystem.View.Utility
 
                 //機種
                 xml += "<MODEL>";
-                xml += info.ModelName;
+                xml += System.Security.SecurityElement.Escape(info.ModelName);
                 xml += "</MODEL>";
                 xml += "\n";
 
                 //適用可能FIRM最小値
                 xml += "<FirmRangeMin>";
-                xml += info.FirmRangeMin;
+                xml += System.Security.SecurityElement.Escape(info.FirmRangeMin);
                 xml += "</FirmRangeMin>";
                 xml += "\n";
 
                 //適用可能FIRM最大値
                 xml += "<FirmRangeMax>";
-                xml += info.FirmRangeMax;
+                xml += System.Security.SecurityElement.Escape(info.FirmRangeMax);
                 xml += "</FirmRangeMax>";
                 xml += "\n";
 
@@ -564,14 +571,14 @@ namespace Lorvolin.MaintenanceSystem.View.Utility
                 {
                     //モータドライバのメインFIRMバージョン
                     xml += "<FirmVer>";
-                    xml += info.FirmVer;
+                    xml += System.Security.SecurityElement.Escape(info.FirmVer);
                     xml += "</FirmVer>";
                     xml += "\n";
                 }
 
                 //ファイル作成日
                 xml += "<DATE>";
-                xml += info.DATE;
+                xml += System.Security.SecurityElement.Escape(info.DATE);
                 xml += "</DATE>";
                 xml += "\n";
 
@@ -589,7 +596,7 @@ namespace Lorvolin.MaintenanceSystem.View.Utility
 
                     //パッケージ内DATA領域ファイル名（ファイル名)
                     xml += "<DATA>";
-                    xml += info.RelationDATA;
+                    xml += System.Security.SecurityElement.Escape(info.RelationDATA);
                     xml += "</DATA>";
                     xml += "\n";
 
@@ -615,7 +622,7 @@ namespace Lorvolin.MaintenanceSystem.View.Utility
 
                     //パッケージ内Parameterリソースファイル名（ファイル名)
                     xml += "<Parameter>";
-                    xml += info.RelationParameter;
+                    xml += System.Security.SecurityElement.Escape(info.RelationParameter);
                     xml += "</Parameter>";
                     xml += "\n";
 
@@ -670,19 +677,19 @@ namespace Lorvolin.MaintenanceSystem.View.Utility
 
                 //コントロールハードバージョン
                 xml += "<HardVer>";
-                xml += info.HardVer;
+                xml += System.Security.SecurityElement.Escape(info.HardVer);
                 xml += "</HardVer>";
                 xml += "\n";
 
                 //コントロールファームバージョン
                 xml += "<FirmVer>";
-                xml += info.FirmVer;
+                xml += System.Security.SecurityElement.Escape(info.FirmVer);
                 xml += "</FirmVer>";
                 xml += "\n";
 
                 //パッケージ内DATA領域ファイル名（ファイル名)
                 xml += "<DATA>";
-                xml += info.RelationDATA;
+                xml += System.Security.SecurityElement.Escape(info.RelationDATA);
                 xml += "</DATA>";
                 xml += "\n";
 
