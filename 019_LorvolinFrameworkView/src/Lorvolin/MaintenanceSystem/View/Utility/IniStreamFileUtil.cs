@@ -154,6 +154,10 @@ namespace Lorvolin.MaintenanceSystem.View.Utility
             }
 
             string statement = Encoding.UTF8.GetString(data);
+            if (statement.Length > 0 && statement[0] == '\uFEFF')
+            {
+                statement = statement.Substring(1);
+            }
 
             // ini情報ロード
             StringReader sr = new StringReader(statement);
