@@ -220,7 +220,7 @@ namespace Lorvolin.Framework.View.Parts.Implement.ProgressBar
             }
             set
             {
-                if (this._currentSize < 0)
+                if (value < 0)
                 {
                     throw new ArgumentException("Value is invalid.");
                 }
@@ -241,7 +241,7 @@ namespace Lorvolin.Framework.View.Parts.Implement.ProgressBar
             }
             set
             {
-                if (this._maximumSize <= 0)
+                if (value <= 0)
                 {
                     throw new ArgumentException("Value is invalid.");
                 }
