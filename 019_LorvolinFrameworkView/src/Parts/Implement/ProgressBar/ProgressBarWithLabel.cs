@@ -231,9 +231,9 @@ namespace Lorvolin.Framework.View.Parts.Implement.ProgressBar
             {
                 _startColor = start;
                 _endColor = end;
-                // A new position array is made only when at most one bar existed before; an
-                // existing multi-bar array is kept as is.
-                if (_Pos == null || _Pos.Length <= 1)
+                // A new position array is made only when the bar count changes; an existing
+                // array of the same size is kept as is.
+                if (_Pos == null || _Pos.Length != start.Length)
                 {
                     _Pos = new double[start.Length];
                 }
@@ -545,7 +545,7 @@ namespace Lorvolin.Framework.View.Parts.Implement.ProgressBar
                 }
                 // For example, with range 0..100 and maxPos 30 the rate is 30. Convert.ToInt32
                 // then rounds half to even, so 12.5 shows as 12.
-                double rate = ((100 * maxPos) / ((_maximumPos - _minimumPos)));
+                double rate = ((100 * (maxPos - _minimumPos)) / ((_maximumPos - _minimumPos)));
 
                 String szText = _commentText;
 
