@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Xml;
 using System.IO;
+using System.Security;
 
 namespace UpdateToolEditor
 {
@@ -388,12 +389,12 @@ namespace UpdateToolEditor
             // XML文
             string xml = "";
 
-            // The document is built as text. Field values are inserted exactly as stored in the
-            // info objects.
+            // The document is built as text. Field values are escaped for XML text as they are
+            // inserted.
             xml = xml + "<?xml version=\"1.0\" encoding=\"UTF-8\"?>\n";
             xml = xml + "<root>\n";
             xml = xml + "<formatVer>";
-            xml = xml + info.FormatVer;
+            xml = xml + SecurityElement.Escape(info.FormatVer);
             xml = xml + "</formatVer>\n";
             // Only one section is written per file, with precedence appInst, then fw, then app.
             // Info that holds several non-null lists loses the later ones on save.
@@ -486,14 +487,14 @@ namespace UpdateToolEditor
             {
                 xml = xml + "<appInst>\n";
                 xml = xml + "<upgradeCode>";
-                xml = xml + info.UpgradeCode;
+                xml = xml + SecurityElement.Escape(info.UpgradeCode);
                 xml = xml + "</upgradeCode>\n";
                 // An empty or null CreateVer omits the tag, and reading such a file leaves
                 // CreateVer unset.
                 if(!string.IsNullOrEmpty(info.CreateVer))
                 {
                 xml = xml + "<createVer>";
-                xml = xml + info.CreateVer;
+                xml = xml + SecurityElement.Escape(info.CreateVer);
                 xml = xml + "</createVer>\n";
                 }
                 // The support tag is written when either list exists, even if both are empty.
@@ -506,7 +507,7 @@ namespace UpdateToolEditor
                         foreach (string ver in info.SupportVer)
                         {
                             xml = xml + "<appVer>";
-                            xml = xml + ver;
+                            xml = xml + SecurityElement.Escape(ver);
                             xml = xml + "</appVer>\n";
                         }
                     }
@@ -517,10 +518,10 @@ namespace UpdateToolEditor
                         {
                             xml = xml + "<appVerRange>\n";
                             xml = xml + "<appVerMin>";
-                            xml = xml + range.MinVer;
+                            xml = xml + SecurityElement.Escape(range.MinVer);
                             xml = xml + "</appVerMin>\n";
                             xml = xml + "<appVerMax>";
-                            xml = xml + range.MaxVer;
+                            xml = xml + SecurityElement.Escape(range.MaxVer);
                             xml = xml + "</appVerMax>\n";
                             xml = xml + "</appVerRange>\n";
                         }
@@ -538,13 +539,13 @@ namespace UpdateToolEditor
                     {
                         xml = xml + "<job>\n";
                         xml = xml + "<type>";
-                        xml = xml + item.Type;
+                        xml = xml + SecurityElement.Escape(item.Type);
                         xml = xml + "</type>\n";
                         xml = xml + "<srcFile>";
-                        xml = xml + item.SrcFile;
+                        xml = xml + SecurityElement.Escape(item.SrcFile);
                         xml = xml + "</srcFile>\n";
                         xml = xml + "<copyFolder>";
-                        xml = xml + item.CopyFolder;
+                        xml = xml + SecurityElement.Escape(item.CopyFolder);
                         xml = xml + "</copyFolder>\n";
                         xml = xml + "</job>\n";
                     }
@@ -562,10 +563,10 @@ namespace UpdateToolEditor
             {
                 xml = xml + "<fw>\n";
                 xml = xml + "<deviceType>";
-                xml = xml + info.DeviceType;
+                xml = xml + SecurityElement.Escape(info.DeviceType);
                 xml = xml + "</deviceType>\n";
                 xml = xml + "<updateFile>";
-                xml = xml + info.UpdateFileURL;
+                xml = xml + SecurityElement.Escape(info.UpdateFileURL);
                 xml = xml + "</updateFile>\n";
 
                 // A null Version list writes an fw entry with only its device type and update
@@ -581,17 +582,17 @@ namespace UpdateToolEditor
                         if (ver.ParamVer.Length == 0)
                         {
                             xml = xml + "<version>";
-                            xml = xml + ver.FirmVer;
+                            xml = xml + SecurityElement.Escape(ver.FirmVer);
                             xml = xml + "</version>\n";
                         }
                         else
                         {
                             xml = xml + "<versions>\n";
                             xml = xml + "<firm>";
-                            xml = xml + ver.FirmVer;
+                            xml = xml + SecurityElement.Escape(ver.FirmVer);
                             xml = xml + "</firm>\n";
                             xml = xml + "<param>";
-                            xml = xml + ver.ParamVer;
+                            xml = xml + SecurityElement.Escape(ver.ParamVer);
                             xml = xml + "</param>\n";
                             xml = xml + "</versions>\n";
                         }
@@ -614,17 +615,17 @@ namespace UpdateToolEditor
             {
                 xml = xml + "<app>\n";
                 xml = xml + "<version>";
-                xml = xml + info.Version;
+                xml = xml + SecurityElement.Escape(info.Version);
                 xml = xml + "</version>\n";
                 xml = xml + "<updateFile>";
-                xml = xml + info.UpdateFileURL;
+                xml = xml + SecurityElement.Escape(info.UpdateFileURL);
                 xml = xml + "</updateFile>\n";
                 // An empty release note URL omits updateInfo, so ReleaseNoteURL stays unset when
                 // the file is read back.
                 if (!string.IsNullOrEmpty(info.ReleaseNoteURL))
                 {
                     xml = xml + "<updateInfo>";
-                    xml = xml + info.ReleaseNoteURL;
+                    xml = xml + SecurityElement.Escape(info.ReleaseNoteURL);
                     xml = xml + "</updateInfo>\n";
                 }
                 // Local paths go only into project saves. Files written without isProject carry
@@ -632,11 +633,11 @@ namespace UpdateToolEditor
                 if (isProject)
                 {
                     xml = xml + "<path>";
-                    xml = xml + info.UpdateFilePath;
+                    xml = xml + SecurityElement.Escape(info.UpdateFilePath);
                     xml = xml + "</path>\n";
 
                     xml = xml + "<pathReleaseNote>";
-                    xml = xml + info.RleaseNoteFilePath;
+                    xml = xml + SecurityElement.Escape(info.RleaseNoteFilePath);
                     xml = xml + "</pathReleaseNote>\n";
                 }
 
@@ -650,7 +651,7 @@ namespace UpdateToolEditor
                         foreach (string ver in info.SupportVer)
                         {
                             xml = xml + "<appVer>";
-                            xml = xml + ver;
+                            xml = xml + SecurityElement.Escape(ver);
                             xml = xml + "</appVer>\n";
                         }
                     }
@@ -661,10 +662,10 @@ namespace UpdateToolEditor
                         {
                             xml = xml + "<appVerRange>\n";
                             xml = xml + "<appVerMin>";
-                            xml = xml + range.MinVer;
+                            xml = xml + SecurityElement.Escape(range.MinVer);
                             xml = xml + "</appVerMin>\n";
                             xml = xml + "<appVerMax>";
-                            xml = xml + range.MaxVer;
+                            xml = xml + SecurityElement.Escape(range.MaxVer);
                             xml = xml + "</appVerMax>\n";
                             xml = xml + "</appVerRange>\n";
                         }
