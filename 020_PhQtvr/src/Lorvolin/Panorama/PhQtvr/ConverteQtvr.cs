@@ -34,7 +34,7 @@ namespace Lorvolin.Panorama.PhQtvr
             }
 
             /* QTML解放 */
-            if ( ( Process_flag & (uint)ProcessFlag.QTMLInitFlag ) != (uint)ProcessFlag.QTMLInitFlag )
+            if ( ( Process_flag & (uint)ProcessFlag.QTMLInitFlag ) == (uint)ProcessFlag.QTMLInitFlag )
             {
                 Module1.Fp_nCloseQTML();
             }
@@ -283,7 +283,7 @@ namespace Lorvolin.Panorama.PhQtvr
                 }
 
                 // QTML開放処理
-                if ((Process_flag & (uint)ProcessFlag.QTMLInitFlag) != (uint)ProcessFlag.QTMLInitFlag)
+                if ((Process_flag & (uint)ProcessFlag.QTMLInitFlag) == (uint)ProcessFlag.QTMLInitFlag)
                 {
                     Module1.Fp_nCloseQTML();
 
