@@ -7,9 +7,9 @@ namespace Lorvolin.Panorama.PhQtvr
     {
         QTEffectiveFlag = 1,    // QT有効確認
         /// <summary>
-        /// Shares value 1 with QTEffectiveFlag, so setting either sets both.
+        /// Uses its own bit, separate from QTEffectiveFlag.
         /// </summary>
-        QTMLInitFlag    = 1,    // QuickTime初期化済み
+        QTMLInitFlag    = 4,    // QuickTime初期化済み
         InitializeFlag  = 2,    // Context作成済み
     }
 }
