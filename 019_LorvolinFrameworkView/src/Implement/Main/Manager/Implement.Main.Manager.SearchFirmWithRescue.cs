@@ -179,11 +179,11 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 }
                 // On equal versions a rescue file sorts ahead of a normal one, and the names then
                 // decide the order.
-                if (_manager.IsRescueFirmFile(fs_name))
+                if (_manager.IsRescueFirmFile(fs_name) && !_manager.IsRescueFirmFile(ss_name))
                 {
                     return -1;
                 }
-                if (_manager.IsRescueFirmFile(ss_name))
+                if (_manager.IsRescueFirmFile(ss_name) && !_manager.IsRescueFirmFile(fs_name))
                 {
                     return 1;
                 }
