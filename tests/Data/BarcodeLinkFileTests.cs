@@ -39,5 +39,25 @@ namespace Lorvolin.Tests.Data
                 File.Delete(path);
             }
         }
+
+        [Fact]
+        public void LinkFileKeepsAPathAndMakerTextWithAnAmpersand()
+        {
+            string path = Path.Combine(Path.GetTempPath(), "barcodeInfo-" + Guid.NewGuid().ToString("N") + ".dat");
+            try
+            {
+                var info = new BarcodeSettingFileInfo();
+                info.AddBarcodeValue(BarcodeSettingFileInfo.BarcodeType.Center2014, @"C:\prm\R&D\wheel.prm", "A&B12345", 4, 8);
+                Assert.True(new BarcodeSettingFileUtil().CreateUpdateXML(path, info, true));
+
+                var loaded = new BarcodeSettingFileInfo();
+                Assert.True(new BarcodeSettingFileUtil().ParseUpdateXML(path, ref loaded, true));
+                Assert.Equal(@"C:\prm\R&D\wheel.prm", loaded.GetLinkBarcodePrmFilePath(BarcodeSettingFileInfo.BarcodeType.Center2014, "XYZ12345"));
+            }
+            finally
+            {
+                File.Delete(path);
+            }
+        }
     }
 }

@@ -7,6 +7,7 @@ using Lorvolin.Framework.View.Implement.Main.MainControl;
 using Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting;
 using Lorvolin.Framework.View.Implement.Parts.Lamp;
 using Lorvolin.Framework.View.Interface;
+using Lorvolin.Framework.View.Interface.Utility;
 using Xunit;
 
 namespace Lorvolin.Tests.Jobs
@@ -84,6 +85,23 @@ namespace Lorvolin.Tests.Jobs
                 Assert.Equal(MachineType.Computer, w.Manager.MachineType);
                 Assert.Equal(MachineType.Computer, Action(w).Type);
                 Assert.IsType<DiagnosisPanel>(Find(w.Form, "_mainPanel").Controls[0]);
+                // the diagnosis panel is the Manager's main panel again, not the control panel before it
+                Assert.IsType<DiagnosisPanel>(w.Manager.MainPanel);
+            }
+        }
+
+        [Fact]
+        public void ControlPanelWithoutTheParameterTabSelectsTheHandSwitchTab()
+        {
+            using (var w = Checked(MaintenanceMakerType.Store))
+            {
+                // a store's LED display: the control panel has no parameter tab, only the status and hand-switch tabs
+                w.IniUtil.AddData(IniFileDefine.CONTROLPARTS_SECTION_NAME, IniFileDefine.CONTROLPARTS_KEY_NAME_CONTROL_APPARATUS, ((uint)ControlApparatusType.LedSwitch).ToString());
+                var panel = Assert.IsType<ControlPartsPanel>(Show(w, RequestEventType.ControlDevice));
+                Assert.False(w.Manager.IsControlSettingPanel);
+                Show(w, RequestEventType.ControlDeviceSetting);
+                Assert.Equal(CtrlPartsTabTypeIndex.Setting, panel.TabType);
+                Assert.Equal("_subTabPage", ((TabControl)Find(panel, "_tabControl")).SelectedTab.Name);
             }
         }
 
@@ -126,6 +144,32 @@ namespace Lorvolin.Tests.Jobs
                 Assert.Equal(MachineType.MotorSetting, Action(w).Type);
                 panel.TabType = MotorTabTypeIndex.TorqueDiagnosis;
                 Assert.Equal(MachineType.MotorTorqueSettingTest, Action(w).Type);
+            }
+        }
+
+        [Fact]
+        public void BatteryWithoutDiagnosisIsNotSelected()
+        {
+            using (var w = new MainWindow())
+            {
+                Assert.True(w.Connect());
+                w.Manager.BatteryControl.IsDiagnosisSupported = false;
+                Show(w, RequestEventType.BatteryDevice);
+                Assert.Equal(MachineType.Computer, w.Manager.MachinePanel.MachineType);
+            }
+        }
+
+        [Fact]
+        public void ControlUnitThatCannotBeDiagnosedLeavesTheMotorSelected()
+        {
+            using (var w = new MainWindow())
+            {
+                Assert.True(w.Connect());
+                Show(w, RequestEventType.MotorDevice);
+                // a CAN unit (by its setting) is refused with a warning
+                w.IniUtil.AddData("ControlParts", "ControlApparatus", unchecked((int)ControlApparatusType.CanFit).ToString());
+                Show(w, RequestEventType.ControlDevice);
+                Assert.Equal(MachineType.Motor, w.Manager.MachinePanel.MachineType);
             }
         }
 

@@ -65,6 +65,33 @@ namespace Lorvolin.Tests.Jobs
             }
         }
 
+        [Fact]
+        public void StoreMotorPanelShowsTheCentreMotorConnectedAfterTheFrontOne()
+        {
+            using (var window = new MainWindow(MaintenanceMakerType.Store))
+            {
+                Assert.True(window.Connect());
+                var panel = Assert.IsType<MotorPanel>(Machine(window, "_controllerRadioButton"));
+                Assert.NotNull(Find<MotorFrontStoreParameter>(panel));
+                // the shop's next bike: the 2016 centre motor of bike.txt, checked as the diagnosis panel's start does
+                BikeState.Run("stop");
+                BikeState.Run("start");
+                try
+                {
+                    Assert.True(window.Connect());
+                    window.Act(RequestEventType.DiagnosisStart, new ResultParameter(ResultParamType.Success, DateTime.Now));
+                    Assert.Same(panel, Machine(window, "_motorRadioButton"));
+                    var store = Find<MotorCenterStoreParameter>(panel);
+                    Assert.Equal("01-02-03-7D52-0116-040F-00FF", Shown(store, "_labelValueSoftVersion").Text);
+                }
+                finally
+                {
+                    BikeState.Run("stop");
+                    BikeState.Run("start", "front2014.txt");
+                }
+            }
+        }
+
         /// <summary>Barcodes as the barcode utilities read them: hex fields, X/Y/Z for A/B/C in one-digit fields, the CRC-16 of the text last.</summary>
         [Fact]
         public void ActuatorAndTorqueSensorPanelsShowTheMotorsBarcodesAndTheWritesStoreNewOnes()

@@ -204,6 +204,9 @@ namespace Lorvolin.Tests.Jobs
                     Assert.Equal(ResultParamType.Failed, Result(w.Act(RequestEventType.MotorTorqueSensorWrite, new ResultParameter(ResultParamType.Success, "1412021302850789654DA5"))));
                     Assert.Equal(ResultParamType.Failed, Result(w.Act(RequestEventType.LogInitialize, new ResultParameter(ResultParamType.Success))));
                     Assert.Equal(ResultParamType.Failed, Result(w.Act(RequestEventType.MotorAttestationCancel)));
+                    // the display's error clear that went unanswered is no success
+                    var cm = (ConnectManager)typeof(FunctionManager).GetField("_connectManager", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(w.Manager);
+                    Assert.False(new ControlClearLog(w.Manager, cm).ClearError(false));
                 }
                 finally
                 {

@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Text;
 using System.Threading;
 using System.Windows.Forms;
 using Lorvolin.Framework.View.Implement.Main;
@@ -139,6 +140,31 @@ namespace Lorvolin.Tests.Jobs
                 Assert.Equal(ResultParamType.UpdateConfirmError, job.LastResultParam);
             }
             Assert.Empty(Directory.GetFiles(_dir, "NUA125RA001.*"));
+        }
+
+        [Fact]
+        public void DownloadCutShortIsNotTakenAsDone()
+        {
+            // a server that announces 100 bytes and closes the connection after 10
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            var server = listener.AcceptTcpClientAsync().ContinueWith(t =>
+            {
+                using (TcpClient client = t.Result)
+                {
+                    NetworkStream s = client.GetStream();
+                    var request = new StreamReader(s, Encoding.ASCII);
+                    while (!string.IsNullOrEmpty(request.ReadLine())) { }
+                    byte[] reply = Encoding.ASCII.GetBytes("HTTP/1.1 200 OK\r\nContent-Length: 100\r\n\r\n0123456789");
+                    s.Write(reply, 0, reply.Length);
+                }
+            });
+            var web = new WebAccessCtrl();
+            WebExceptionStatus status;
+            string url = string.Format("http://127.0.0.1:{0}/NUA125RA001.frm", ((IPEndPoint)listener.LocalEndpoint).Port);
+            Assert.False(web.Download(web.CreateHttpObject(url), Path.Combine(_dir, "NUA125RA001.frm"), out status));
+            Assert.True(server.Wait(10000));
+            listener.Stop();
         }
     }
 }

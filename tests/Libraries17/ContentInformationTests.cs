@@ -1,5 +1,6 @@
 using System;
 using Lorvolin.Core.Spec.ContentInformation;
+using Lorvolin.Core.Spec.ContentInformation.ContFileHelper;
 using Xunit;
 
 namespace Lorvolin.Tests.Libraries17
@@ -63,6 +64,27 @@ namespace Lorvolin.Tests.Libraries17
             Assert.False(ContentTypeList.AVCHD.Clip.Matches(anyAvchd, false));
             Assert.False(ContentTypeList.Stream.MPEG2TSFile.Matches(anyAvchd, true));
             Assert.False(anyAvchd.Matches(ContentTypeList.AVCHD.Clip, true));
+        }
+
+        [Fact]
+        public void MakersInformationSettersReplaceOnlyTheirOwnBits()
+        {
+            var iis = new MakersInformation.IIS { TagID = TagID.IIS, Table = 2, Offset = 12, Form = 2 };
+            iis.Version = 1;
+            iis.Table = 1;
+            iis.Offset = 3;
+            iis.Form = 1;
+            Assert.Equal(TagID.IIS, iis.TagID);
+            Assert.Equal(new[] { 1, 1, 3, 1 }, new[] { iis.Version, iis.Table, iis.Offset, iis.Form });
+        }
+
+        [Fact]
+        public void FileListAddsAnElementaryStreamFile()
+        {
+            IFileList list = new FileList();
+            IFile file = list.Add(new ContentType(MajorType.File, SubType.ElementaryStream, FormatType.NoSpecific), "a.es");
+            Assert.Equal("a.es", file.Name);
+            Assert.Equal(1, list.Count);
         }
     }
 }

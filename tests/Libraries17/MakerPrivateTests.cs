@@ -86,5 +86,14 @@ namespace Lorvolin.Tests.Libraries17
             Assert.Empty(marks[2].PersonList);
             Assert.Equal(10000000, marks[2].InPoint100nsec);
         }
+
+        [Fact]
+        public void DataConvertLeavesEmptySectionsOut()
+        {
+            var scene = new ScenePrivateData { CameraInfo = Section(1), GpsInfo = Section(1) };
+            ScenePrivateDataCLI cli = new DataConvert().ConvertToCLI(scene);
+            Assert.Null(cli.CameraInfo);
+            Assert.Null(cli.GpsInfo);
+        }
     }
 }

@@ -42,6 +42,16 @@ namespace Lorvolin.Tests.Resources
                 domain = AppDomain.CreateDomain("rescheck", null, new AppDomainSetup { ApplicationBase = dir });
                 domain.DoCallBack(CheckInDomain);
                 Assert.Equal(false, domain.GetData("ok"));
+
+                // Group entries written without an id attribute keep their table whole.
+                AppDomain.Unload(domain);
+                domain = null;
+                File.Copy(Path.Combine(BinDir, "Resource", "en", "Notice", "MainString.xml"), notice, true);
+                string errors = Path.Combine(dir, "Resource", "en", "ErrorSet", "ErrorString.xml");
+                File.WriteAllText(errors, File.ReadAllText(errors).Replace("<smart.string id=\"\" group=", "<smart.string group="));
+                domain = AppDomain.CreateDomain("rescheck2", null, new AppDomainSetup { ApplicationBase = dir });
+                domain.DoCallBack(CheckInDomain);
+                Assert.Equal(true, domain.GetData("ok"));
             }
             finally
             {

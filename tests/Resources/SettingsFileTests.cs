@@ -42,6 +42,17 @@ namespace Lorvolin.Tests.Resources
                     Assert.True(aes.Encrypt(path, text, text.Length));
                 }
                 Assert.False(new IniStreamFileUtil().Load(path, true));
+
+                // A file saved with a UTF-8 byte order mark before its first section still loads.
+                text = Encoding.UTF8.GetBytes("\uFEFF[BASE]\ncheck=1\n");
+                using (AesCryptWrapper aes = new AesCryptWrapper(2))
+                {
+                    Assert.True(aes.Encrypt(path, text, text.Length));
+                }
+                Assert.True(new IniStreamFileUtil().Load(path, true));
+                var resIni = new Lorvolin.Framework.View.Resource.Implement.IniStreamFileUtil();
+                Assert.True(resIni.Load(path, 2, true));
+                Assert.Equal(1, resIni.GetIntData("BASE", "check", 0));
             }
             finally
             {
