@@ -1,5 +1,5 @@
 // AvchdImageLoader, moved out of AVFormatInterfaces.cs unchanged so that the interfaces build
-// without it. Not compiled (issue 16): an authoring shell over the absent native AVCHD engine.
+// without it. Not compiled: an authoring shell over the absent native AVCHD engine.
 using System;
 using System.Reflection;
 using Lorvolin.Core.DriveControl;

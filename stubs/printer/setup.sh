@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Stand-in for the printer (issue 13): Debian's cups with the cups-pdf printer "PDF" as the
+# Stand-in for the printer: Debian's cups with the cups-pdf printer "PDF" as the
 # default destination, so the program's Print job (PrintDocument, through Mono's libcups) lands
 # as a PDF file in the PDF folder of the user who prints (~/PDF of the passwd home, e.g. /root/PDF).
 # Installs what is missing, starts cupsd when it is not running and adds the printer once.

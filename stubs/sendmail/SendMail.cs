@@ -1,4 +1,4 @@
-// Stand-in for the mail program sendmail.exe that the Mail job starts (issue 13). It sends
+// Stand-in for the mail program sendmail.exe that the Mail job starts. It sends
 // nothing: it reads the hand-off file the program wrote (sendmail.exe -IO "<temp>\EXP_SENDMAIL.xml",
 // an ini file: [Input] Subject, Message, AttachMent) and leaves the message in the outbox folder
 // beside this exe, one folder per message holding message.txt and a copy of the attachment.

@@ -1,4 +1,4 @@
-// Builds the site of the web update stand-in (issue 13) with the program's own writers:
+// Builds the site of the web update stand-in with the program's own writers:
 // the update-info files through UpdateToolEditor.UpdateXMLUtil (plain, as FrmUpdateXMLUtil and
 // AppUpdateManager read them), one firmware package for the stand-in bike (.frm: update.dat through
 // FrmFileXMLUtil, firmware data encrypted by AesCryptWrapper) and one application package (.zip

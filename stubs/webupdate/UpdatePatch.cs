@@ -1,5 +1,5 @@
 // Stand-in for UpdatePatch.exe, the updater inside the application package of the web update
-// stand-in (issue 13). The program unpacks the package and starts it; it updates nothing and
+// stand-in. The program unpacks the package and starts it; it updates nothing and
 // only records that it ran and with what: one line (time, folder, arguments) appended to
 // UpdatePatch.log in the temp folder.
 using System;

@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# Stand-in for the web update server (issue 13): builds the site the program's web update asks
+# Stand-in for the web update server: builds the site the program's web update asks
 # for (MakeSite.cs, with the program's own writers and encryptor; a .crc with the MD5 beside every
 # file, named as the program names it: <name without extension>.crc) and serves it on 127.0.0.1
 # with Python's http.server, with a customer support page at support/. The shipped webUpdate.dat

@@ -122,7 +122,7 @@ namespace Lorvolin.Tests.Jobs
                 Assert.Equal(MachineType.MotorPCT, Action(w).Type);
                 Assert.Equal("01-02-03-7D52-0116-040F-00FF", Shown(panel, "_labelValueSoftVersion"));
 
-                // issue 6: the detail pages' lamps follow the real error codes read (03.17: torque sensor
+                // The detail pages' lamps follow the real error codes read (03.17: torque sensor
                 // initialisation error in the first older entry only)
                 Assert.Same(panel, Show(w, RequestEventType.MotorDeviceDetail));
                 Assert.Equal(MotorTabTypeIndex.Detail, panel.TabType);

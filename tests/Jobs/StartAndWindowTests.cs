@@ -18,7 +18,7 @@ using Xunit;
 namespace Lorvolin.Tests.Jobs
 {
     /// <summary>
-    /// The start (issue 11) and the window's own jobs: initialize, version info, exit,
+    /// The start and the window's own jobs: initialize, version info, exit,
     /// and connect when the bike stops answering.
     /// </summary>
     public class StartAndWindowTests
