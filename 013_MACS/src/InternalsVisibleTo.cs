@@ -1,2 +1,2 @@
-// The tests (tests/Libraries15) reach the internal tag factory.
+// The tests (tests/Libraries) reach the internal tag factory.
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Lorvolin.Tests")]

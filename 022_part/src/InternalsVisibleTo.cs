@@ -1,2 +1,2 @@
-// The tests (tests/Libraries15) reach the internal start-up checks.
+// The tests (tests/Libraries) reach the internal start-up checks.
 [assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Lorvolin.Tests")]

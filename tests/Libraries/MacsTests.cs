@@ -9,7 +9,7 @@ using TagFormat = MACS::TagFormat;
 using TagIdentifier = MACS::TagIdentifier;
 using TiffTag = MACS::TiffTag;
 
-namespace Lorvolin.Tests.Libraries15
+namespace Lorvolin.Tests.Libraries
 {
     // MACS is referenced under an alias: its global Color and Rectangle would hide System.Drawing's.
     public class MacsTests

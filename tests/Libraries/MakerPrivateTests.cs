@@ -8,7 +8,7 @@ using Lorvolin.Core.Helper.MakerPrivate.Implement.File;
 using Lorvolin.Core.Helper.MakerPrivate.Interface;
 using Xunit;
 
-namespace Lorvolin.Tests.Libraries17
+namespace Lorvolin.Tests.Libraries
 {
     public class MakerPrivateTests
     {

@@ -6,7 +6,7 @@ using Microsoft.Win32;
 using Util.Resource;
 using Xunit;
 
-namespace Lorvolin.Tests.Libraries15
+namespace Lorvolin.Tests.Libraries
 {
     [Collection("YTTextResource")]
     public class Part022Tests

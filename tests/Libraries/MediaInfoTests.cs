@@ -8,7 +8,7 @@ using Lorvolin.Core.DriveControl;
 using Xunit;
 using DriveType = Lorvolin.Core.DriveControl.DriveType;
 
-namespace Lorvolin.Tests.Libraries16
+namespace Lorvolin.Tests.Libraries
 {
     // MediaInfo (011) reads the media ID of the drive it is given. The index files are looked up as
     // "<letter>:\...": under mono on Linux that is one file of that name in the current directory.

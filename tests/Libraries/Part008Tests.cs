@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using Xunit;
 
-namespace Lorvolin.Tests.Libraries15
+namespace Lorvolin.Tests.Libraries
 {
     public class Part008Tests
     {

@@ -3,7 +3,7 @@ using Lorvolin.Core.Spec.ContentInformation;
 using Lorvolin.Core.Spec.ContentInformation.ContFileHelper;
 using Xunit;
 
-namespace Lorvolin.Tests.Libraries17
+namespace Lorvolin.Tests.Libraries
 {
     public class ContentInformationTests
     {

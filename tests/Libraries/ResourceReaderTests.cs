@@ -4,7 +4,7 @@ using System.Threading;
 using Util.Resource;
 using Xunit;
 
-namespace Lorvolin.Tests.Libraries15
+namespace Lorvolin.Tests.Libraries
 {
     [Collection("YTTextResource")]
     public class ResourceReaderTests
