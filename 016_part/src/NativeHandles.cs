@@ -1,6 +1,6 @@
-// The classes of ck2.cs that hold pointers to the native session/device/stream library (and
+// The classes of DeviceSessionTypes.cs that hold pointers to the native session/device/stream library (and
 // IFileHandle, whose DisposableChannel is the base of those native channel classes), moved out of
-// ck2.cs unchanged so that the rest of the file builds. Not compiled: the native types and
+// DeviceSessionTypes.cs unchanged so that the rest of the file builds. Not compiled: the native types and
 // the members that did the work are in the absent pieces.
 using System;
 using System.Collections.Generic;
