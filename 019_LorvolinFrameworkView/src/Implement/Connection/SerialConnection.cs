@@ -19,11 +19,11 @@ namespace Lorvolin.Framework.View.Implement.Connection
         /// Backing field for the event. ReceiveData calls it directly, so a listener must be
         /// attached before a receive thread starts or those calls throw.
         /// </summary>
-        private SerialDataReceivedHandler hm;
+        private SerialDataReceivedHandler _serialDataReceived;
         public event SerialDataReceivedHandler SerialDataReceived
         {
-            add { hm = hm + value; }
-            remove { hm = hm - value; }
+            add { _serialDataReceived = _serialDataReceived + value; }
+            remove { _serialDataReceived = _serialDataReceived - value; }
         }
 
         #region メンバ変数
@@ -415,13 +415,13 @@ namespace Lorvolin.Framework.View.Implement.Connection
             {
                 if (_serialPort == null || !_serialPort.IsOpen)
                 {
-                    hm(ResultParamType.RecevieError, null);
+                    _serialDataReceived(ResultParamType.RecevieError, null);
                     return;
                 }
             }
             catch
             {
-                hm(ResultParamType.RecevieError, null);
+                _serialDataReceived(ResultParamType.RecevieError, null);
                 return;
             }
 
@@ -433,7 +433,7 @@ namespace Lorvolin.Framework.View.Implement.Connection
                     // Exits after one timeout report. The caller must write again to listen again.
                     if (count > TimeOut)
                     {
-                        hm(ResultParamType.TimeOut, null);
+                        _serialDataReceived(ResultParamType.TimeOut, null);
 
                         break;
                     }
@@ -457,11 +457,11 @@ namespace Lorvolin.Framework.View.Implement.Connection
 
                             count = 0;
 
-                            if (hm != null)
+                            if (_serialDataReceived != null)
                             {
                                 TraceLogUtil.WriteTraceLog(TraceLogUtil.TraceType.Receive, TraceLogUtil.ToHexString(buf));
 
-                                hm(ResultParamType.Success, buf);
+                                _serialDataReceived(ResultParamType.Success, buf);
                             }
                         }
                     }
@@ -469,14 +469,14 @@ namespace Lorvolin.Framework.View.Implement.Connection
                     {
                         TraceLogUtil.WriteTraceLog(TraceLogUtil.TraceType.Receive, "IOException " + ex.ToString());
 
-                        hm(ResultParamType.RecevieError, null);
+                        _serialDataReceived(ResultParamType.RecevieError, null);
                         break;
                     }
                     catch (InvalidOperationException ex)
                     {
                         TraceLogUtil.WriteTraceLog(TraceLogUtil.TraceType.Receive, "InvalidOperationException " + ex.ToString());
 
-                        hm(ResultParamType.RecevieError, null);
+                        _serialDataReceived(ResultParamType.RecevieError, null);
                         break;
                     }
 
@@ -495,7 +495,7 @@ namespace Lorvolin.Framework.View.Implement.Connection
                 try
                 {
                     TraceLogUtil.WriteTraceLog(TraceLogUtil.TraceType.Receive, "ReceiveDataCatch " + ex.ToString());
-                    hm(ResultParamType.RecevieError, null);
+                    _serialDataReceived(ResultParamType.RecevieError, null);
                 }
                 catch
                 {

@@ -357,20 +357,20 @@ namespace Lorvolin.Framework.View.Implement.Main.Machine
         #region Event
 
         /// <summary>フォームコールバックイベントハンドラ</summary>
-        private RequestEventHandler eg;
+        private RequestEventHandler _actionEvent;
         /// <summary>フォームコールバックイベント</summary>
         /// <remarks>フォームコールバックイベントハンドラを登録してください。</remarks>
         public event RequestEventHandler ActionEvent
         {
-            // Subscribers are kept in eg and called directly with ref arguments, so a handler may
-            // replace them. eg is null while no one subscribes, hence the checks before each call.
+            // Subscribers are kept in _actionEvent and called directly with ref arguments, so a handler may
+            // replace them. _actionEvent is null while no one subscribes, hence the checks before each call.
             add
             {
-                eg += value;
+                _actionEvent += value;
             }
             remove
             {
-                eg -= value;
+                _actionEvent -= value;
             }
         }
 
@@ -693,10 +693,10 @@ namespace Lorvolin.Framework.View.Implement.Main.Machine
                 #endregion  // 機器（Computer）状態に設定
 
                 #region 機器変更発生を通知
-                if (this.eg != null)
+                if (this._actionEvent != null)
                 {
                     RequestEventArgs e2 = new RequestEventArgs(RequestEventType.ComputerDevice);
-                    this.eg(this, ref e2);
+                    this._actionEvent(this, ref e2);
                 }
                 #endregion  // 機器変更発生を通知
             }
@@ -760,10 +760,10 @@ namespace Lorvolin.Framework.View.Implement.Main.Machine
                 #endregion  // 機器（Control）状態に設定
 
                 #region 機器変更発生を通知
-                if (this.eg != null)
+                if (this._actionEvent != null)
                 {
                     RequestEventArgs e2 = new RequestEventArgs(RequestEventType.ControlDevice);
-                    this.eg(this, ref e2);
+                    this._actionEvent(this, ref e2);
                 }
                 #endregion  // 機器変更発生を通知
             }
@@ -820,10 +820,10 @@ namespace Lorvolin.Framework.View.Implement.Main.Machine
                 #endregion  // 機器（Battery）状態に設定
 
                 #region 機器変更発生を通知
-                if (this.eg != null)
+                if (this._actionEvent != null)
                 {
                     RequestEventArgs e2 = new RequestEventArgs(RequestEventType.BatteryDevice);
-                    this.eg(this, ref e2);
+                    this._actionEvent(this, ref e2);
                 }
                 #endregion  // 機器変更発生を通知
             }
@@ -847,10 +847,10 @@ namespace Lorvolin.Framework.View.Implement.Main.Machine
             #endregion  // 機器（Computer）状態に設定
 
             #region 機器変更発生を通知
-            if (this.eg != null)
+            if (this._actionEvent != null)
             {
                 RequestEventArgs e2 = new RequestEventArgs(RequestEventType.ComputerDevice);
-                this.eg(this, ref e2);
+                this._actionEvent(this, ref e2);
             }
             #endregion  // 機器変更発生を通知
         }
@@ -1962,9 +1962,9 @@ namespace Lorvolin.Framework.View.Implement.Main.Machine
             // then passed to ActionEvent subscribers with the same arguments by ref.
             MachineType = MachineType.Motor;
 
-            if (this.eg != null)
+            if (this._actionEvent != null)
             {
-                this.eg(this, ref e);
+                this._actionEvent(this, ref e);
             }
         }
         /// <summary>
@@ -1997,9 +1997,9 @@ namespace Lorvolin.Framework.View.Implement.Main.Machine
                     break;
             }
 
-            if (this.eg != null)
+            if (this._actionEvent != null)
             {
-                this.eg(this, ref e);
+                this._actionEvent(this, ref e);
             }
         }
         #endregion

@@ -74,12 +74,12 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.ControlPartsSetting
         /// <param name="e">イベント</param>
         private void _settingPanel_ActionEvent(object sender, ref RequestEventArgs e)
         {
-            // hl is null until the owner subscribes, so actions from the diagnosis panel are
+            // _actionEvent is null until the owner subscribes, so actions from the diagnosis panel are
             // dropped until then. e is passed by ref, so changes made by the owner's handlers
             // reach the diagnosis panel.
-            if (hl != null)
+            if (_actionEvent != null)
             {
-                hl.Invoke(this, ref e);
+                _actionEvent.Invoke(this, ref e);
             }
         }
 
@@ -193,14 +193,14 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.ControlPartsSetting
         /// Backing delegate for ActionEvent, so that forwarded actions can be raised with a ref
         /// argument.
         /// </summary>
-        private RequestEventHandler hl = null;
+        private RequestEventHandler _actionEvent = null;
         /// <summary>
         /// パネル上のアクション発生時のハンドラを取得/設定します
         /// </summary>
         public event RequestEventHandler ActionEvent
         {
-            add { hl += value; }
-            remove { hl -= value; }
+            add { _actionEvent += value; }
+            remove { _actionEvent -= value; }
         }
 
         #endregion

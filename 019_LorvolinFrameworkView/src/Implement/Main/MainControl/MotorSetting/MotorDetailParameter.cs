@@ -19,15 +19,15 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
         private string _rsSpace = string.Empty;
 
         /// <summary>ページ変更イベントの通知先</summary>
-        private ChangePageEventHandler fl;
+        private ChangePageEventHandler _changePage;
 
         /// <summary>
         /// ページ送りボタンが押された時に、移動するページ数(1 または -1)を通知する。
         /// </summary>
         public event ChangePageEventHandler ChangePage
         {
-            add { this.fl += value; }
-            remove { this.fl -= value; }
+            add { this._changePage += value; }
+            remove { this._changePage -= value; }
         }
 
         /// <summary>
@@ -368,11 +368,11 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
         /// <param name="e"></param>
         private void _nextPageButton_Click(object sender, EventArgs e)
         {
-            // Nothing happens when fl is null. This handler passes 1, and the previous-page
+            // Nothing happens when _changePage is null. This handler passes 1, and the previous-page
             // handler passes -1.
-            if (this.fl != null)
+            if (this._changePage != null)
             {
-                this.fl(this, 1);
+                this._changePage(this, 1);
             }
             return;
         }
@@ -384,9 +384,9 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
         /// <param name="e"></param>
         private void _prevPageButton_Click(object sender, EventArgs e)
         {
-            if (this.fl != null)
+            if (this._changePage != null)
             {
-                this.fl(this, -1);
+                this._changePage(this, -1);
             }
             return;
         }

@@ -316,10 +316,10 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
         /// <param name="e">イベント引数</param>
         private void _nextPageButton_Click(object sender, EventArgs e)
         {
-            // Only passes +1 to gg when it is non-null. The page label and the button states are
+            // Only passes +1 to _changePage when it is non-null. The page label and the button states are
             // not changed by this method.
-            if (this.gg != null)
-                this.gg(this, 1);
+            if (this._changePage != null)
+                this._changePage(this, 1);
         }
 
         /// <summary>
@@ -330,8 +330,8 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
         private void _prevPageButton_Click(object sender, EventArgs e)
         {
             // Same as the Next button, but passes -1.
-            if (this.gg != null)
-                this.gg(this, -1);
+            if (this._changePage != null)
+                this._changePage(this, -1);
         }
 
         /// <summary>

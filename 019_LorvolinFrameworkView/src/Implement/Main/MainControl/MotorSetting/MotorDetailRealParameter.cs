@@ -22,15 +22,15 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
         private string _rsSpace = string.Empty;
 
         /// <summary>ページ変更イベントの通知先</summary>
-        private ChangePageEventHandler gg;
+        private ChangePageEventHandler _changePage;
 
         /// <summary>
         /// ページ送りボタンが押された時に、移動するページ数(1 または -1)を通知する。
         /// </summary>
         public event ChangePageEventHandler ChangePage
         {
-            add { this.gg += value; }
-            remove { this.gg -= value; }
+            add { this._changePage += value; }
+            remove { this._changePage -= value; }
         }
 
         /// <summary>

@@ -18,7 +18,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
     {
         #region フィールド
         /// <summary>コントローラ機能用のイベント。</summary>
-        private RequestEventHandler hk = null;
+        private RequestEventHandler _actionEvent = null;
 
         /// <summary>ツールチップを保持する。</summary>
         private ToolTip _toolTip = null;
@@ -39,20 +39,20 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
         {
             add
             {
-                RequestEventHandler checkEvent = this.hk;
+                RequestEventHandler checkEvent = this._actionEvent;
                 RequestEventHandler comparand;
-                // The loop retries whenever another thread changed hk between the read and the
+                // The loop retries whenever another thread changed _actionEvent between the read and the
                 // exchange, so concurrent add calls never drop a handler.
                 do
                 {
                     comparand = checkEvent;
                     RequestEventHandler value2 = (RequestEventHandler)Delegate.Combine(comparand, value);
-                    checkEvent = System.Threading.Interlocked.CompareExchange<RequestEventHandler>(ref this.hk, value2, comparand);
+                    checkEvent = System.Threading.Interlocked.CompareExchange<RequestEventHandler>(ref this._actionEvent, value2, comparand);
                 } while (checkEvent != comparand);
             }
             remove
             {
-                RequestEventHandler checkEvent = this.hk;
+                RequestEventHandler checkEvent = this._actionEvent;
                 RequestEventHandler comparand;
                 // The loop follows the same retry rule as add, so concurrent remove calls never
                 // drop a handler.
@@ -60,7 +60,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
                 {
                     comparand = checkEvent;
                     RequestEventHandler value2 = (RequestEventHandler)Delegate.Remove(comparand, value);
-                    checkEvent = System.Threading.Interlocked.CompareExchange<RequestEventHandler>(ref this.hk, value2, comparand);
+                    checkEvent = System.Threading.Interlocked.CompareExchange<RequestEventHandler>(ref this._actionEvent, value2, comparand);
                 } while (checkEvent != comparand);
             }
         }
@@ -385,10 +385,10 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
                     case MachineType.MotorTorqueSettingTest:
                     case MachineType.MotorActuator:
                         // モータモード変更
-                        if (this.hk != null)
+                        if (this._actionEvent != null)
                         {
                             RequestEventArgs eventArgs = new RequestEventArgs(RequestEventType.MotorDeviceCommon, null);
-                            this.hk(this, ref eventArgs);
+                            this._actionEvent(this, ref eventArgs);
                         }
                         break;
                     default:
@@ -423,12 +423,12 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
                 this._parameterReal.InitializePanel();
 
                 // モータモード変更
-                if (this.hk != null)
+                if (this._actionEvent != null)
                 {
                     // Unlike the Common page, the measured-value page always announces its mode
                     // when a handler exists, whatever the machine type.
                     RequestEventArgs eventArgs = new RequestEventArgs(RequestEventType.MotorDeviceCommonPCT, null);
-                    this.hk(this, ref eventArgs);
+                    this._actionEvent(this, ref eventArgs);
                 }
             }
             catch (Exception ex)

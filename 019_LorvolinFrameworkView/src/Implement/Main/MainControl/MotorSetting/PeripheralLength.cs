@@ -37,7 +37,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting {
         /// <summary>
         ///  SendRequestを処理する為のイベントハンドラ
         /// </summary>
-        private RequestEventHandler di;
+        private RequestEventHandler _actionEvent;
 
         /// <summary>
         /// サブ機能モジュール
@@ -178,10 +178,10 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting {
         /// 要求イベントを動的に追加、削除可能にします。
         /// </summary>
         public event RequestEventHandler ActionEvent {
-            // This stores the handlers in di, which the PRM drop handler uses to send requests to
+            // This stores the handlers in _actionEvent, which the PRM drop handler uses to send requests to
             // the host.
-            add { System.Threading.Interlocked.Exchange(ref this.di, (RequestEventHandler)System.Delegate.Combine(this.di, value)); }
-            remove { System.Threading.Interlocked.Exchange(ref this.di, (RequestEventHandler)System.Delegate.Remove(this.di, value)); }
+            add { System.Threading.Interlocked.Exchange(ref this._actionEvent, (RequestEventHandler)System.Delegate.Combine(this._actionEvent, value)); }
+            remove { System.Threading.Interlocked.Exchange(ref this._actionEvent, (RequestEventHandler)System.Delegate.Remove(this._actionEvent, value)); }
         }
         #endregion
 
@@ -1995,15 +1995,15 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting {
             {
                 path = this.GetFirtDropFile(e);
                 // Nothing is loaded when no handler is attached to ActionEvent.
-                if (this.di != null) {
+                if (this._actionEvent != null) {
                     RequestEventArgs args = new RequestEventArgs(RequestEventType.PeripheralLengthFileLoad, (object)path);
-                    this.di(sender, ref args);
+                    this._actionEvent(sender, ref args);
                     // The host handler is expected to replace args.Data with a ResultParameter. If
                     // it is still the path string, OnFileLoad returns without changing anything.
                     this.OnFileLoad(ref args);
 
                     args = new RequestEventArgs(RequestEventType.PeripheralLengthFileLoadEnd);
-                    this.di(sender, ref args);
+                    this._actionEvent(sender, ref args);
                 }
             }
             catch
