@@ -55,14 +55,14 @@ public class HighlightHelper : IDisposable
 					{
 						// Item arrays are freed before the scene array that holds their addresses,
 						// otherwise those addresses could no longer be read.
-						Module1.a(*(int*)((byte*)scene + 20));
+						Module1.Free(*(int*)((byte*)scene + 20));
 						*(short*)((byte*)scene + 2) = 0;
 					}
 					num++;
 				}
 				// Zeroing the address lets a second call, from Dispose and then the finalizer,
 				// skip this entry.
-				Module1.a(*(int*)((byte*)m + 4));
+				Module1.Free(*(int*)((byte*)m + 4));
 				*(int*)((byte*)m + 4) = 0;
 			}
 		}
@@ -98,9 +98,9 @@ public class HighlightHelper : IDisposable
 		// point to.
 		if (*(int*)((byte*)ptr + 4) != 0)
 		{
-			Module1.a(*(int*)((byte*)ptr + 4));
+			Module1.Free(*(int*)((byte*)ptr + 4));
 		}
-		*(int*)((byte*)ptr + 4) = Module1.a((uint)sceneCount, 24u);
+		*(int*)((byte*)ptr + 4) = Module1.Calloc((uint)sceneCount, 24u);
 		// エラー処理：シーンのメモリ不足
 		if (*(int*)((byte*)ptr + 4) == 0)
 		{
@@ -133,7 +133,7 @@ public class HighlightHelper : IDisposable
 			*(short*)((byte*)ptr2 + 2) = 0;
 
 			// シーンに割り当てられているメモリを解放する
-			Module1.a(*(int*)((byte*)ptr2 + 20));
+			Module1.Free(*(int*)((byte*)ptr2 + 20));
 			*(int*)((byte*)ptr2 + 20) = 0;
 		}
 		else
@@ -143,12 +143,12 @@ public class HighlightHelper : IDisposable
 			{
 				// The count is reset so that, if the allocation below returns zero, the scene is
 				// not left claiming items.
-				Module1.a(*(int*)((byte*)ptr2 + 20));
+				Module1.Free(*(int*)((byte*)ptr2 + 20));
 				*(short*)((byte*)ptr2 + 2) = 0;
 			}
 
 			// メモリ割り当て
-			*(int*)((byte*)ptr2 + 20) = Module1.a((uint)itemCount, 24u);
+			*(int*)((byte*)ptr2 + 20) = Module1.Calloc((uint)itemCount, 24u);
 			*(ushort*)((byte*)ptr2 + 2) = (ushort)itemCount;
 		}
 	}
@@ -218,7 +218,7 @@ public class HighlightHelper : IDisposable
 		}
 		// The native call reads the header fields set above and writes its choice to the first int
 		// of SelectResult.
-		if (Module1.a(PlayListTable, SelectResult) != 0)
+		if (Module1.SelectHighlight(PlayListTable, SelectResult) != 0)
 		{
 			throw new HighlightException("IISHilightHelper::GetSelectHilight(): IIS_SelectHighlight() ERROR!!", -2147467259, (Exception)null);
 		}

@@ -11,13 +11,13 @@ using System.Runtime.InteropServices;
 internal static class Module1
 {
 	/// <summary>free</summary>
-	internal static void a(int memory)
+	internal static void Free(int memory)
 	{
 		Marshal.FreeHGlobal((IntPtr)memory);
 	}
 
 	/// <summary>calloc: zeroed memory for count items of size bytes.</summary>
-	internal static unsafe int a(uint count, uint size)
+	internal static unsafe int Calloc(uint count, uint size)
 	{
 		int bytes = checked((int)(count * size));
 		IntPtr memory = Marshal.AllocHGlobal(bytes);
@@ -32,7 +32,7 @@ internal static class Module1
 	/// IIS_SelectHighlight stand-in: the native selection engine is not in the code base, so it
 	/// returns E_NOTIMPL and the caller reports its error.
 	/// </summary>
-	internal static unsafe int a(PlayListHeader* playLists, SelectHighlightBuffer* result)
+	internal static unsafe int SelectHighlight(PlayListHeader* playLists, SelectHighlightBuffer* result)
 	{
 		return unchecked((int)0x80004001);
 	}
