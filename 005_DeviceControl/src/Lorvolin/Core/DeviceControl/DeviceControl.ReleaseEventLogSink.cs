@@ -13,14 +13,14 @@ namespace Lorvolin.Core.DeviceControl
   {
     /// <summary>
     /// Runs under _lockObj, so the EventLogSink getter cannot read the sink while it is being
-    /// cleared and kn() is running.
+    /// cleared and DisposeClearImpl() is running.
     /// </summary>
     private void ReleaseEventLogSink()
     {
       lock (_lockObj)
       {
         _evlSink = null;
-        kn();
+        DisposeClearImpl();
       }
     }
 
@@ -96,21 +96,21 @@ namespace Lorvolin.Core.DeviceControl
     protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
       // Only an explicit Dispose clears the managed sink. The finalizer path skips it and calls
-      // kn() alone.
+      // DisposeClearImpl() alone.
       if (disposing)
       {
         ReleaseEventLogSink();
       }
       else
       {
-        kn();
+        DisposeClearImpl();
       }
     }
 
     public void Dispose()
     {
       Dispose(true);
-      // Keeps the finalizer from running kn() again after an explicit dispose.
+      // Keeps the finalizer from running DisposeClearImpl() again after an explicit dispose.
       GC.SuppressFinalize((object)this);
     }
   }
