@@ -26,8 +26,7 @@ namespace Lorvolin.Core.DeviceControl
 
     private protected virtual IDataBuffer CreateDataBuffer(uint size)
     {
-      IDataBuffer dataBuffer = CreateDataBuffer(size, false);
-      return dataBuffer;
+      return CreateDataBuffer(size, false);
     }
 
     /// <summary>
@@ -42,8 +41,7 @@ namespace Lorvolin.Core.DeviceControl
     private protected virtual SenseInfo SendCommand(CommandDescriptor cmdDesc)
     {
       // Passes no data buffer, only the descriptor.
-      SenseInfo senseInfo = SendCommand(cmdDesc, (IDataBuffer)null);
-      return senseInfo;
+      return SendCommand(cmdDesc, (IDataBuffer)null);
     }
 
     SenseInfo IDeviceControl.SendCommand(CommandDescriptor cmdDesc)
@@ -53,8 +51,7 @@ namespace Lorvolin.Core.DeviceControl
 
     private protected virtual ICommand CreateCommand(OperationCode opeCode, uint dataBufSize)
     {
-      ICommand command = CreateCommand(opeCode, dataBufSize, false);
-      return command;
+      return CreateCommand(opeCode, dataBufSize, false);
     }
 
     ICommand ICommandFactory.CreateCommand(OperationCode opeCode, uint dataBufSize)
@@ -65,8 +62,7 @@ namespace Lorvolin.Core.DeviceControl
     private protected virtual ICommand CreateCommand(OperationCode opeCode)
     {
       // Same as the sized overload with a data buffer size of 0.
-      ICommand command = CreateCommand(opeCode, 0u, false);
-      return command;
+      return CreateCommand(opeCode, 0u, false);
     }
 
     ICommand ICommandFactory.CreateCommand(OperationCode opeCode)
@@ -111,7 +107,7 @@ namespace Lorvolin.Core.DeviceControl
     {
       Dispose(true);
       // Keeps the finalizer from running DisposeClearImpl() again after an explicit dispose.
-      GC.SuppressFinalize((object)this);
+      GC.SuppressFinalize(this);
     }
   }
 }
