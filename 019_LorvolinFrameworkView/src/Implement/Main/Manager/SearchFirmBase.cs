@@ -493,22 +493,22 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 info1.FirmRangeMax.Replace("-", "");
                 info2.FirmRangeMax.Replace("-", "");
 
-                int num = 0;
-                while (0 <= num)
+                int pos = 0;
+                while (0 <= pos)
                 {
-                    int num1 = info1.FirmRangeMax.IndexOf("x", num);
-                    int num2 = info2.FirmRangeMax.IndexOf("x", num);
-                    if (0 > num1 && 0 > num2)
+                    int xPos1 = info1.FirmRangeMax.IndexOf("x", pos);
+                    int xPos2 = info2.FirmRangeMax.IndexOf("x", pos);
+                    if (0 > xPos1 && 0 > xPos2)
                         break;
-                    else if (num1 == num2)
-                        num = num1 + 1;
+                    else if (xPos1 == xPos2)
+                        pos = xPos1 + 1;
                     else	// 「x」の出現箇所が異なったので同一バージョンではないという判断で終了する
                     {
                         // When only one string has an x at that position, the one that has it is
                         // preferred; otherwise the one whose x comes earlier wins.
-                        if (0 > num1) return 1;
-                        if (0 > num2) return -1;
-                        if (num1 < num2) return -1;
+                        if (0 > xPos1) return 1;
+                        if (0 > xPos2) return -1;
+                        if (xPos1 < xPos2) return -1;
                         return 1;
                     }
                 }
@@ -518,11 +518,11 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                     return 1;
                 if (string.IsNullOrEmpty(info2.DATE))
                     return -1;
-                int num3 = int.Parse(info1.DATE);
-                int num4 = int.Parse(info2.DATE);
-                if (num3 > num4)
+                int date1 = int.Parse(info1.DATE);
+                int date2 = int.Parse(info2.DATE);
+                if (date1 > date2)
                     return -1;
-                if (num4 > num3)
+                if (date2 > date1)
                     return 1;
                 return 0;
             }
