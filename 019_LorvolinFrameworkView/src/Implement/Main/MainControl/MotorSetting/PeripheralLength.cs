@@ -1805,9 +1805,8 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting {
             }
 
             if (isUpdate && this._readonlyControls != null) {
-                // The cast selects the Control overload of IndexOf, so the combo's slot in
-                // _readonlyControls is found.
-                var value = this._readonlyControls[Array.IndexOf(this._editorControls, (Control)this._comboDisplayType)];
+                // The combo's index in _editorControls gives its label in _readonlyControls.
+                var value = this._readonlyControls[Array.IndexOf(this._editorControls, this._comboDisplayType)];
                 if (value != null) {
                     value.Text = this._comboDisplayType.Text;
                 }
@@ -1996,7 +1995,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting {
                 path = this.GetFirtDropFile(e);
                 // Nothing is loaded when no handler is attached to ActionEvent.
                 if (this._actionEvent != null) {
-                    RequestEventArgs args = new RequestEventArgs(RequestEventType.PeripheralLengthFileLoad, (object)path);
+                    RequestEventArgs args = new RequestEventArgs(RequestEventType.PeripheralLengthFileLoad, path);
                     this._actionEvent(sender, ref args);
                     // The host handler is expected to replace args.Data with a ResultParameter. If
                     // it is still the path string, OnFileLoad returns without changing anything.
