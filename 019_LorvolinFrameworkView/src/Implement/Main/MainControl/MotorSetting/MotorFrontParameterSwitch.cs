@@ -499,7 +499,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
             }
 
             // 描画再開停止
-            User32ApiWrapper.SendMessage(_functionPanel.Handle, 11, 0, 0);
+            User32ApiWrapper.SendMessage(_functionPanel.Handle, User32ApiWrapper.WM_SETREDRAW, 0, 0);
 
             // _lastTabIdx still names the page shown before this switch, so that page is closed
             // before the new one is built. On the first switch it is null and nothing is closed.
@@ -519,7 +519,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
             }
 
             // 描画再開開始 & 強制再描画 
-            User32ApiWrapper.SendMessage(_functionPanel.Handle, 11, 1, 0);
+            User32ApiWrapper.SendMessage(_functionPanel.Handle, User32ApiWrapper.WM_SETREDRAW, 1, 0);
             // Painting was suspended during the swap, so force one full repaint now that it is
             // back on.
             _functionPanel.Refresh();
