@@ -275,7 +275,7 @@ namespace Lorvolin.Framework.View.Interface
     /// 0x2 2014 V2, 0x3 2016 (2016 ECU for the control unit), 0x4 2016 X1, 0x5 2017 X0,
     /// 0x6 2017 ENX0, 0x7 2017 GX0. The low nibble is 0 success, 6 version error (boot loader
     /// update), 7 motor busy. 0x55 is the CAN control unit. Success is 0, which callers test with
-    /// (int)Parameter == 0. The other results are the program's own, from 0x100.
+    /// Parameter == Success. The other results are the program's own, from 0x100.
     /// </remarks>
     public enum ResultParamType : int
     {

@@ -623,10 +623,10 @@ namespace Lorvolin.Framework.View.Implement.Main.Action
                 this.ActionEvent(this, ref args);
 
                 ResultParameter result = args.Data as ResultParameter;
-                // Only a ResultParameter whose Parameter is 0 lets the update go ahead. A missing
+                // Only a ResultParameter whose Parameter is Success lets the update go ahead. A missing
                 // result stops it here, unlike the click handlers, which treat a missing result as
                 // consent.
-                if (result != null && (int)result.Parameter == 0)
+                if (result != null && result.Parameter == ResultParamType.Success)
                 {
                     args = new RequestEventArgs(RequestEventType.WebUpdaeExecute, new AppUpdateParameter(isAppRunCheck));
                     this.ActionEvent(this, ref args);
@@ -688,8 +688,8 @@ namespace Lorvolin.Framework.View.Implement.Main.Action
 
                 ResultParameter result = args.Data as ResultParameter;
                 // A missing result counts as consent. Setting is only raised when SettingPrepare
-                // returns no result or 0, and it carries the current Type.
-                if (result == null || (int)result.Parameter == 0)
+                // returns no result or Success, and it carries the current Type.
+                if (result == null || result.Parameter == ResultParamType.Success)
                 {
                     MachineType atype = this.Type;
                     args = new RequestEventArgs(RequestEventType.Setting, atype);
@@ -706,9 +706,9 @@ namespace Lorvolin.Framework.View.Implement.Main.Action
                 this.ActionEvent(sender, ref args);
 
                 ResultParameter result = args.Data as ResultParameter;
-                if (result == null || (int)result.Parameter == 0)
+                if (result == null || result.Parameter == ResultParamType.Success)
                 {
-                    // The reload is blocked before ConnectReload is raised. When the result is 0,
+                    // The reload is blocked before ConnectReload is raised. When the result is Success,
                     // the button stays disabled until a later UpdateMenu reads IsReload.
                     this.IsReload = false;
 
@@ -719,7 +719,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Action
 
                     result = args.Data as ResultParameter;
                     // A missing result counts as failure here, so the button comes back.
-                    if (result == null || (int)result.Parameter != 0)
+                    if (result == null || result.Parameter != ResultParamType.Success)
                     {
                         this._reload.Enabled = true;
                     }
@@ -737,7 +737,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Action
                 ResultParameter result = args.Data as ResultParameter;
                 // An update started from the button passes false, so it does not check whether the
                 // application is running.
-                if (result == null || (int)result.Parameter == 0)
+                if (result == null || result.Parameter == ResultParamType.Success)
                 {
                     this.WebUpdate(false);
                 }
@@ -954,10 +954,10 @@ namespace Lorvolin.Framework.View.Implement.Main.Action
                     ResultParameter result = e.Data as ResultParameter;
                     if (result != null)
                     {
-                        // A nonzero Parameter means the reload did not complete, so reloading is
+                        // A Parameter other than Success means the reload did not complete, so reloading is
                         // allowed again. This matches _reload_Click, which re-enables the button
-                        // on a nonzero result.
-                        this.IsReload = ((int)result.Parameter != 0);
+                        // on a result other than Success.
+                        this.IsReload = (result.Parameter != ResultParamType.Success);
                     }
 
                     break;

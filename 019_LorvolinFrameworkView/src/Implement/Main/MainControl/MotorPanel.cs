@@ -319,9 +319,9 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl
 		}
 		private void OnLogLoad(ref ResultParameter param)
 		{
-			// Only a result whose Parameter is 0 leads to a rebuild. A payload that is not a
+			// Only a result whose Parameter is Success leads to a rebuild. A payload that is not a
 			// ResultParameter becomes null through the as cast and is ignored.
-			if (param == null || (int)param.Parameter != 0)
+			if (param == null || param.Parameter != ResultParamType.Success)
 			{
 				return;
 			}

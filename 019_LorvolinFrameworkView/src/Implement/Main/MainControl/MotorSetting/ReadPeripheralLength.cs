@@ -237,9 +237,9 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
             {
                 return;
             }
-            // Only parameter value 0 triggers a clock visibility refresh; other settings leave the
+            // Only parameter value Success triggers a clock visibility refresh; other settings leave the
             // panel unchanged.
-            if ((int)parameter.Parameter == 0)
+            if (parameter.Parameter == ResultParamType.Success)
             {
                 bool visible = IsClockVisible();
                 ControlColockVisible(visible);

@@ -275,9 +275,9 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
         private void OnSetting(ref RequestEventArgs e)
         {
             ResultParameter parameter = e.Data as ResultParameter;
-            // Acts only when the data is a ResultParameter whose Parameter is 0; any other data
+            // Acts only when the data is a ResultParameter whose Parameter is Success; any other data
             // leaves the clock as it is.
-            if (parameter == null || (int)parameter.Parameter != 0) { return; }
+            if (parameter == null || parameter.Parameter != ResultParamType.Success) { return; }
 
             // Di2ユーザーにのみ時刻を表示する
             bool isVisible = this.IsClockVisible();

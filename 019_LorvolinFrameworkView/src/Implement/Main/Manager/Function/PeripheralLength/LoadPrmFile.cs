@@ -54,9 +54,9 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager.Function.PeripheralLeng
                     return false;
                 }
                 ResultParameter data = e.Data as ResultParameter;
-                // Clamping applies only to a successful result (Parameter 0). Values out of range
+                // Clamping applies only to a successful result (Parameter Success). Values out of range
                 // for the motor are pulled to its Min and Max and are not rejected.
-                if ((data != null) && (data.Parameter == 0))
+                if ((data != null) && (data.Parameter == ResultParamType.Success))
                 {
                     switch (this._funcManager.MotorApparatus)
                     {
