@@ -190,9 +190,9 @@ namespace Lorvolin.Framework.View.Implement.Main
                 {
                 }
 
-                // Zero means the key is absent (the default passed above is 0). Only then is the
+                // Unknown (0) means the key is absent (the default passed above is 0). Only then is the
                 // device queried, so a nonzero ini value overrides the connected display.
-                if ((uint)apparatusType == 0)
+                if (apparatusType == ControlApparatusType.Unknown)
                 {
                     // iniファイルによる指定がされていない場合、通信で取得
                     apparatusType = this.ConnectionControl.GetControlApparatus();
@@ -856,8 +856,8 @@ namespace Lorvolin.Framework.View.Implement.Main
                     {
                         // 起動時に開いていた画面種別を取得します。
                         type = (MachineType)Settings.Default["ReloadMachinePanelType"];
-                        // Zero means no screen was ever saved, so the default is used.
-                        if ((uint)type == 0)
+                        // Unknown (0) means no screen was ever saved, so the default is used.
+                        if (type == MachineType.Unknown)
                         {
                             type = MachineType.Computer;
                         }

@@ -477,9 +477,9 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl
 			int lcid = ResourceFactory.GetApplicationLcid();
 
 			bool isHistory = false;
-			// isHistory holds only when the LCID is not 1041 and the maker type value is 0. Every
+			// isHistory holds only when the LCID is not 1041 and the maker type is Company. Every
 			// other combination takes the EV width below.
-			if ((lcid != 1041) && ((int)makerType == 0))
+			if ((lcid != 1041) && (makerType == MaintenanceMakerType.Company))
 			{
 				isHistory = true;
 			}
@@ -505,7 +505,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl
 					case 2057:
 						// For this group, 0 is returned on the X1 center models. Other models fall
 						// through to the computed width.
-						if (((int)makerType != 0) ||
+						if ((makerType != MaintenanceMakerType.Company) ||
 							(apparatus == MotorApparatusType.Center2016_X1) || (apparatus == MotorApparatusType.Center2017_X1))
 						{
 							return 0;
