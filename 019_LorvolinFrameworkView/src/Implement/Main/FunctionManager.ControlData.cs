@@ -38,10 +38,8 @@ namespace Lorvolin.Framework.View.Implement.Main
         /// <returns>取得結果</returns>
         public ResultParamType ReadControlState()
         {
-            // Display command 1 reads the state. Display commands are numbered 1, 5, 8, 9-13 in
-            // this file.
             bool ret = _connectManager.WriteCommand(CommunicationTypeMode.MaintenanceToControl,
-                                                    (byte)1,
+                                                    (byte)ControlCommandType.ReadState,
                                                     null);
             if (!ret)
             {
@@ -63,7 +61,7 @@ namespace Lorvolin.Framework.View.Implement.Main
         public byte[] ReadControlUserData()
         {
             bool ret = _connectManager.WriteCommand(CommunicationTypeMode.MaintenanceToControl,
-                                                    (byte)5,
+                                                    (byte)ControlCommandType.UserData,
                                                     null);
             if (ret)
             {
@@ -95,7 +93,7 @@ namespace Lorvolin.Framework.View.Implement.Main
             }
 
             bool ret = _connectManager.WriteCommand(CommunicationTypeMode.MaintenanceToControl,
-                                                    (byte)8,
+                                                    (byte)ControlCommandType.WriteDisplay,
                                                     data);
             if (!ret)
             {
@@ -128,7 +126,7 @@ namespace Lorvolin.Framework.View.Implement.Main
             }
 
             bool ret = _connectManager.WriteCommand(CommunicationTypeMode.MaintenanceToControl,
-                                                    (byte)8,
+                                                    (byte)ControlCommandType.WriteDisplay,
                                                     data);
             if (!ret)
             {
@@ -150,7 +148,7 @@ namespace Lorvolin.Framework.View.Implement.Main
             }
 
             bool ret = _connectManager.WriteCommand(CommunicationTypeMode.MaintenanceToControl,
-                                                    (byte)12,
+                                                    (byte)ControlCommandType.WriteUserData,
                                                     data);
             if (!ret)
             {
@@ -179,7 +177,7 @@ namespace Lorvolin.Framework.View.Implement.Main
             }
 
             bool ret = _connectManager.WriteCommand(CommunicationTypeMode.MaintenanceToControl,
-                                                    (byte)12,
+                                                    (byte)ControlCommandType.WriteUserData,
                                                     data);
             if (!ret)
             {
@@ -206,7 +204,7 @@ namespace Lorvolin.Framework.View.Implement.Main
             }
 
             bool ret = _connectManager.WriteCommand(CommunicationTypeMode.MaintenanceToControl,
-                                                    (byte)13,
+                                                    (byte)ControlCommandType.WriteControlSetting,
                                                     data);
             if (!ret)
             {
@@ -226,8 +224,8 @@ namespace Lorvolin.Framework.View.Implement.Main
         /// <returns>処理結果</returns>
         public ResultParamType WriteControlParameterReset()
         {
-            // Reset, clear and initialize are commands 9, 10 and 11 with no payload.
-            return this.WriteControlSimpleCommand(9);
+            // Reset, clear and initialize are commands with no payload.
+            return this.WriteControlSimpleCommand((byte)ControlCommandType.ParameterReset);
         }
 
         /// <summary>
@@ -236,7 +234,7 @@ namespace Lorvolin.Framework.View.Implement.Main
         /// <returns>処理結果</returns>
         public ResultParamType WriteControlParameterClear()
         {
-            return this.WriteControlSimpleCommand(10);
+            return this.WriteControlSimpleCommand((byte)ControlCommandType.ParameterClear);
         }
 
         /// <summary>
@@ -245,7 +243,7 @@ namespace Lorvolin.Framework.View.Implement.Main
         /// <returns>処理結果</returns>
         public ResultParamType WriteControlParameterInitialize()
         {
-            return this.WriteControlSimpleCommand(11);
+            return this.WriteControlSimpleCommand((byte)ControlCommandType.ParameterInitialize);
         }
 
         /// <summary>

@@ -255,7 +255,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             //--------------------
             bool write = _connectManager.WriteCommand(
                                                         CommunicationTypeMode.MaintenanceToControl,
-                                                        (byte)0x13,
+                                                        (byte)ControlCommandType.CLRARERROR,
                                                         data);
 
             // Only the send result is checked; no reply from the control is read here.
