@@ -31,12 +31,12 @@ namespace Lorvolin.Framework.View.Implement.Main
 
             try
             {
-                // These two motors use command 62 and a two-byte value; all others use command 4
-                // and a single byte.
+                // These two motors use command I_Data_3E and a two-byte value; all others use
+                // command I_Data and a single byte.
                 if ((this.MotorApparatus == MotorApparatusType.Center2017_ENX0) ||
                     (this.MotorApparatus == MotorApparatusType.Center2017_GX0))
                 {
-                    bool ret = _connectManager.WriteCommand(CommunicationTypeMode.MaintenanceToMotor, (byte)62, null);
+                    bool ret = _connectManager.WriteCommand(CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.I_Data_3E, null);
                     if (ret)
                     {
                         ad = FormatUtil.ByteToUShort(_connectManager.GetResultData(true));
@@ -45,7 +45,7 @@ namespace Lorvolin.Framework.View.Implement.Main
                 }
                 else
                 {
-                    bool ret = _connectManager.WriteCommand(CommunicationTypeMode.MaintenanceToMotor, (byte)4, null);
+                    bool ret = _connectManager.WriteCommand(CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.I_Data, null);
                     if (ret)
                     {
                         byte[] data = _connectManager.GetResultData(true);
@@ -149,7 +149,7 @@ namespace Lorvolin.Framework.View.Implement.Main
 
             try
             {
-                bool ret = _connectManager.WriteCommand(CommunicationTypeMode.MaintenanceToMotor, (byte)24, null);
+                bool ret = _connectManager.WriteCommand(CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.TRQDATA_R, null);
                 if (ret)
                 {
                     byte[] data = _connectManager.GetResultData(true);

@@ -29,7 +29,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             {
                 // A null barcode value leaves flag false, so the write check below reports a
                 // failure.
-                flag = this._connectManager.WriteCommand(CommunicationTypeMode.MaintenanceToMotor, (byte?)0x22, value);
+                flag = this._connectManager.WriteCommand(CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.MOT_DATA_W, value);
             }
             if (!base.WriteReturnValueCheck(0x22, flag, "MotDataW"))
             {
