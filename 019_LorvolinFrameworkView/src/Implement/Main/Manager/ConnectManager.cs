@@ -1037,7 +1037,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
         {
             // EBR2ブロックから10バイトを取得
             bool getVersion = _serialManager.WriteCommand(
-                (CommunicationTypeMode)0x03, (byte)0x0A, new byte[] { 0x02 }, 3);
+                CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.Blk_Data, new byte[] { 0x02 }, 3);
             if (getVersion)
             {
                 try
@@ -1093,7 +1093,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
         {
             // バッテリーパック電圧レンジの取得
             bool connectBattery = _serialManager.WriteCommand(
-                (CommunicationTypeMode)0x04, null, this.BatteryControl.CreateCommand(BatteryCommandType.BatteryVoltageUseRange),
+                CommunicationTypeMode.MaintenanceToBattery, null, this.BatteryControl.CreateCommand(BatteryCommandType.BatteryVoltageUseRange),
                 3);
             if (connectBattery)
             {
@@ -1126,7 +1126,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             if (connectBattery)
             {
                 connectBattery = _serialManager.WriteCommand(
-                    (CommunicationTypeMode)0x04, null, this.BatteryControl.CreateCommand(BatteryCommandType.CommunicationVersion),
+                    CommunicationTypeMode.MaintenanceToBattery, null, this.BatteryControl.CreateCommand(BatteryCommandType.CommunicationVersion),
                     3);
                 if (connectBattery)
                 {
@@ -1187,7 +1187,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 if (connectBattery)
                 {
                     connectBattery = _serialManager.WriteCommand(
-                        (CommunicationTypeMode)0x04, null, this.BatteryControl.CreateCommand(BatteryCommandType.PackNo),
+                        CommunicationTypeMode.MaintenanceToBattery, null, this.BatteryControl.CreateCommand(BatteryCommandType.PackNo),
                         3);
                     if (connectBattery)
                     {
@@ -1207,7 +1207,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 if (connectBattery)
                 {
                     connectBattery = _serialManager.WriteCommand(
-                        (CommunicationTypeMode)0x04, null, this.BatteryControl.CreateCommand(BatteryCommandType.RSOC),
+                        CommunicationTypeMode.MaintenanceToBattery, null, this.BatteryControl.CreateCommand(BatteryCommandType.RSOC),
                         3);
                     if (connectBattery)
                     {
@@ -1229,7 +1229,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             {
                 // モータの製造情報を取得
                 connectMotor = _serialManager.WriteCommand(
-                    (CommunicationTypeMode)0x03, 0x0A, new byte[] { 0x00 }, 3);
+                    CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.Blk_Data, new byte[] { 0x00 }, 3);
                 if (connectMotor)
                 {
                     // ブロックから取得した
@@ -1254,7 +1254,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 if (connectMotor)
                 {
                     connectMotor = _serialManager.WriteCommand(
-                        (CommunicationTypeMode)0x03, 0x0A, new byte[] { 0x0F }, 3);
+                        CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.Blk_Data, new byte[] { 0x0F }, 3);
                     if (connectMotor)
                     {
                         try
@@ -1279,7 +1279,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 if (connectMotor)
                 {
                     connectMotor = _serialManager.WriteCommand(
-                        CommunicationTypeMode.MaintenanceToMotor, 0x05, null, 3);
+                        CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.G_Command, null, 3);
                     if (connectMotor)
                     {
                         this.MotorControl.SetG(_serialManager.GetResultData(true));
@@ -1305,7 +1305,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 {
                     // ブロック情報を取得
                     connectControl = _serialManager.WriteCommand(
-                        CommunicationTypeMode.MaintenanceToControl, 0x05, null, 3);
+                        CommunicationTypeMode.MaintenanceToControl, (byte)ControlCommandType.UserData, null, 3);
                     if (connectControl)
                     {
                         this.ConnectionControl.SetUserDataParam(
@@ -1339,7 +1339,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             {
                 // モータの周囲長を取得
                 connectMotor = _serialManager.WriteCommand(
-                    CommunicationTypeMode.MaintenanceToMotor, 0x19, null, 3);
+                    CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.USER_DATA_R, null, 3);
                 if (connectMotor)
                 {
                     this.MotorControl.SetRud(_serialManager.GetResultData(true));
@@ -1352,7 +1352,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             {
                 // モータのセンサ値を取得
                 connectMotor = _serialManager.WriteCommand(
-                    CommunicationTypeMode.MaintenanceToMotor, 0x1A, null, 3);
+                    CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.SET_FLAG_R, null, 3);
                 if (connectMotor)
                 {
                     this.MotorControl.SetReadFlag(
@@ -1383,7 +1383,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             {
                 // モータの周囲長を取得
                 connectMotor = _serialManager.WriteCommand(
-                    CommunicationTypeMode.MaintenanceToMotor, 0x19, null, 3);
+                    CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.USER_DATA_R, null, 3);
                 if (connectMotor)
                 {
                     this.MotorControl.SetRud(_serialManager.GetResultData(true));
@@ -1393,7 +1393,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 if (connectMotor)
                 {
                     connectMotor = _serialManager.WriteCommand(
-                        CommunicationTypeMode.MaintenanceToMotor, 0x18, null, 3);
+                        CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.TRQDATA_R, null, 3);
                     if (connectMotor)
                     {
                         this.MotorControl.SetTRQR(_serialManager.GetResultData(true));
@@ -1410,7 +1410,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 if (connectMotor)
                 {
                     connectMotor = _serialManager.WriteCommand(
-                        CommunicationTypeMode.MaintenanceToMotor, 0x1B, null, 3);
+                        CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.MOT_DATA_R, null, 3);
                     if (connectMotor)
                     {
                         this.MotorControl.SetMOTDataR(_serialManager.GetResultData(true));
@@ -1421,7 +1421,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 if (connectMotor)
                 {
                     connectMotor = _serialManager.WriteCommand(
-                        CommunicationTypeMode.MaintenanceToMotor, 0x1A, null, 3);
+                        CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.SET_FLAG_R, null, 3);
                     if (connectMotor)
                     {
                         this.MotorControl.SetReadFlag(
@@ -1465,7 +1465,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 if (connectBattery)
                 {
                     connectBattery = _serialManager.WriteCommand(
-                        (CommunicationTypeMode)0x04, null, this.BatteryControl.CreateCommand(BatteryCommandType.PackNo),
+                        CommunicationTypeMode.MaintenanceToBattery, null, this.BatteryControl.CreateCommand(BatteryCommandType.PackNo),
                         3);
                     if (connectBattery)
                     {
@@ -1485,7 +1485,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 if (connectBattery)
                 {
                     connectBattery = _serialManager.WriteCommand(
-                        (CommunicationTypeMode)0x04, null, this.BatteryControl.CreateCommand(BatteryCommandType.RSOC),
+                        CommunicationTypeMode.MaintenanceToBattery, null, this.BatteryControl.CreateCommand(BatteryCommandType.RSOC),
                         3);
                     if (connectBattery)
                     {
@@ -1507,7 +1507,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             {
                 // モータの製造情報を取得
                 connectMotor = _serialManager.WriteCommand(
-                    (CommunicationTypeMode)0x03, 0x0A, new byte[] { 0x00 }, 3);
+                    CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.Blk_Data, new byte[] { 0x00 }, 3);
                 if (connectMotor)
                 {
                     // ブロックから取得した
@@ -1532,7 +1532,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 if (connectMotor)
                 {
                     connectMotor = _serialManager.WriteCommand(
-                        (CommunicationTypeMode)0x03, 0x0A, new byte[] { 0x05 }, 3);
+                        CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.Blk_Data, new byte[] { 0x05 }, 3);
                     if (connectMotor)
                     {
                         try
@@ -1572,7 +1572,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 {
                     // ブロック情報を取得
                     connectControl = _serialManager.WriteCommand(
-                        CommunicationTypeMode.MaintenanceToControl, 0x05, null, 3);
+                        CommunicationTypeMode.MaintenanceToControl, (byte)ControlCommandType.UserData, null, 3);
                     if (connectControl)
                     {
                         this.ConnectionControl.SetUserDataParam(
@@ -1609,7 +1609,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 if (connectMotor)
                 {
                     connectMotor = _serialManager.WriteCommand(
-                        (CommunicationTypeMode)0x03, 0x36, new byte[] { 0x01 }, 3 );
+                        CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.RNVD_RAM_MOTOR, new byte[] { 0x01 }, 3 );
                     if (connectMotor)
                     {
                         this.MotorControl.SetRNVD(_serialManager.GetResultData(true));
@@ -1787,7 +1787,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
 
             // コマンドを送信
             bool ret = _serialManager.WriteCommand(
-                CommunicationTypeMode.MaintenanceToControl, 0x0E, memory, 3);
+                CommunicationTypeMode.MaintenanceToControl, (byte)ControlCommandType.SoftwareUpdateStart, memory, 3);
             if (!ret)
             {
                 return false;
@@ -1840,7 +1840,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
 
             // コマンドを送信
             bool ret = _serialManager.WriteCommand(
-                CommunicationTypeMode.MaintenanceToControl, 0x0F, memory, 3);
+                CommunicationTypeMode.MaintenanceToControl, (byte)ControlCommandType.SoftwareUpdateWrite, memory, 3);
 
             // ログ
             string log = string.Format("Type={0}: Command=0x{1:X}", CommunicationTypeMode.MaintenanceToControl,0x0F);
@@ -1858,7 +1858,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
         {
             // コマンドを送信
             bool ret = _serialManager.WriteCommand(
-                CommunicationTypeMode.MaintenanceToControl, 0x10, null, 3);
+                CommunicationTypeMode.MaintenanceToControl, (byte)ControlCommandType.SoftwareUpdateEnd, null, 3);
             if (!ret)
             {
                 return false;
@@ -1990,7 +1990,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 }
                 // ファームアップ開始のコマンドに送信
                 if (!_serialManager.WriteCommand(
-                    CommunicationTypeMode.MaintenanceToMotor, 0x0C, memory, 3))
+                    CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.SoftwareUpdateStart, memory, 3))
                 {
                     return false;
                 }
@@ -2043,7 +2043,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
 
                 // コマンドを送信
                 if (!_serialManager.WriteCommand(
-                    CommunicationTypeMode.MaintenanceToMotor, 0x0D, null, 3))
+                    CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.StateCheck, null, 3))
                 {
                     return false;
                 }
@@ -2093,7 +2093,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                     System.Threading.Thread.Sleep(nRetryInterval);
                 }
                 if (!_serialManager.WriteCommand(
-                    CommunicationTypeMode.MaintenanceToMotor, 0x0E, memory, 3))
+                    CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.SoftwareUpdateWrite, memory, 3))
                 {
                     return false;
                 }
@@ -2133,7 +2133,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
 
                 // コマンドを送信
                 if (!_serialManager.WriteCommand(
-                    CommunicationTypeMode.MaintenanceToMotor, 0x0F, null, 3))
+                    CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.SoftwareUpdateEnd, null, 3))
                 {
                     return false;
                 }
@@ -2227,7 +2227,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
 
             // コマンド送信
             bool ret = _serialManager.WriteCommand(
-                (CommunicationTypeMode)0x03, 0x0A, new byte[] { blockNo }, 3);
+                CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.Blk_Data, new byte[] { blockNo }, 3);
             if (!ret)
             {
                 // コマンド通信失敗
@@ -2289,7 +2289,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
 
                 // コマンド送信
                 if (!_serialManager.WriteCommand(
-                    CommunicationTypeMode.MaintenanceToMotor, 0x12, buffer, 3))
+                    CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.EpromWrite, buffer, 3))
                 {
                     // コマンド通信失敗
                     return false;
@@ -2326,7 +2326,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
 
             // コマンド送信
             bool ret = _serialManager.WriteCommand(
-                (CommunicationTypeMode)0x03, 0x0A, new byte[] { blockNo }, 3);
+                CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.Blk_Data, new byte[] { blockNo }, 3);
             if (!ret)
             {
                 // コマンド通信失敗
@@ -2352,7 +2352,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
         {
             // コマンドを送信
             bool ret = _serialManager.WriteCommand(
-                CommunicationTypeMode.MaintenanceToControl, 0xFF, null, 3);
+                CommunicationTypeMode.MaintenanceToControl, (byte)ControlCommandType.Maintenance, null, 3);
             if (!ret)
             {
                 return false;
@@ -2389,7 +2389,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
 
             // モータ設定のチェックサムを更新
             bool ret = _serialManager.WriteCommand(
-                (CommunicationTypeMode)0x03, 0x0A, new byte[] { blockNo }, 3);
+                CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.Blk_Data, new byte[] { blockNo }, 3);
             if (!ret)
             {
                 return ResultParamType.Failed;
@@ -2409,7 +2409,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             }
 
             ret = _serialManager.WriteCommand(
-                (CommunicationTypeMode)0x03, 0x0A, new byte[] { blockNo }, 3);
+                CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.Blk_Data, new byte[] { blockNo }, 3);
             if (!ret)
             {
                 return ResultParamType.Failed;
