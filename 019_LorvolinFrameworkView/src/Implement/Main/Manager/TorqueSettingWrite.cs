@@ -37,7 +37,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
             if (sendData != null)
             {
                 //トルクセンサ情報書込み処理　固定
-                ret = _connectManager.WriteCommand(CommunicationTypeMode.MaintenanceToMotor, 0x21, sendData);
+                ret = _connectManager.WriteCommand(CommunicationTypeMode.MaintenanceToMotor, (byte)MotorCommandType.TRQDATA_W, sendData);
             }
 
             if (!WriteReturnValueCheck(32, ret, "TRQDataW"))
