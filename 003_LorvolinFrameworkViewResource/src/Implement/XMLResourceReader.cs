@@ -156,7 +156,7 @@ namespace Lorvolin.Framework.View.Resource.Implement {
             // trailing backslash stay as they are. The index then steps past the inserted text, so
             // a backslash produced from a pair is not read again: the five characters a \ \ n b
             // become a \ n b, a literal backslash before n, not a line break.
-            while ((index = str.IndexOf((char)'\\', index)) >= 0) {
+            while ((index = str.IndexOf('\\', index)) >= 0) {
                 if (index >= str.Length - 1) {
                     break;
                 }

@@ -176,8 +176,8 @@ namespace Lorvolin.Framework.View.Implement.Dialog
                 // Reading Handle creates the window handle here. The system menu's Close item
                 // (61536, the SC_CLOSE value used in WndProc) is removed, and WndProc drops the
                 // command itself when it arrives another way, such as Alt+F4.
-                IntPtr hSystemMenu = User32ApiWrapper.GetSystemMenu(this.Handle, (uint)0);
-                User32ApiWrapper.RemoveMenu(hSystemMenu, (uint)61536, (uint)0);
+                IntPtr hSystemMenu = User32ApiWrapper.GetSystemMenu(this.Handle, 0);
+                User32ApiWrapper.RemoveMenu(hSystemMenu, 61536, 0);
 
                 // The button starts hidden without resizing the form, so a later CancelVisible =
                 // true makes the form taller by the button's height (32 px).

@@ -1708,7 +1708,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
         {
             // 操作部リソース・ADC基盤Flowシミュレート判定
             int appType = _iniUtil.GetIntData(
-                IniFileDefine.FUNCTION_SECTION_NAME, IniFileDefine.FUNCTION_KEY_NAME_APPTYPE, (int)0);
+                IniFileDefine.FUNCTION_SECTION_NAME, IniFileDefine.FUNCTION_KEY_NAME_APPTYPE, 0);
             // Any nonzero app type counts as a simulation mode. Warning dialogs are then
             // suppressed, and the disconnect requests tied to them are skipped too.
             if (appType == 0)
@@ -2269,7 +2269,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 // The outgoing frame is the block number followed by the block bytes.
                 buffer = new byte[blockData.Length + 1];
                 buffer[0] = blockNo;
-                System.Array.Copy((Array)blockData, 0, (Array)buffer, 1, blockData.Length);
+                System.Array.Copy(blockData, 0, buffer, 1, blockData.Length);
             }
             catch
             {

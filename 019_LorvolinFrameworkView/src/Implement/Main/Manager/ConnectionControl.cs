@@ -704,7 +704,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
         {
             // Drops every received block. The getters then return their "no data" defaults, such
             // as 0, false, Distance, Km or English, until new data is set.
-            this._connectError = (byte)0;
+            this._connectError = 0;
             this._no1Param = null;
             this._currentError = null;
             this._connectParam = null;

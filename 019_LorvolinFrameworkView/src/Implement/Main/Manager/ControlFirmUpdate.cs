@@ -238,7 +238,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
 
 				// The dialog is shown through ControlUtil.SafelyOperated on the main form, so it
 				// can be raised from a non-UI thread; res is read only after the call returns.
-				ControlUtil.SafelyOperated((Control)_baseForm, func);
+				ControlUtil.SafelyOperated(_baseForm, func);
 
 				if (!res)
 				{

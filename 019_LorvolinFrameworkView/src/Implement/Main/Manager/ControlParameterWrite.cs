@@ -62,7 +62,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 Thread doUpdateWorkThread = new Thread(new ParameterizedThreadStart(DoUpdateWorkThread));
                 doUpdateWorkThread.Start(this);
 
-                _progressForm.ShowDialog((IWin32Window)_baseForm);
+                _progressForm.ShowDialog(_baseForm);
                 // Any exception while showing the dialog is swallowed, leaving e.Data as it was.
                 e.Data = new ResultParameter(LastResultParam, _connectManager.LastResult);
             }
