@@ -300,7 +300,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 }
                 this.ProgressValue = (double)startPercent + (ptmBlockNext * 3);
             }
-            this.ProgressValue = (double)endPercent;
+            this.ProgressValue = endPercent;
             TraceLogUtil.WriteTraceLog(TraceLogUtil.TraceType.Program, "[CheckFunction] Center18ModelCheck End");
             return true;
         }
@@ -358,7 +358,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 }
                 this.ProgressValue = (double)startPercent + (ptmBlockNext * 3);
             }
-            this.ProgressValue = (double)endPercent;
+            this.ProgressValue = endPercent;
             TraceLogUtil.WriteTraceLog(TraceLogUtil.TraceType.Program, "[CheckFunction] Center16ModelCheck End");
             return true;
         }
@@ -417,7 +417,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
 				}
                 this.ProgressValue = (double)startPercent + (ptmBlockNext * 3);
 			}
-            this.ProgressValue = (double)endPercent;
+            this.ProgressValue = endPercent;
             TraceLogUtil.WriteTraceLog(TraceLogUtil.TraceType.Program, "[CheckFunction] Center16ModelCheck End");
 			return true;
 		}
@@ -493,7 +493,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                     isMotor = false;
                 }
             }
-            this.ProgressValue = (double)endPercent;
+            this.ProgressValue = endPercent;
             TraceLogUtil.WriteTraceLog(TraceLogUtil.TraceType.Program, "[CheckFunction] FrontModelCheck End");
 			return true;
 		}
@@ -553,7 +553,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
 				}
                 this.ProgressValue = (double)startPercent + (ptmBlockNext * 3);
 			}
-            this.ProgressValue = (double)endPercent;
+            this.ProgressValue = endPercent;
             TraceLogUtil.WriteTraceLog(TraceLogUtil.TraceType.Program, "[CheckFunction] Center14ModelCheck End");
 
 			return true;
@@ -605,7 +605,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
 				}
                 this.ProgressValue = (double)startPercent + (ptmBlockNext * 2);
 			}
-            this.ProgressValue = (double)endPercent;
+            this.ProgressValue = endPercent;
             TraceLogUtil.WriteTraceLog(TraceLogUtil.TraceType.Program, "[CheckFunction] Center13ModelCheck End");
 
 			return true;
@@ -643,7 +643,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 CheckBatteryControlError(false);
                 CheckMotorControlError(false);
                 CheckConnectionControlError();
-                this.ProgressValue = (double)endPercent;
+                this.ProgressValue = endPercent;
                 return true;
             }
             bool ret = true;
@@ -707,7 +707,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                     isBattery = isMotor = isControl = false;
                 }
             }
-            this.ProgressValue = (double)(startPercent + ptmBlockNext);
+            this.ProgressValue = startPercent + ptmBlockNext;
 
             //Error Ec data
             if (ret)
@@ -726,7 +726,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
 
                 }
             }
-            this.ProgressValue = (double)(startPercent + (ptmBlockNext * 2));
+            this.ProgressValue = startPercent + (ptmBlockNext * 2);
 
             // ControlConnectionCheckは以下の条件で行う
             // 1）Createで接続されたコントローラが確定している場合：接続されていたら
@@ -747,7 +747,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 {
                     isBattery = isMotor = isControl = false;
                 }
-                this.ProgressValue = (double)(startPercent + (ptmBlockNext * 3));
+                this.ProgressValue = startPercent + (ptmBlockNext * 3);
             }
             else if(ret && _funcManager.ControlApparatus == ControlApparatusType.Ergonomic)
             {
@@ -756,7 +756,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 {
                     isBattery = isMotor = isControl = false;
                 }
-                this.ProgressValue = (double)(startPercent + (ptmBlockNext * 3));
+                this.ProgressValue = startPercent + (ptmBlockNext * 3);
             }
             // The controller error state is evaluated even when an earlier command failed, so the
             // display reflects the failure.
@@ -774,7 +774,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 // The battery flag now reflects only whether the AllData command succeeded.
                 isBattery = ret;
 			}
-			this.ProgressValue = (double)(startPercent + (ptmBlockNext * 4));
+			this.ProgressValue = startPercent + (ptmBlockNext * 4);
 			CheckBatteryControlError(isBattery);
 
 			//Motor
@@ -790,7 +790,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
 				{
 					isMotor = false;
 				}
-                this.ProgressValue = (double)(startPercent + (ptmBlockNext * 5));
+                this.ProgressValue = startPercent + (ptmBlockNext * 5);
                 // Ec is requested even if I_Data failed, so each result is stored independently.
                 ret = _connectManager.WriteCommand(CommunicationTypeMode.MaintenanceToMotor, MotorControl.CommandTypeID(ecCommand), null);
 				if (ret)
@@ -805,7 +805,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
 				}
 			}
             CheckMotorControlError(isMotor);
-            this.ProgressValue = (double)endPercent;
+            this.ProgressValue = endPercent;
             return true;
         }
         #endregion //メインメソッド
