@@ -373,7 +373,7 @@ namespace Lorvolin.Framework.View.Implement.Main
                 check.Dispose();
 
                 // The mode is decided only by the result of OnCheck.
-                this.ApplicationMode = (ApplicationMode)((ret == true) ? ApplicationMode.DignosisComplete : ApplicationMode.DignosisFailed);
+                this.ApplicationMode = (ret == true) ? ApplicationMode.DignosisComplete : ApplicationMode.DignosisFailed;
             }
 
             return true;

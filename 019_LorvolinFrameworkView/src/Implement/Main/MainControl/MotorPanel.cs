@@ -1114,10 +1114,9 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl
 						_peripheralLength = lengthPanel;
 					}
 				}
-				// Every peripheral-length panel must be both a UserControl and an IMotorControl
-				// for these casts.
+				// Every peripheral-length panel must be a UserControl for this cast.
 				tabPage.Controls.Add((UserControl)_peripheralLength);
-				_lstMotorControl.Add((IMotorControl)_peripheralLength);
+				_lstMotorControl.Add(_peripheralLength);
 			}
 			catch
 			{
@@ -1154,7 +1153,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl
 					_peripheralLengthStore = storePanel;
 				}
                 tabPage.Controls.Add((UserControl)_peripheralLengthStore);
-				_lstMotorControl.Add((IMotorControl)_peripheralLengthStore);
+				_lstMotorControl.Add(_peripheralLengthStore);
 			}
 			catch
 			{

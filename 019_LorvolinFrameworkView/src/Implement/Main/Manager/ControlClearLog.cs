@@ -193,8 +193,8 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                             int odo = controlUserData[16];
                             // The three bytes of the hub code are padded with a leading zero to
                             // make four bytes for the 32-bit conversion.
-                            int hubDeviceCode = (int)FormatUtil.ByteToInt32(new byte[] { 0x00, controlUserData[0], controlUserData[1], controlUserData[2] });
-                            int peripheralModeCode = (int)FormatUtil.ByteToUShort(new byte[] { controlUserData[10], controlUserData[11] });
+                            int hubDeviceCode = FormatUtil.ByteToInt32(new byte[] { 0x00, controlUserData[0], controlUserData[1], controlUserData[2] });
+                            int peripheralModeCode = FormatUtil.ByteToUShort(new byte[] { controlUserData[10], controlUserData[11] });
 
                             TraceLogUtil.WriteTraceLog(TraceLogUtil.TraceType.Program, "[ClearError] WriteControlUserData");
                             result = _funcManager.WriteControlUserData(position, rev, speedUnit, display, unit, language, time, odo, hubDeviceCode, peripheralModeCode);

@@ -975,7 +975,7 @@ namespace Lorvolin.Framework.View.Implement.Main.MainControl.MotorSetting
 
                 //-- コントローラに登録
                 this._functionPanel.Controls.Clear();
-                this._functionPanel.Controls.Add((Control)this._repeatWritePeripheralLength);
+                this._functionPanel.Controls.Add(this._repeatWritePeripheralLength);
 
                 //-- パネル描画
                 this._repeatWritePeripheralLength.InitializePanel();
