@@ -369,104 +369,87 @@ namespace Lorvolin.Framework.View.Implement.Dialog.Setting
 			try
 			{
 				bool flag = false;
-				bool flag2 = this._isWheelPerimeterLock.Checked != this.Manager.IsWheelPerimeterLock;
-				if (flag2)
+				if (this._isWheelPerimeterLock.Checked != this.Manager.IsWheelPerimeterLock)
 				{
 					flag = true;
 					this.Manager.IsWheelPerimeterLock = this._isWheelPerimeterLock.Checked;
 				}
-				bool flag3 = this._isRearGearLock.Checked != this.Manager.IsRearGearLock;
-				if (flag3)
+				if (this._isRearGearLock.Checked != this.Manager.IsRearGearLock)
 				{
 					flag = true;
 					this.Manager.IsRearGearLock = this._isRearGearLock.Checked;
 				}
-				bool flag4 = this._isInnerGearRatioLock.Checked != this.Manager.IsInnerGearRatioLock;
-				if (flag4)
+				if (this._isInnerGearRatioLock.Checked != this.Manager.IsInnerGearRatioLock)
 				{
 					flag = true;
 					this.Manager.IsInnerGearRatioLock = this._isInnerGearRatioLock.Checked;
 				}
-				bool flag5 = this._isMotorGearLock.Checked != this.Manager.IsMotorGearLock;
-				if (flag5)
+				if (this._isMotorGearLock.Checked != this.Manager.IsMotorGearLock)
 				{
 					flag = true;
 					this.Manager.IsMotorGearLock = this._isMotorGearLock.Checked;
 				}
-				bool flag6 = this._isLight1Lock.Checked != this.Manager.IsLight1Lock;
-				if (flag6)
+				if (this._isLight1Lock.Checked != this.Manager.IsLight1Lock)
 				{
 					flag = true;
 					this.Manager.IsLight1Lock = this._isLight1Lock.Checked;
 				}
-				bool flag7 = this._isLight2Lock.Checked != this.Manager.IsLight2Lock;
-				if (flag7)
+				if (this._isLight2Lock.Checked != this.Manager.IsLight2Lock)
 				{
 					flag = true;
 					this.Manager.IsLight2Lock = this._isLight2Lock.Checked;
 				}
-				bool flag8 = this._isLightOutputStartUpLock.Checked != this.Manager.IsLightOutputStartUpLock;
-				if (flag8)
+				if (this._isLightOutputStartUpLock.Checked != this.Manager.IsLightOutputStartUpLock)
 				{
 					flag = true;
 					this.Manager.IsLightOutputStartUpLock = this._isLightOutputStartUpLock.Checked;
 				}
-				bool flag9 = this._isDdLock.Checked != this.Manager.IsDdLock;
-				if (flag9)
+				if (this._isDdLock.Checked != this.Manager.IsDdLock)
 				{
 					flag = true;
 					this.Manager.IsDdLock = this._isDdLock.Checked;
 				}
-				bool flag10 = this._isDi2Lock.Checked != this.Manager.IsDi2Lock;
-				if (flag10)
+				if (this._isDi2Lock.Checked != this.Manager.IsDi2Lock)
 				{
 					flag = true;
 					this.Manager.IsDi2Lock = this._isDi2Lock.Checked;
 				}
-				bool flag11 = this._isAssistModeOrder1Lock.Checked != this.Manager.IsAssistModeOrder1Lock;
-				if (flag11)
+				if (this._isAssistModeOrder1Lock.Checked != this.Manager.IsAssistModeOrder1Lock)
 				{
 					flag = true;
 					this.Manager.IsAssistModeOrder1Lock = this._isAssistModeOrder1Lock.Checked;
 				}
-				bool flag12 = this._isAssistModeOrder2Lock.Checked != this.Manager.IsAssistModeOrder2Lock;
-				if (flag12)
+				if (this._isAssistModeOrder2Lock.Checked != this.Manager.IsAssistModeOrder2Lock)
 				{
 					flag = true;
 					this.Manager.IsAssistModeOrder2Lock = this._isAssistModeOrder2Lock.Checked;
 				}
-				bool flag13 = this._isAssistModeOrder3Lock.Checked != this.Manager.IsAssistModeOrder3Lock;
-				if (flag13)
+				if (this._isAssistModeOrder3Lock.Checked != this.Manager.IsAssistModeOrder3Lock)
 				{
 					flag = true;
 					this.Manager.IsAssistModeOrder3Lock = this._isAssistModeOrder3Lock.Checked;
 				}
-				bool flag14 = this._isAssistModeOrder4Lock.Checked != this.Manager.IsAssistModeOrder4Lock;
-				if (flag14)
+				if (this._isAssistModeOrder4Lock.Checked != this.Manager.IsAssistModeOrder4Lock)
 				{
 					flag = true;
 					this.Manager.IsAssistModeOrder4Lock = this._isAssistModeOrder4Lock.Checked;
 				}
-				bool flag15 = this._isAssistModeOrder5Lock.Checked != this.Manager.IsAssistModeOrder5Lock;
-				if (flag15)
+				if (this._isAssistModeOrder5Lock.Checked != this.Manager.IsAssistModeOrder5Lock)
 				{
 					flag = true;
 					this.Manager.IsAssistModeOrder5Lock = this._isAssistModeOrder5Lock.Checked;
 				}
-				bool flag16 = this._isAssistOrderLoopLock.Checked != this.Manager.IsAssistOrderLoopLock;
-				if (flag16)
+				if (this._isAssistOrderLoopLock.Checked != this.Manager.IsAssistOrderLoopLock)
 				{
 					flag = true;
 					this.Manager.IsAssistOrderLoopLock = this._isAssistOrderLoopLock.Checked;
 				}
-				bool flag17 = this._isStartUpAssistModeLock.Checked != this.Manager.IsStartUpAssistModeLock;
-				if (flag17)
+				if (this._isStartUpAssistModeLock.Checked != this.Manager.IsStartUpAssistModeLock)
 				{
 					flag = true;
 					this.Manager.IsStartUpAssistModeLock = this._isStartUpAssistModeLock.Checked;
 				}
-				bool flag18 = this._isAssistStopCapacityLock.Checked != this.Manager.IsAssistStopCapacityLock;
-				if (flag18)
+				if (this._isAssistStopCapacityLock.Checked != this.Manager.IsAssistStopCapacityLock)
 				{
 					flag = true;
 					this.Manager.IsAssistStopCapacityLock = this._isAssistStopCapacityLock.Checked;
@@ -488,8 +471,7 @@ namespace Lorvolin.Framework.View.Implement.Dialog.Setting
 				// Only Korean UI languages get their fonts reinitialized; any failure here leaves
 				// the designer fonts in place.
 				int applicationLCID = ResourceFactory.GetApplicationLcid();
-				bool flag = ResourceFactory.IsKoreanLCID(applicationLCID);
-				if (flag)
+				if (ResourceFactory.IsKoreanLCID(applicationLCID))
 				{
 					new FontUtil(this).InitializeAllControlFont(this);
 				}
@@ -499,15 +481,12 @@ namespace Lorvolin.Framework.View.Implement.Dialog.Setting
 			}
 			// Starting from all disabled means a None or unrecognized motor model leaves every box
 			// read-only.
-			CheckBox[] array = this._lockControls;
-			for (int i = 0; i < array.Length; i++)
+			foreach (CheckBox checkBox in this._lockControls)
 			{
-				CheckBox checkBox = array[i];
 				checkBox.Enabled = false;
 			}
 			// Manager is dereferenced outside the try block, so a null Manager throws here.
-			bool flag2 = this.Manager.MotorApparatus != MotorApparatusType.None;
-			if (flag2)
+			if (this.Manager.MotorApparatus != MotorApparatusType.None)
 			{
 				// Wheel, rear, front and inner gear locks apply to every model other than None.
 				ISettingString setting = ResourceFactory.GetMainFormStringManager().CreateSetting();
