@@ -20,14 +20,12 @@ namespace Lorvolin.Framework.View.Implement.Connection
 		{
 			// Runs when the port was opened here but is no longer open, as when the device is
 			// removed; the stream saved at Open is then closed directly.
-			bool flag = this._userOpen && !base.IsOpen;
-			if (flag)
+			if (this._userOpen && !base.IsOpen)
 			{
 				try
 				{
 					this._userOpen = false;
-					bool flag2 = disposing;
-					if (flag2)
+					if (disposing)
 					{
 						this._safeBaseStream.Close();
 					}

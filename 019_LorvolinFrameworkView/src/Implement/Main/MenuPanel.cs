@@ -611,8 +611,7 @@ namespace Lorvolin.Framework.View.Implement.Main {
             try {
                 // While IsInvalidControlConnect is true, the hand switch firmware item is taken
                 // out of the firmware update submenu.
-                bool flag = !this.Manager.IsInvalidControlConnect;
-                if (flag) {
+                if (!this.Manager.IsInvalidControlConnect) {
                     // 手元スイッチファームアップデートメニュー項目を追加
                     if (!this._updateMenuItem.DropDownItems.Contains(this._switchFirmUpdateToolStripMenuItem)) {
                         // Inserting at 0 puts the hand switch item back ahead of the motor unit
