@@ -221,7 +221,7 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
 			}
 
 			// ファームアップ確認チェック
-			bool checkConfirm = (_funcManager.GetPrivateProfileInt(IniFileDefine.TEST_SECTION_NAME, IniFileDefine.TEST_KEY_SW_FIRMUP_CONFIRMFILE, 0) > 0) ? true : false;
+			bool checkConfirm = _funcManager.GetPrivateProfileInt(IniFileDefine.TEST_SECTION_NAME, IniFileDefine.TEST_KEY_SW_FIRMUP_CONFIRMFILE, 0) > 0;
 			if (checkConfirm)
 			{
 				bool res = true;

@@ -488,8 +488,7 @@ namespace Lorvolin.MaintenanceSystem.View.Utility
         /// <returns>ファイルパス</returns>
         public static string GetNewFirmFile(string path)
         {
-            string file = string.Empty;
-            return file;
+            return string.Empty;
         }
 
         /// <summary>
@@ -593,8 +592,7 @@ namespace Lorvolin.MaintenanceSystem.View.Utility
         /// <returns>ファイルパス</returns>
         public static string GetNewParameterFile(string path)
         {
-            string file = string.Empty;
-            return file;
+            return string.Empty;
         }
     }
 }
