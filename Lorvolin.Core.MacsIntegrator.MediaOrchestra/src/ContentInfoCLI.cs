@@ -3,7 +3,7 @@ using System;
 namespace Lorvolin.Core.MacsIntegrator.MediaOrchestra
 {
     // Declarations of the MediaOrchestra content-information types that the interfaces in
-    // AudioPlayer.cs and part 017 (ContFileHelper) name, with the members they use. Their
+    // AudioPlayer.cs and part Lorvolin.Core.Spec.ContentInformation (ContFileHelper) name, with the members they use. Their
     // implementation (ContentInfoReaderCLI, ContentInfoWriterCLI and the stream classes) is the
     // native MediaOrchestra library and is not in the code base. Enum values and array sizes of
     // the native headers are not in the code base either; the ones below are placeholders.
