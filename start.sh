@@ -6,7 +6,7 @@
 # stubs/bike/bike.txt, e.g. stubs/bike/front2014.txt or stubs/bike/center2016x1.txt.
 set -u
 cd "$(dirname "$0")"
-out=019_LorvolinFrameworkView/bin/Debug/net48
+out=Lorvolin.Framework.View/bin/Debug/net48
 [ -f "$out/LorvolinFrameworkView.exe" ] || dotnet build Lorvolin.sln -nologo -v:q -clp:NoSummary || exit 1
 gcc -shared -fPIC -O2 -o "$out/libwin32stub.so" stubs/win32/win32.c || exit 1
 stubs/printer/setup.sh || exit 1

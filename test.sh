@@ -15,7 +15,7 @@ stubs/printer/setup.sh || { echo "0 passed, 1 failed"; exit 1; }
 dotnet build Lorvolin.sln -nologo -v:q -clp:NoSummary || { echo "0 passed, 1 failed"; exit 1; }
 # --- win32 stand-in (stubs/win32): the native library the dllmap in the program's config sends
 # User32.dll and the kernel32 private-profile calls to; built beside the program and the tests.
-for d in 019_LorvolinFrameworkView/bin/Debug/net48 tests/bin/Debug/net48; do
+for d in Lorvolin.Framework.View/bin/Debug/net48 tests/bin/Debug/net48; do
   gcc -shared -fPIC -O2 -o "$d/libwin32stub.so" stubs/win32/win32.c || { echo "0 passed, 1 failed"; exit 1; }
 done
 # ---

@@ -20,14 +20,14 @@ case "${1:-}" in
   start) ;;
   *) echo "usage: $0 start [port] | stop" >&2; exit 2 ;;
 esac
-ini=$root/019_LorvolinFrameworkView/Settings/webUpdate.ini
+ini=$root/Lorvolin.Framework.View/Settings/webUpdate.ini
 port=${2:-$(sed -n 's#^Url=http://127\.0\.0\.1:\([0-9]*\)/.*#\1#p' "$ini" 2>/dev/null | head -1)}
 port=${port:-8765}
 stop
-prog=$root/019_LorvolinFrameworkView/bin/Debug/net48
+prog=$root/Lorvolin.Framework.View/bin/Debug/net48
 asm=$(ls "$prog"/LorvolinFrameworkView.exe "$prog"/LorvolinFrameworkView.dll 2>/dev/null | head -1)
 if [ -z "$asm" ]; then
-  dotnet build "$root/019_LorvolinFrameworkView/LorvolinFrameworkView.csproj" -nologo -v:q -clp:NoSummary || exit 1
+  dotnet build "$root/Lorvolin.Framework.View/LorvolinFrameworkView.csproj" -nologo -v:q -clp:NoSummary || exit 1
   asm=$(ls "$prog"/LorvolinFrameworkView.exe "$prog"/LorvolinFrameworkView.dll | head -1)
 fi
 rm -rf "$site" && mkdir -p "$site" || exit 1
