@@ -184,8 +184,8 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Converter
             {
                 // realPropsetにはMakerPrivateDataはないのでRealSceneにも格納する。
                 IScenePrivateData psd = scene.PropertySet["MakerPrivateData"] as IScenePrivateData;
-                // Scenes without stored data are skipped, so the playlist-level list can end up
-                // shorter than the scene count.
+                // A scene without stored data gets an empty entry, so the playlist-level list
+                // keeps one entry per scene, in scene order.
                 if (psd != null)
                 {
                     // Digestの多いプライベートデータを制限する。１シーンあたりDigestは最大３６個。
@@ -210,6 +210,10 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Converter
                         // in front of them.
                         scene.MakersInformationList.Add(ms.ToArray());
                     }
+                }
+                else
+                {
+                    scpCLIList.Add(new ScenePrivateDataCLI());
                 }
 
             }
@@ -318,6 +322,10 @@ namespace Lorvolin.Core.Helper.MakerPrivate.Implement.Converter
                     {
                         scene.MakersInformationList.Add(ms.ToArray());
                     }
+                }
+                else
+                {
+                    scpCLIList.Add(new ScenePrivateDataCLI());
                 }
 
             }
