@@ -31,7 +31,7 @@ public partial class MediaInfo
             }
             else if ((drive.TypeFlags & DriveTypeFlags.DvdMedia) == DriveTypeFlags.DvdMedia)
             {
-                m_mediaType = MediaKind.SdVideo;
+                m_mediaType = MediaKind.DeviceSerial;
                 m_mediaId = GetBdMediaId(drive);
             }
             else

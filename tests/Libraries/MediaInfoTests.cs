@@ -64,6 +64,15 @@ namespace Lorvolin.Tests.Libraries
             Assert.Null(info.MediaID);
         }
 
+        [Fact]
+        public void DvdMediaIdIsTheUnitSerialNumberPageToo()
+        {
+            var page = new byte[] { 0, 0x80, 0, 3, (byte)'D', (byte)'V', (byte)'D' };
+            var info = new MediaInfo(new FakeDrive { Letter = 'Y', Type = DriveType.Optical, TypeFlags = DriveTypeFlags.DvdMedia, DeviceControl = new FakeDevice { Page = page } });
+            Assert.Equal("DVD", info.MediaID);
+            Assert.Equal(MediaKind.DeviceSerial, info.MediaType);
+        }
+
         private static IEnumerable<byte> Id(int first)
         {
             return Enumerable.Range(first, 16).Select(b => (byte)b);
