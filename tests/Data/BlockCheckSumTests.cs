@@ -41,5 +41,16 @@ namespace Lorvolin.Tests.Data
             bad.SetBlockData(BlockWithSum(length, 1));
             Assert.False(bad.IsCheckSum());
         }
+
+        [Fact]
+        public void ABlockReadAgainIsCheckedAgain()
+        {
+            var block = new Block14Center2013();
+            int length = block.GetBlockData().Length;
+            block.SetBlockData(BlockWithSum(length, 0));
+            Assert.True(block.IsCheckSum());
+            block.SetBlockData(BlockWithSum(length, 1));
+            Assert.False(block.IsCheckSum());
+        }
     }
 }

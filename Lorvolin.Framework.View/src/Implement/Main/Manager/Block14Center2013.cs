@@ -28,12 +28,21 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
         }
 
         /// <summary>
+        /// A new block is checked again: the cached checksum result belongs to the previous data.
+        /// </summary>
+        public override void SetBlockData(byte[] data)
+        {
+            _checkSum = null;
+            base.SetBlockData(data);
+        }
+
+        /// <summary>
         /// Compares the checksum stored in the last 4 bytes of the block with a checksum computed
         /// over the bytes before them.
         /// </summary>
         public override bool IsCheckSum()
         {
-            // Once computed, the cached result is returned without reading the block again.
+            // Once computed, the cached result is returned until SetBlockData loads another block.
             if (_checkSum.HasValue)
             {
                 return _checkSum.Value;
