@@ -164,8 +164,9 @@ namespace Lorvolin.Framework.View.Implement.Main.Manager
                 }
                 catch
                 {
-                    // An exception from CheckFunction is only logged; the connection is still
-                    // closed and the dialog still closed below.
+                    // An exception from ReConnect or CheckFunction fails the run; the connection is
+                    // still closed and the dialog still closed below.
+                    this.LastResultParam = ResultParamType.Failed;
                     TraceLogUtil.WriteTraceLog(TraceLogUtil.TraceType.Program, "[CheckFunction] Exception Error");
                 }
             }
