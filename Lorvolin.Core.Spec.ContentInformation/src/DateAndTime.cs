@@ -116,8 +116,8 @@ namespace Lorvolin.Core.Spec.ContentInformation
         }
 
         /// <summary>
-        /// Returns DateTime minus Bias, and one hour more when SummerTime is set. With bias 540, no
-        /// DST and local 09:00, the result is 00:00.
+        /// Returns DateTime minus Bias; Bias already holds the DST hour. With bias 540 and local
+        /// 09:00, the result is 00:00.
         /// </summary>
         public DateTime ToUtc()
         {
@@ -125,22 +125,15 @@ namespace Lorvolin.Core.Spec.ContentInformation
             {
                 DateTime utc = DateTime;
                 Int32 bias = Bias;
-                bool sumTime = SummerTime;
 
-                // Without a valid stored bias, the current machine's offset and DST state for this
-                // time are used instead.
+                // Without a valid stored bias, the current machine's offset for this time, DST
+                // included, is used instead.
                 if (!ValidUtc)
                 {
                     TimeZone tz = TimeZone.CurrentTimeZone;
                     TimeSpan ts = tz.GetUtcOffset(utc);
                     bias = ts.Hours*60 + ts.Minutes;
-                    sumTime = tz.IsDaylightSavingTime(utc);
                 }
-                // The DST hour is taken from DateTime, so it replaces any earlier value of utc
-                // before the bias is applied.
-                if (sumTime)
-                    utc = DateTime.AddHours(-1);
-
                 return utc.AddMinutes(-bias);
             }
             catch (Exception e)

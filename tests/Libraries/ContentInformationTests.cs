@@ -42,7 +42,8 @@ namespace Lorvolin.Tests.Libraries
             Assert.Equal(540, fromUtc.Bias);
             Assert.Equal(new DateTime(2010, 8, 30, 0, 0, 0), fromUtc.ToUtc());
 
-            Assert.Equal(new DateTime(2010, 8, 29, 23, 0, 0), new DateAndTime(local, 540, true).ToUtc());
+            Assert.Equal(new DateTime(2010, 8, 30, 0, 0, 0), new DateAndTime(local, 540, true).ToUtc());
+            Assert.Equal(new DateTime(2010, 8, 30, 8, 0, 0), new DateAndTime(local, new DateTime(2010, 8, 30, 8, 0, 0), true).ToUtc());
             var outOfRange = new DateAndTime(local, 721, true);
             Assert.False(outOfRange.ValidUtc);
             Assert.Equal(0, outOfRange.Bias);
