@@ -64,7 +64,7 @@ namespace Lorvolin.Core.Spec.ContentInformation
         }
         public override int GetHashCode()
         {
-            return To100nsecUnit().value.GetHashCode();
+            return To90kHzUnit().value.GetHashCode();
         }
         public TimeCode To90kHzUnit()
         {

@@ -29,6 +29,7 @@ namespace Lorvolin.Tests.Libraries
             Assert.Equal(-90000, (new TimeCode(90000, TimeCode.UnitType.Unit90kHz) - sum).value);
             Assert.True(new TimeCode(0, TimeCode.UnitType.Unit27MHz) == new TimeCode(149, TimeCode.UnitType.Unit27MHz));
             Assert.True(new TimeCode(0, TimeCode.UnitType.Unit27MHz) != new TimeCode(150, TimeCode.UnitType.Unit27MHz));
+            Assert.True(new System.Collections.Generic.HashSet<TimeCode> { new TimeCode(0, TimeCode.UnitType.Unit27MHz) }.Contains(new TimeCode(149, TimeCode.UnitType.Unit27MHz)));
             Assert.Equal(1, ((IComparable<TimeCode>)sum).CompareTo(new TimeCode(1, 30, 1)));
             Assert.Throws<ContentInformationException>(() => new TimeCode(1, TimeCode.UnitType.UnitFrame));
         }
