@@ -324,7 +324,7 @@ namespace Lorvolin.Core.Spec.ContentInformation.Serialize
 					contFile.LinkFileList.Add(linkFile);
 				}
 
-				if (scene.Type.SubType == SubType.DVDVideo)
+				if (scene.Type.SubType == SubType.DVDVideo && thumbnailFileName != null && thumbnailFileName.Length > 0)
 				{
 					DVDVideo.IDVDVideoScene dvdScene = (DVDVideo.IDVDVideoScene)scene;
 
@@ -332,7 +332,7 @@ namespace Lorvolin.Core.Spec.ContentInformation.Serialize
 					linkFile.Type = LinkFileType.STCOffset;
 					linkFile.ModifiedTime = System.DateTime.Now;
 					// The STC offset link takes the thumbnail name with a "pgc" extension, so
-					// DVD-Video depends on thumbnailFileName for this name.
+					// DVD-Video writes it only when a thumbnail name is given.
 					linkFile.FileName = System.IO.Path.ChangeExtension(thumbnailFileName, "pgc");
 
 					contFile.LinkFileList.Add(linkFile);
