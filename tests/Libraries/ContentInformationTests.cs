@@ -1,6 +1,7 @@
 using System;
 using Lorvolin.Core.Spec.ContentInformation;
 using Lorvolin.Core.Spec.ContentInformation.ContFileHelper;
+using Lorvolin.Core.Spec.ContentInformation.DVDVideo;
 using Xunit;
 
 namespace Lorvolin.Tests.Libraries
@@ -49,6 +50,14 @@ namespace Lorvolin.Tests.Libraries
             Assert.False(outOfRange.ValidUtc);
             Assert.Equal(0, outOfRange.Bias);
             Assert.False(outOfRange.SummerTime);
+        }
+
+        [Fact]
+        public void DvdVideoChapterPointsStayTenSecondsApart()
+        {
+            IDVDVideoPlayListSource source = new DVDVideoPlayListSource();
+            Assert.Throws<ContentInformationException>(() => source.InsertChapterPoint(new TimeCode(50000000, TimeCode.UnitType.Unit100nsec)));
+            Assert.True(source.InsertChapterPoint(new TimeCode(100000000, TimeCode.UnitType.Unit100nsec)));
         }
 
         [Fact]

@@ -146,7 +146,7 @@ namespace Lorvolin.Core.Spec.ContentInformation.DVDVideo {
 						sa *= -1;
 					}
 					//10秒以下なら挿入しない
-					if( sa < 10 * 1000 * 1000 ) {
+					if( sa < 10 * 10000000 ) {
 						throw new ContentInformationException( "Invalid chapter point.", MethodBase.GetCurrentMethod(), new ArgumentException() );
 					}
 				}
