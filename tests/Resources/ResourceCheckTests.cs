@@ -52,6 +52,15 @@ namespace Lorvolin.Tests.Resources
                 domain = AppDomain.CreateDomain("rescheck2", null, new AppDomainSetup { ApplicationBase = dir });
                 domain.DoCallBack(CheckInDomain);
                 Assert.Equal(true, domain.GetData("ok"));
+
+                // A table cut short after its check entry (a copy broken off) fails the check.
+                AppDomain.Unload(domain);
+                domain = null;
+                string text = File.ReadAllText(notice);
+                File.WriteAllText(notice, text.Substring(0, text.IndexOf('\n', text.IndexOf("id=\"ResourceCheck\"")) + 1));
+                domain = AppDomain.CreateDomain("rescheck3", null, new AppDomainSetup { ApplicationBase = dir });
+                domain.DoCallBack(CheckInDomain);
+                Assert.Equal(false, domain.GetData("ok"));
             }
             finally
             {

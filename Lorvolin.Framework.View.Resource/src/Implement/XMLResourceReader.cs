@@ -120,8 +120,8 @@ namespace Lorvolin.Framework.View.Resource.Implement {
                     }
                 }
             }
-            catch(Exception ex) {
-                string message = ex.Message;
+            catch {
+                throw;
             }
             finally {
                 if (reader != null) {

@@ -8,8 +8,8 @@ namespace Lorvolin.Framework.View.Resource.Implement.MainForm {
     class MachineAreaString : IMachineAreaString, IXMLResource {
 
         /// <summary>
-        /// Set even when the file is missing or unreadable, because the reader swallows its own
-        /// errors; every lookup on such an instance returns an empty string.
+        /// A missing or unreadable file makes the reader's constructor throw, so no instance
+        /// is made with an empty table.
         /// </summary>
         private XMLResourceReader _xmlResourceReader;
 
