@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 using System.Runtime.Versioning;
 
 /// <summary>
-/// Managed file record; Kind starts as None, and disposing frees nothing since ReleaseNative is
+/// Managed file record; Kind starts as Invalid, and disposing frees nothing since ReleaseNative is
 /// empty.
 /// </summary>
 public class FileRecord : IResultSource, System.IDisposable
@@ -21,20 +21,20 @@ public class FileRecord : IResultSource, System.IDisposable
   /// Never disposed by this class; the owner must dispose the stream.
   /// </summary>
   public System.IO.MemoryStream Content;
-  protected ResultKind Kind;
+  protected ResultState Kind;
 
   public FileRecord()
   {
-    this.Kind = ResultKind.None;
+    this.Kind = ResultState.Invalid;
   }
 
   private void ReleaseNative()
   {
   }
 
-  public virtual ResultKind GetResult()
+  public virtual ResultState GetResult()
   {
-    ResultKind kind = this.Kind;
+    ResultState kind = this.Kind;
     return kind;
   }
 
